@@ -1,0 +1,9 @@
+namespace Android.DynamsoftCaptureVisionBundle
+{
+    public class Resource : global::_Microsoft.Android.Resource.Designer.Resource
+    {
+        public Resource () : base ()
+        {
+        }
+    }
+}

@@ -1,0 +1,21 @@
+using JalvoRix.Util;
+
+namespace JalvoRix.Views.ProductWebViewPage;
+
+public partial class InspectionWebViewPage : ProductWebViewPage
+{
+    /// <summary>
+    /// The base constructor runs first, so the title lands on the already-bound view model.
+    /// </summary>
+    public InspectionWebViewPage(
+        ProductWebViewPageViewModel viewModel,
+        Resources resources,
+        DeviceOrientationService deviceOrientationService) : base(
+            viewModel,
+            resources,
+            deviceOrientationService)
+    {
+        // Replaced if the opening query carries a title.
+        viewModel.Title = "Inspection";
+    }
+}
