@@ -119,7 +119,7 @@ namespace VehicleDiagnostics
 
         public AE_VehicleConnection(ObdDevice obdDevice, ILogger logger)
         {
-            DeviceType = DeviceTypeEnum.Enhanced;
+            DeviceType = DeviceTypeEnum.ENHANCED;
             this.logger = logger;
 
             aeInterface = new AE_Client(obdDevice.DeviceCommunications, logger);
@@ -1286,7 +1286,7 @@ namespace VehicleDiagnostics
         public async Task<ValueTuple<ResponseStatus, JsonAewsLoginCredentials>> RetrieveAewsLoginCredentials()
         {
             JsonAewsLoginCredentials credentials = new JsonAewsLoginCredentials();
-            var retrieveLoginCredentialsService = new AE_Services.AE_RequestAEWSCredentialsService(aeInterface, logger);
+            var retrieveLoginCredentialsService = new AE_Services.AE_RequestAEWSLoginCredentialsService(aeInterface, logger);
             var responseCode = await retrieveLoginCredentialsService.ExecuteServiceAsync();
             if ((int)DeviceResultCode.SUCCESS == retrieveLoginCredentialsService.Result)
             {

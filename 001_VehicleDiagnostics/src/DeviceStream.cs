@@ -64,7 +64,7 @@ namespace VehicleDiagnostics
 			// 262 is returned when no output stream is set; 0 means written, 274 an argument
 			// error, 263 any other write failure.
 			var retVal = 262;
-			if (_outputStream != null || !IsConnected) {
+			if (_outputStream != null && IsConnected) {
 				try {
 					// The writer is created with leaveOpen true so disposing it flushes the text
 					// but keeps the output stream open for the next command.

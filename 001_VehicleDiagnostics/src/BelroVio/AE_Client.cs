@@ -104,6 +104,7 @@ namespace VehicleDiagnostics.BelroVio
             {
                 string command = JsonConvert.DeserializeObject<AE_Response>(response).command;
                 OnPauseSensorsResp?.Invoke(this, new EventArgs());
+                _messageBuffer?.Add(response);
             }
             else if ( commandResponse.command == "activate_system_test" )
             {

@@ -74,7 +74,7 @@ namespace VehicleDiagnostics.DemoDevice
                 // Matching is exact and case-sensitive against the incoming system string. A name
                 // that differs in any character falls through to the default case and gets the
                 // generic powertrain codes.
-                case "Parking Assist Control Module Module":
+                case "Parking Assist Camera CAN":
                     tmpSensors = GenericConnectVehicleResponseJson;
                     SystemDtcsJson = ParkingAssistCameraModuleDtcList;
                     break;

@@ -1,0 +1,184 @@
+using System;
+using System.Collections.Generic;
+using System.Text;
+using System.Threading;
+using System.Threading.Channels;
+using System.Threading.Tasks;
+using VehicleDiagnostics;
+using VehicleDiagnostics.BelroVio;
+using VehicleDiagnostics.Defines;
+using VehicleDiagnostics.DemoDevice;
+using VehicleDiagnostics.Services.AE_Services;
+using VehicleDiagnostics.Services.DiagServices.Obd;
+using Xunit;
+
+namespace Program.Tests
+{
+    public class VehicleLibraryTests
+    {
+        private static IVehicleConnection DemoVehicle() =>
+            VehicleInterfaceFactory.GetInterface(new ObdDevice(ObdType.UNKNOWN) { IsDemoDevice = true }, null);
+
+        [Fact]
+        public async Task DemoConnectGivesTheSystemsSensorsAndActuations()
+        {
+            var demo = DemoVehicle();
+            var (status, info) = await demo.ConnectToVehicleAsync("ABS CAN");
+
+            Assert.IsType<DemoVehicleConnection>(demo);
+            Assert.Equal(0, status.Code);
+            Assert.Equal("ABS CAN", demo.ConnectedSystem);
+            Assert.Equal("Left Front Wheel Speed", info.sensors[0].name);
+            Assert.Equal(22, info.actuations.Count);
+        }
+
+        [Fact]
+        public async Task DemoReadsTheVin()
+        {
+            var (status, vin) = await DemoVehicle().GetVinAsync();
+
+            Assert.Equal(0, status.Code);
+            Assert.Equal("4T1B11HK0JU076809", vin);
+        }
+
+        [Fact]
+        public async Task DemoReadsTheConnectedSystemsCodes()
+        {
+            var demo = DemoVehicle();
+            await demo.ConnectToVehicleAsync("Parking Assist Camera CAN");
+            var (status, systems) = await demo.ReadTroubleCodeInformationAsync(new ScanningOptions());
+
+            Assert.Equal(0, status.Code);
+            Assert.Equal("Parking Assist Camera CAN", systems[0].systemName);
+            Assert.Equal(new[] { "C1AF0", "C1AF3" }, systems[0].troubleCodes.ConvertAll(c => c.troubleCode.code));
+        }
+
+        [Fact]
+        public async Task DemoPlaysLiveDataOfTheActiveSensors()
+        {
+            var demo = DemoVehicle();
+            var received = new TaskCompletionSource<List<JsonSensorUpdate>>(TaskCreationOptions.RunContinuationsAsynchronously);
+            demo.OnJsonSensorUpdate += (sender, updates) => received.TrySetResult(new List<JsonSensorUpdate>(updates));
+            await demo.ConnectToVehicleAsync("Generic Powertrain");
+            await demo.ActivateSensorsAsync(new List<ushort> { 0 });
+
+            var updates = await received.Task.WaitAsync(TimeSpan.FromSeconds(5));
+            await demo.StopAllSensorsAsync();
+
+            Assert.All(updates, u => Assert.Equal(0, u.paramId));
+            Assert.Equal("780", updates[0].text);
+        }
+
+        [Fact]
+        public void MonitorStatusDecodesMilCodeCountAndReadiness()
+        {
+            var service = new ReadEmissionMonitorStatusService(0x01, 0x01, null);
+
+            Assert.Equal(0, service.ProcessResponse(new[] { "SEARCHING...", "41 01 83 07 65 04" }));
+            var status = service.ConvertedResponse;
+            Assert.True(status.Malfunction);
+            Assert.Equal(3, status.DtcCount);
+            Assert.Equal(EngineType.Spark, status.EngineType);
+            Assert.Equal("Complete", status.ContinuousMonitors.Find(m => m.Name == "Misfire Monitoring").Status);
+            Assert.Equal("Not Completed", status.NonContinuousMonitors.Find(m => m.Name == "Evaporative System Monitoring").Status);
+            Assert.Equal("Not Supported", status.NonContinuousMonitors.Find(m => m.Name == "EGR System Monitoring").Status);
+        }
+
+        [Theory]
+        [InlineData(0x03, true, "43 02 01 33 C1 A5", "P0133,U01A5")]
+        [InlineData(0x07, false, "47 01 33 42 00 00 00", "P0133,C0200")]
+        [InlineData(0x03, true, "43 00", "")]
+        public void StoredAndPendingCodesAreDecoded(byte mode, bool isCan, string reply, string expected)
+        {
+            var service = new ReadEmissionRelatedDiagnosticDtcsService(mode, isCan, null);
+            service.ProcessResponse(new[] { reply });
+
+            Assert.Equal(expected, string.Join(",", service.ConvertedResponse));
+        }
+
+        [Fact]
+        public void Mode6ResultsAreDecoded()
+        {
+            var service = new ReadOnboardTestInformationService(0x01);
+
+            Assert.Equal(0, service.ProcessResponse(new[] { "46 01 01 0A 01 2C 00 64 03 E8" }));
+            var result = Assert.Single(service.ConvertedResponse);
+            Assert.Equal("($01)  Oxygen Sensor Monitor Bank 1 Sensor 1", result.TestId);
+            Assert.Equal("($01)  Rich to lean sensor threshold voltage", result.ComponentId);
+            Assert.Equal(("$0A", "300", "100", "1000"), (result.Units, result.Value, result.Min, result.Max));
+        }
+
+        [Theory]
+        [InlineData("{\"command\":\"stop_all_sensors\",\"result\":\"true\"}", ServiceErrorCodes.SUCCESS)]
+        [InlineData("{\"command\":\"retrieve_vin\",\"result\":\"true\"}", ServiceErrorCodes.ERR_AE_COMMAND_MISMATCH)]
+        [InlineData("{\"command\":\"unknown_command\",\"result\":\"false\",\"message\":\"?\"}", ServiceErrorCodes.ERR_AE_UNKNOWN_COMMAND)]
+        [InlineData("{\"command\":\"stop_all_sensors\",\"result\":\"false\"}", ServiceErrorCodes.ERR_AE_UNSPECIFIED)]
+        [InlineData(null, ServiceErrorCodes.ERR_RX_TIMEOUT)]
+        public async Task ServiceResultFollowsTheReply(string reply, int expected)
+        {
+            var client = new AE_Client(new ScriptedVci(command => reply));
+            client.StartReading();
+            var service = new AE_Service(new AE_Command("stop_all_sensors", 300), client, null);
+
+            Assert.Equal(expected, await service.ExecuteServiceAsync());
+            client.StopReading();
+        }
+
+        [Fact]
+        public async Task PauseSensorsReplyReachesTheWaitingService()
+        {
+            var vci = new ScriptedVci(command => "{\"command\":\"pause_sensors\",\"result\":\"true\"}");
+            var connection = new AE_VehicleConnection(new ObdDevice { DeviceCommunications = vci }, null);
+
+            Assert.Equal(0, (await connection.PauseSensorsAsync()).Code);
+            await connection.EndSessionAsync();
+        }
+
+        [Fact]
+        public async Task ClosedLinkReportsConnectionLost()
+        {
+            var vci = new ScriptedVci(command => null);
+            var connection = new AE_VehicleConnection(new ObdDevice { DeviceCommunications = vci }, null);
+            var lost = new TaskCompletionSource<string>(TaskCreationOptions.RunContinuationsAsynchronously);
+            connection.OnConnectionLost += message => lost.TrySetResult(message);
+
+            vci.Close();
+
+            Assert.Equal(ResponseCodes.GetStatusMessage(ResponseCodes.LOST_COMMUNICATIONS_WITH_DEVICE), await lost.Task.WaitAsync(TimeSpan.FromSeconds(5)));
+        }
+
+        /// <summary>
+        /// In-memory VCI link: each command line sent is answered with the line the test computes
+        /// from it (null = no answer); Close ends the stream.
+        /// </summary>
+        private sealed class ScriptedVci : IDeviceCommunications
+        {
+            private readonly Func<string, string> _answer;
+            private readonly Channel<byte[]> _received = Channel.CreateUnbounded<byte[]>();
+
+            public ScriptedVci(Func<string, string> answer) => _answer = answer;
+
+            public event EventHandler<string> TransmitErrorEvent;
+            public bool IsConnected => true;
+            public Task<bool> InitDeviceCommunications() => Task.FromResult(true);
+            public Task<bool> ConnectAsync() => Task.FromResult(true);
+            public void Disconnect() { }
+            public void Close() => _received.Writer.TryWrite(new byte[0]);
+
+            public int TransmitData(string txMsg)
+            {
+                var reply = _answer(txMsg.TrimEnd());
+                if (reply != null)
+                    _received.Writer.TryWrite(Encoding.UTF8.GetBytes(reply + "\r\n"));
+                return 0;
+            }
+
+            public async Task<int> ReadDataAsync(byte[] buffer, int count, CancellationToken cancelationToken)
+            {
+                var data = await _received.Reader.ReadAsync(cancelationToken);
+                data.CopyTo(buffer, 0);
+                return data.Length;
+            }
+        }
+    }
+}
