@@ -8,7 +8,7 @@ namespace Com.Dynamsoft.Cvr {
 	/// this interface but have no managed peer.
 	/// </summary>
 	[global::Android.Runtime.Register ("com/dynamsoft/cvr/CapturedResultReceiver", "", "Com.Dynamsoft.Cvr.ICapturedResultReceiverInvoker")]
-	public interface ICapturedResultReceiver : global::Android.Runtime.IJavaObject {
+	public interface ICapturedResultReceiver : global::Android.Runtime.IJavaObject, global::Java.Interop.IJavaPeerable {
 		/// <summary>
 		/// The trailing true marks these members as belonging to a Java interface, which changes
 		/// how method lookups are resolved.
@@ -146,6 +146,42 @@ namespace Com.Dynamsoft.Cvr {
 			} finally {
 				global::System.GC.KeepAlive (result);
 			}
+		}
+
+		static Delegate? cb_OnCapturedResultReceived_Lcom_dynamsoft_cvr_CapturedResult;
+		static Delegate GetOnCapturedResultReceived_Lcom_dynamsoft_cvr_CapturedResult_Handler ()
+		{
+			return cb_OnCapturedResultReceived_Lcom_dynamsoft_cvr_CapturedResult ??= JNINativeWrapper.CreateDelegate ((_JniMarshal_PPL_V) n_OnCapturedResultReceived_Lcom_dynamsoft_cvr_CapturedResult_);
+		}
+
+		static Delegate? cb_OnDecodedBarcodesReceived_Lcom_dynamsoft_dbr_DecodedBarcodesResult;
+		static Delegate GetOnDecodedBarcodesReceived_Lcom_dynamsoft_dbr_DecodedBarcodesResult_Handler ()
+		{
+			return cb_OnDecodedBarcodesReceived_Lcom_dynamsoft_dbr_DecodedBarcodesResult ??= JNINativeWrapper.CreateDelegate ((_JniMarshal_PPL_V) n_OnDecodedBarcodesReceived_Lcom_dynamsoft_dbr_DecodedBarcodesResult_);
+		}
+
+		static Delegate? cb_OnOriginalImageResultReceived_Lcom_dynamsoft_core_basic_structures_OriginalImageResultItem;
+		static Delegate GetOnOriginalImageResultReceived_Lcom_dynamsoft_core_basic_structures_OriginalImageResultItem_Handler ()
+		{
+			return cb_OnOriginalImageResultReceived_Lcom_dynamsoft_core_basic_structures_OriginalImageResultItem ??= JNINativeWrapper.CreateDelegate ((_JniMarshal_PPL_V) n_OnOriginalImageResultReceived_Lcom_dynamsoft_core_basic_structures_OriginalImageResultItem_);
+		}
+
+		static Delegate? cb_OnParsedResultsReceived_Lcom_dynamsoft_dcp_ParsedResult;
+		static Delegate GetOnParsedResultsReceived_Lcom_dynamsoft_dcp_ParsedResult_Handler ()
+		{
+			return cb_OnParsedResultsReceived_Lcom_dynamsoft_dcp_ParsedResult ??= JNINativeWrapper.CreateDelegate ((_JniMarshal_PPL_V) n_OnParsedResultsReceived_Lcom_dynamsoft_dcp_ParsedResult_);
+		}
+
+		static Delegate? cb_OnProcessedDocumentResultReceived_Lcom_dynamsoft_ddn_ProcessedDocumentResult;
+		static Delegate GetOnProcessedDocumentResultReceived_Lcom_dynamsoft_ddn_ProcessedDocumentResult_Handler ()
+		{
+			return cb_OnProcessedDocumentResultReceived_Lcom_dynamsoft_ddn_ProcessedDocumentResult ??= JNINativeWrapper.CreateDelegate ((_JniMarshal_PPL_V) n_OnProcessedDocumentResultReceived_Lcom_dynamsoft_ddn_ProcessedDocumentResult_);
+		}
+
+		static Delegate? cb_OnRecognizedTextLinesReceived_Lcom_dynamsoft_dlr_RecognizedTextLinesResult;
+		static Delegate GetOnRecognizedTextLinesReceived_Lcom_dynamsoft_dlr_RecognizedTextLinesResult_Handler ()
+		{
+			return cb_OnRecognizedTextLinesReceived_Lcom_dynamsoft_dlr_RecognizedTextLinesResult ??= JNINativeWrapper.CreateDelegate ((_JniMarshal_PPL_V) n_OnRecognizedTextLinesReceived_Lcom_dynamsoft_dlr_RecognizedTextLinesResult_);
 		}
 
 		[global::System.Runtime.InteropServices.UnmanagedCallersOnly]
@@ -354,6 +390,12 @@ namespace Com.Dynamsoft.Cvr {
 			IntPtr local_ref = JNIEnv.GetObjectClass (((global::Java.Lang.Object) this).Handle);
 			this.class_ref = JNIEnv.NewGlobalRef (local_ref);
 			JNIEnv.DeleteLocalRef (local_ref);
+		}
+
+		static Delegate? cb_OnCaptureStateChanged_I;
+		static Delegate GetOnCaptureStateChanged_IHandler ()
+		{
+			return cb_OnCaptureStateChanged_I ??= JNINativeWrapper.CreateDelegate ((_JniMarshal_PPI_V) n_OnCaptureStateChanged_I);
 		}
 
 		static void n_OnCaptureStateChanged_I (IntPtr jnienv, IntPtr native__this, int p0)

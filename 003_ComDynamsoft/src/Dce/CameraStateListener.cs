@@ -27,8 +27,8 @@ public class CameraStateEventArgs : EventArgs {
 sealed class ICameraStateListenerImplementor : Java.Lang.Object, ICameraStateListener {
 	object sender;
 
-	public ICameraStateListenerImplementor (object sender)
-		: base (IntPtr.Zero, JniHandleOwnership.DoNothing)
+	public unsafe ICameraStateListenerImplementor (object sender)
+		: base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 	{
 		// A peer may already exist, so a second Java instance is not created.
 		if (Handle != IntPtr.Zero)

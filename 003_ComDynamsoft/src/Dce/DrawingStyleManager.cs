@@ -57,7 +57,7 @@ namespace Com.Dynamsoft.Dce {
 
 		[global::System.Diagnostics.CodeAnalysis.SuppressMessage ("Trimming", "IL2026:RequiresUnreferencedCode", Justification = "Interface implementation is preserved via the [Register] attribute.")]
 		[global::Android.Runtime.Register (".ctor", "()V", "")]
-		public DrawingStyleManager () : base (IntPtr.Zero, JniHandleOwnership.DoNothing)
+		public unsafe DrawingStyleManager () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 		{
 			// A derived managed type may already have created the Java peer, so a second instance
 			// must not be created.
@@ -183,7 +183,7 @@ namespace Com.Dynamsoft.Dce {
 
 			[global::System.Diagnostics.CodeAnalysis.SuppressMessage ("Trimming", "IL2026:RequiresUnreferencedCode", Justification = "Interface implementation is preserved via the [Register] attribute.")]
 			[global::Android.Runtime.Register (".ctor", "()V", "")]
-			public Builder () : base (IntPtr.Zero, JniHandleOwnership.DoNothing)
+			public unsafe Builder () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 			{
 				if (Handle != IntPtr.Zero)
 					return;

@@ -48,7 +48,7 @@ namespace Com.Dynamsoft.Dce {
 
 		[global::System.Diagnostics.CodeAnalysis.SuppressMessage ("Trimming", "IL2026:RequiresUnreferencedCode", Justification = "Interface implementation is preserved via the [Register] attribute.")]
 		[global::Android.Runtime.Register (".ctor", "()V", "")]
-		public Feedback () : base (IntPtr.Zero, JniHandleOwnership.DoNothing)
+		public unsafe Feedback () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 		{
 			if (Handle != IntPtr.Zero)
 				return;

@@ -88,6 +88,12 @@ namespace Com.Dynamsoft.Dce {
 			}
 		}
 
+		static Delegate? cb_OnCameraStateChanged_I;
+		static Delegate GetOnCameraStateChanged_IHandler ()
+		{
+			return cb_OnCameraStateChanged_I ??= JNINativeWrapper.CreateDelegate ((_JniMarshal_PPI_V) n_OnCameraStateChanged_I);
+		}
+
 		[global::System.Diagnostics.CodeAnalysis.SuppressMessage ("Trimming", "IL2026:RequiresUnreferencedCode", Justification = "Interface implementation is preserved via the [Register] attribute.")]
 		static unsafe void n_OnCameraStateChanged_I (IntPtr jnienv, IntPtr native__this, int p0)
 		{

@@ -5,8 +5,8 @@ using Java.Interop;
 
 namespace Com.Dynamsoft.Dce {
 	// Metadata.xml XPath interface reference: path="/api/package[@name='com.dynamsoft.dce']/interface[@name='PhotoListener']"
-	[Register ("com/dynamsoft/dce/PhotoListener", DoNotGenerateAcw=true)]
-	public partial interface IPhotoListener : global::Java.Interop.IJavaPeerable {
+	[Register ("com/dynamsoft/dce/PhotoListener", "", "Com.Dynamsoft.Dce.IPhotoListenerInvoker")]
+	public partial interface IPhotoListener : global::Android.Runtime.IJavaObject, global::Java.Interop.IJavaPeerable {
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.dynamsoft.dce']/interface[@name='PhotoListener']/method[@name='photoOutputCallback' and count(parameter)=1 and parameter[1][@type='byte[]']]"
 		[Register ("photoOutputCallback", "([B)V", "GetPhotoOutputCallback_arrayBHandler:Com.Dynamsoft.Dce.IPhotoListenerInvoker, Dynamsoft.CaptureVisionBundle.Android")]

@@ -27,7 +27,7 @@ namespace Com.Dynamsoft.Dce {
 		public global::System.EventHandler<PhotoEventArgs> Handler;
 
 		// This constructor is NOT empty, it instead creates the proper peer type!
-		public IPhotoListenerImplementor (object sender) : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		public unsafe IPhotoListenerImplementor (object sender) : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 		{
 			// Already bound to a Java instance, so no new Java object is made.
 			if (Handle != IntPtr.Zero)

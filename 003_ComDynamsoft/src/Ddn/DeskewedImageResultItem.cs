@@ -26,7 +26,6 @@ namespace Com.Dynamsoft.Ddn {
 			return cb_getCrossVerificationStatus;
 		}
 
-		[global::System.Runtime.InteropServices.UnmanagedFunctionPointer (global::System.Runtime.InteropServices.CallingConvention.Winapi)]
 		static int n_GetCrossVerificationStatus (IntPtr jnienv, IntPtr native__this)
 		{
 			global::Com.Dynamsoft.Ddn.DeskewedImageResultItem __this = global::Java.Lang.Object.GetObject<global::Com.Dynamsoft.Ddn.DeskewedImageResultItem> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
@@ -104,7 +103,6 @@ namespace Com.Dynamsoft.Ddn {
 			return cb_getImageData;
 		}
 
-		[global::System.Runtime.InteropServices.UnmanagedFunctionPointer (global::System.Runtime.InteropServices.CallingConvention.Winapi)]
 		static IntPtr n_GetImageData (IntPtr jnienv, IntPtr native__this)
 		{
 			global::Com.Dynamsoft.Ddn.DeskewedImageResultItem __this = global::Java.Lang.Object.GetObject<global::Com.Dynamsoft.Ddn.DeskewedImageResultItem> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
@@ -127,7 +125,6 @@ namespace Com.Dynamsoft.Ddn {
 			return cb_getOriginalToLocalMatrix;
 		}
 
-		[global::System.Runtime.InteropServices.UnmanagedFunctionPointer (global::System.Runtime.InteropServices.CallingConvention.Winapi)]
 		static IntPtr n_GetOriginalToLocalMatrix (IntPtr jnienv, IntPtr native__this)
 		{
 			global::Com.Dynamsoft.Ddn.DeskewedImageResultItem __this = global::Java.Lang.Object.GetObject<global::Com.Dynamsoft.Ddn.DeskewedImageResultItem> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
@@ -149,7 +146,6 @@ namespace Com.Dynamsoft.Ddn {
 			return cb_getSourceDeskewQuad;
 		}
 
-		[global::System.Runtime.InteropServices.UnmanagedFunctionPointer (global::System.Runtime.InteropServices.CallingConvention.Winapi)]
 		static IntPtr n_GetSourceDeskewQuad (IntPtr jnienv, IntPtr native__this)
 		{
 			global::Com.Dynamsoft.Ddn.DeskewedImageResultItem __this = global::Java.Lang.Object.GetObject<global::Com.Dynamsoft.Ddn.DeskewedImageResultItem> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;

@@ -73,7 +73,7 @@ namespace Dynamsoft.CameraEnhancer.Maui
             {
                 // Native errors are rethrown as CoreException so callers only catch the shared
                 // core type; a missing code or message becomes 0 or "".
-                throw new CoreException(
+                throw new Dynamsoft.Core.Maui.CoreException(
                     e?.ErrorCode ?? 0,
                     e?.Message ?? ""
                 );

@@ -35,7 +35,7 @@ namespace Dynamsoft.CaptureVisionRouter.Maui
                 return Array.Empty<CapturedResultItem>();
             }
             return nativeItems
-                .Select(item =>
+                .Select(CapturedResultItem (item) =>
                 {
                     // Each native item is cast to the class that matches its type code. A type
                     // code that does not match the native class throws InvalidCastException.

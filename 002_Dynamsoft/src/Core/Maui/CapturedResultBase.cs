@@ -25,8 +25,8 @@ namespace Dynamsoft.Core.Maui
             capturedResultBase.RotationTransformMatrix?.GetValues(nativeMatrix);
             return new Matrix(
                 m11: nativeMatrix[0],
-                m12: nativeMatrix[1],
-                m21: nativeMatrix[3],
+                m12: nativeMatrix[3],
+                m21: nativeMatrix[1],
                 m22: nativeMatrix[4],
                 offsetX: nativeMatrix[2],
                 offsetY: nativeMatrix[5]

@@ -29,10 +29,10 @@ namespace Dynamsoft.Core.Maui
             if (points != null && points.Length == 4)
             {
                 return new Com.Dynamsoft.Core.Basic_structures.Quadrilateral(
-                    (Android.Graphics.Point)points[0],
-                    (Android.Graphics.Point)points[1],
-                    (Android.Graphics.Point)points[2],
-                    (Android.Graphics.Point)points[3]);
+                    new Android.Graphics.Point((int)points[0].X, (int)points[0].Y),
+                    new Android.Graphics.Point((int)points[1].X, (int)points[1].Y),
+                    new Android.Graphics.Point((int)points[2].X, (int)points[2].Y),
+                    new Android.Graphics.Point((int)points[3].X, (int)points[3].Y));
             }
             return new Com.Dynamsoft.Core.Basic_structures.Quadrilateral();
         }

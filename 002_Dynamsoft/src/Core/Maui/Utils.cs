@@ -1,5 +1,3 @@
-using Android.Media.TV;
-using Android.Media;
 using Dynamsoft.Core.Maui;
 using Microsoft.Maui.Controls;
 using System.Collections.Generic;

@@ -41,6 +41,6 @@ public class DeskewedImageResultItem : CapturedResultItem
         _nativeDeskewedImageResultItem.OriginalToLocalMatrix?.GetValues(matrixValues);
         // Takes scale and skew from indices 0, 1, 3 and 4 and translation from 2 and 5; the
         // perspective row is dropped.
-        return new Matrix(matrixValues[0], matrixValues[1], matrixValues[3], matrixValues[4], matrixValues[2], matrixValues[5]);
+        return new Matrix(matrixValues[0], matrixValues[3], matrixValues[1], matrixValues[4], matrixValues[2], matrixValues[5]);
     }
 }

@@ -32,6 +32,6 @@ public class EnhancedImageResultItem : CapturedResultItem
         _nativeEnhancedImageResultItem.OriginalToLocalMatrix?.GetValues(matrixValues);
         // Uses the same 3x3 to affine mapping as in DeskewedImageResultItem; the perspective terms
         // are dropped.
-        return new Matrix(matrixValues[0], matrixValues[1], matrixValues[3], matrixValues[4], matrixValues[2], matrixValues[5]);
+        return new Matrix(matrixValues[0], matrixValues[3], matrixValues[1], matrixValues[4], matrixValues[2], matrixValues[5]);
     }
 }

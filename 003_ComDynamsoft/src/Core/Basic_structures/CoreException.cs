@@ -67,7 +67,7 @@ namespace Com.Dynamsoft.Core.Basic_structures {
 		{
 			// Skipped when Java has already created the peer, for example when the exception is
 			// thrown from Java and wrapped here.
-			if (((global::Java.Lang.Object) this).Handle != IntPtr.Zero)
+			if (((global::Java.Lang.Throwable) this).Handle != IntPtr.Zero)
 				return;
 
 			// A null message becomes a Java null string. The local reference is freed in finally

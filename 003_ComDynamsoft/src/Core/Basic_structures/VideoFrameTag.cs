@@ -78,7 +78,7 @@ namespace Com.Dynamsoft.Core.Basic_structures
 
         [global::System.Diagnostics.CodeAnalysis.SuppressMessage("Trimming", "IL2026:Members annotated with 'RequiresUnreferencedCodeAttribute' require dynamic access otherwise can break the application.", Justification = "Trimming is disabled for required MCW Binding libraries.")]
         [global::Android.Runtime.Register(".ctor", "()V", "")]
-        public VideoFrameTag() : base(IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+        public unsafe VideoFrameTag() : base(IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
         {
             // A managed subclass created from Java already has a handle here, so building a second
             // Java object must be skipped.

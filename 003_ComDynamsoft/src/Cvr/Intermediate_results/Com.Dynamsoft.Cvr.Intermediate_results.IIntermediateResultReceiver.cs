@@ -67,7 +67,7 @@ namespace Com.Dynamsoft.Cvr.Intermediate_results {
 		/// wants handed over. This body forwards to the Java getter on the peer object; a managed
 		/// type that implements the property replaces it. The value may be null.
 		/// </summary>
-		global::Com.Dynamsoft.Core.Intermediate_results.ObservationParameters? ObservationParameters {
+		unsafe global::Com.Dynamsoft.Core.Intermediate_results.ObservationParameters? ObservationParameters {
 			[Register ("getObservationParameters", "()Lcom/dynamsoft/core/intermediate_results/ObservationParameters;", "GetGetObservationParametersHandler:Com.Dynamsoft.Cvr.Intermediate_results.IIntermediateResultReceiver, Dynamsoft.CaptureVisionBundle.Android")] get {
 				// The lookup key is the Java method name, a dot, then its JNI descriptor: () for
 				// no arguments, followed by the L...; return type. It must match the Java

@@ -32,7 +32,6 @@ namespace Com.Dynamsoft.Dlr.Intermediate_results {
 			return cb_getCount;
 		}
 
-		[global::System.Runtime.InteropServices.UnmanagedFunctionPointer (global::System.Runtime.InteropServices.CallingConvention.Winapi)]
 		static int n_GetCount (IntPtr jnienv, IntPtr native__this)
 		{
 			// DoNotTransfer is used because the Java caller still owns the reference to this. The
@@ -107,7 +106,6 @@ namespace Com.Dynamsoft.Dlr.Intermediate_results {
 			return cb_addRecognizedTextLine_Lcom_dynamsoft_dlr_intermediate_results_RecognizedTextLineElement_Landroid_graphics_Matrix_;
 		}
 
-		[global::System.Runtime.InteropServices.UnmanagedFunctionPointer (global::System.Runtime.InteropServices.CallingConvention.Winapi)]
 		static int n_AddRecognizedTextLine_Lcom_dynamsoft_dlr_intermediate_results_RecognizedTextLineElement_Landroid_graphics_Matrix_ (IntPtr jnienv, IntPtr native__this, IntPtr native_element, IntPtr native_matrixToOriginalImage)
 		{
 			// Turns the raw JNI arguments into managed peers before dispatching to a managed
@@ -158,7 +156,6 @@ namespace Com.Dynamsoft.Dlr.Intermediate_results {
 			return cb_getRecognizedTextLine_I;
 		}
 
-		[global::System.Runtime.InteropServices.UnmanagedFunctionPointer (global::System.Runtime.InteropServices.CallingConvention.Winapi)]
 		static IntPtr n_GetRecognizedTextLine_I (IntPtr jnienv, IntPtr native__this, int index)
 		{
 			global::Com.Dynamsoft.Dlr.Intermediate_results.RecognizedTextLinesUnit __this = global::Java.Lang.Object.GetObject<global::Com.Dynamsoft.Dlr.Intermediate_results.RecognizedTextLinesUnit> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
@@ -195,7 +192,6 @@ namespace Com.Dynamsoft.Dlr.Intermediate_results {
 			return cb_getRecognizedTextLines;
 		}
 
-		[global::System.Runtime.InteropServices.UnmanagedFunctionPointer (global::System.Runtime.InteropServices.CallingConvention.Winapi)]
 		static IntPtr n_GetRecognizedTextLines (IntPtr jnienv, IntPtr native__this)
 		{
 			global::Com.Dynamsoft.Dlr.Intermediate_results.RecognizedTextLinesUnit __this = global::Java.Lang.Object.GetObject<global::Com.Dynamsoft.Dlr.Intermediate_results.RecognizedTextLinesUnit> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
@@ -227,7 +223,6 @@ namespace Com.Dynamsoft.Dlr.Intermediate_results {
 			return cb_removeAllRecognizedTextLines;
 		}
 
-		[global::System.Runtime.InteropServices.UnmanagedFunctionPointer (global::System.Runtime.InteropServices.CallingConvention.Winapi)]
 		static void n_RemoveAllRecognizedTextLines (IntPtr jnienv, IntPtr native__this)
 		{
 			global::Com.Dynamsoft.Dlr.Intermediate_results.RecognizedTextLinesUnit __this = global::Java.Lang.Object.GetObject<global::Com.Dynamsoft.Dlr.Intermediate_results.RecognizedTextLinesUnit> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
@@ -259,7 +254,6 @@ namespace Com.Dynamsoft.Dlr.Intermediate_results {
 			return cb_removeRecognizedTextLine_I;
 		}
 
-		[global::System.Runtime.InteropServices.UnmanagedFunctionPointer (global::System.Runtime.InteropServices.CallingConvention.Winapi)]
 		static int n_RemoveRecognizedTextLine_I (IntPtr jnienv, IntPtr native__this, int index)
 		{
 			global::Com.Dynamsoft.Dlr.Intermediate_results.RecognizedTextLinesUnit __this = global::Java.Lang.Object.GetObject<global::Com.Dynamsoft.Dlr.Intermediate_results.RecognizedTextLinesUnit> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
@@ -295,7 +289,6 @@ namespace Com.Dynamsoft.Dlr.Intermediate_results {
 			return cb_setRecognizedTextLine_Lcom_dynamsoft_dlr_intermediate_results_RecognizedTextLineElement_ILandroid_graphics_Matrix_;
 		}
 
-		[global::System.Runtime.InteropServices.UnmanagedFunctionPointer (global::System.Runtime.InteropServices.CallingConvention.Winapi)]
 		static int n_SetRecognizedTextLine_Lcom_dynamsoft_dlr_intermediate_results_RecognizedTextLineElement_ILandroid_graphics_Matrix_ (IntPtr jnienv, IntPtr native__this, IntPtr native_element, int index, IntPtr native_matrixToOriginalImage)
 		{
 			global::Com.Dynamsoft.Dlr.Intermediate_results.RecognizedTextLinesUnit __this = global::Java.Lang.Object.GetObject<global::Com.Dynamsoft.Dlr.Intermediate_results.RecognizedTextLinesUnit> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;

@@ -18,7 +18,7 @@ namespace Dynamsoft.CameraEnhancer.Maui.Handlers
 
         protected override MauiCameraView CreatePlatformView()
         {
-            return new MauiCameraView(Context, VirtualView);
+            return new MauiCameraView(this.Context, VirtualView);
         }
 
         protected override void ConnectHandler(MauiCameraView platformView)

@@ -14,7 +14,7 @@ namespace Dynamsoft.CameraEnhancer.Maui.Handlers
 
         protected override MauiImageEditorView CreatePlatformView()
         {
-            return new MauiImageEditorView(Context, VirtualView);
+            return new MauiImageEditorView(this.Context, VirtualView);
         }
 
         protected override void ConnectHandler(MauiImageEditorView platformView)

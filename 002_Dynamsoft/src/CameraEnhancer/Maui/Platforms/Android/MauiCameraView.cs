@@ -6,7 +6,7 @@ using Microsoft.Maui.ApplicationModel;
 using Microsoft.Maui.Controls;
 using Microsoft.Maui.Handlers;
 using Microsoft.Maui.Platform;
-using static Android.Views.Animations.Animation;
+using Point = Android.Graphics.Point;
 using static Dynamsoft.CameraEnhancer.Maui.Handlers.CameraViewHandler;
 
 namespace Dynamsoft.CameraEnhancer.Maui.Platforms.Android
@@ -171,7 +171,7 @@ namespace Dynamsoft.CameraEnhancer.Maui.Platforms.Android
             if (imageSourceService == null) return null;
 
             var result = await imageSourceService.GetPlatformImageAsync(imageSource as Microsoft.Maui.IImageSource, _mauiContext);
-            var drawable = result?.Value;
+            var drawable = result?.Value as Drawable;
             if (drawable == null) return null;
 
 

@@ -7,8 +7,6 @@ using Com.Dynamsoft.Core.Basic_structures;
 using Com.Dynamsoft.Dce;
 using Dynamsoft.Core.Maui;
 using static Microsoft.Maui.ApplicationModel.Platform;
-using static Android.Text.TextDirectionHeuristics;
-using static Android.Views.Animations.Animation;
 
 namespace Dynamsoft.CameraEnhancer.Maui.Platforms.Android
 {

@@ -1,0 +1,5 @@
+namespace Dynamsoft.BarcodeReader.Maui
+{
+    public enum EnumBarcodeFormat : long { }
+    public enum EnumQRCodeErrorCorrectionLevel { }
+}

@@ -1,0 +1,7 @@
+namespace Dynamsoft.CaptureVisionRouter.Maui
+{
+    public interface ICapturedResultFilter
+    {
+        Com.Dynamsoft.Cvr.ICapturedResultFilter GetNativeInstance();
+    }
+}

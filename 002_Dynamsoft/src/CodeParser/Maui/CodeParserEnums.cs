@@ -1,0 +1,5 @@
+namespace Dynamsoft.CodeParser.Maui
+{
+    public enum EnumMappingStatus { }
+    public enum EnumValidationStatus { }
+}

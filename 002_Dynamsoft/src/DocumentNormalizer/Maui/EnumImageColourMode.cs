@@ -1,0 +1,4 @@
+namespace Dynamsoft.DocumentNormalizer.Maui
+{
+    public enum EnumImageColourMode { }
+}

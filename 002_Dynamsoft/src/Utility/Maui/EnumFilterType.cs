@@ -1,0 +1,4 @@
+namespace Dynamsoft.Utility.Maui
+{
+    public enum EnumFilterType { }
+}

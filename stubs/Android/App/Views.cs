@@ -1,0 +1,65 @@
+// Stands in for the Android view members the app calls (views made in code, children, layout params, posting), Class.FromType and arrays as Java objects.
+using System;
+using System.Collections.Generic;
+using System.Reflection;
+using Android.Content;
+using Android.Runtime;
+using Java.Interop;
+
+namespace Android.Views {
+	public partial class View {
+		public View (Context? context) { Context = context; }
+		public Context? Context { get; }
+		public ViewGroup.LayoutParams? LayoutParameters { get; set; }
+		public ViewGroup? Parent { get; internal set; }
+		/// <summary>Queues the action on the UI (main) thread.</summary>
+		public bool Post (Action action) { Microsoft.Maui.ApplicationModel.MainThread.BeginInvokeOnMainThread (action); return true; }
+	}
+
+	public abstract partial class ViewGroup {
+		readonly List<View> children = new ();
+		protected ViewGroup (Context? context) : base (context) { }
+		public int ChildCount => children.Count;
+		public void AddView (View? child, LayoutParams? @params) { child!.LayoutParameters = @params; AddView (child); }
+		public void AddView (View? child) { children.Add (child!); child!.Parent = this; }
+		public void RemoveView (View? view) { if (children.Remove (view!)) view!.Parent = null; }
+
+		public partial class LayoutParams : Java.Lang.Object {
+			public LayoutParams (int width, int height) { Width = width; Height = height; }
+			public int Width { get; set; }
+			public int Height { get; set; }
+		}
+	}
+}
+
+namespace Android.Widget {
+	public partial class FrameLayout {
+		public FrameLayout (Context? context) : base (context) { }
+		public new partial class LayoutParams : Android.Views.ViewGroup.LayoutParams {
+			public LayoutParams (int width, int height) : base (width, height) { }
+		}
+	}
+}
+
+namespace Android.Webkit {
+	public partial class WebView : Android.Views.ViewGroup {
+		public WebView (Context? context) : base (context) { }
+	}
+}
+
+namespace Java.Lang {
+	public sealed partial class Class {
+		public static Class FromType (System.Type type)
+		{
+			var name = type.GetCustomAttribute<RegisterAttribute> (false)?.Name ?? type.FullName!.Replace ('.', '/');
+			var c = JavaVM.TryFindClass (name) ?? JavaVM.Register (name);
+			return Java.Lang.Object.GetObject<Class> (JavaVM.Ref (JavaPlatform.ClassObject (c)), JniHandleOwnership.DoNotTransfer)!;
+		}
+	}
+}
+
+namespace Java.Lang {
+	public partial class Object {
+		public static implicit operator Object? (Object[]? value) => value == null ? null : new Object (Android.Runtime.JNIEnv.NewArray (value), JniHandleOwnership.TransferLocalRef);
+	}
+}
