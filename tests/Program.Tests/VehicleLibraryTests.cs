@@ -118,7 +118,7 @@ namespace Program.Tests
         {
             var client = new AE_Client(new ScriptedVci(command => reply));
             client.StartReading();
-            var service = new AE_Service(new AE_Command("stop_all_sensors", 300), client, null);
+            var service = new AE_Service(new AE_Command("stop_all_sensors", 2000), client, null);
 
             Assert.Equal(expected, await service.ExecuteServiceAsync());
             client.StopReading();

@@ -1,5 +1,3 @@
-using Dynamsoft.CaptureVisionRouter.Maui;
-using JalvoRix.DI;
 using JalvoRix.Model;
 using JalvoRix.Util;
 using JalvoRix.Views;
@@ -550,7 +548,7 @@ namespace JalvoRix.JSCOM
             {
                 try
                 {
-                    await Shell.Current.GoToAsync(nameof(BarcodeScanPage));
+                    await Shell.Current.GoToAsync("BarcodeScanPage");
 
                     tcs.TrySetResult();
 

@@ -3,6 +3,7 @@ using Microsoft.Extensions.Logging;
 using Microsoft.Maui.ApplicationModel;
 using Microsoft.Maui.Controls;
 using JalvoRix.Model;
+using JalvoRix.Views.PdfViewerPage;
 using JalvoRix.Util;
 using Newtonsoft.Json;
 using Syncfusion.Maui.PdfViewer;

@@ -1,7 +1,7 @@
 using Microsoft.Extensions.Logging;
 using JalvoRix.Model;
+using JalvoRix.Views.PdfViewerPage;
 using JalvoRix.Util;
-using JalvoRix.View;
 using Newtonsoft.Json;
 using Microsoft.Maui.ApplicationModel;
 using Microsoft.Maui.Devices;
@@ -179,7 +179,7 @@ namespace JalvoRix.JSCOM
 
                             // The post result is ignored, and the page is answered whether or not
                             // the post succeeded.
-                            _ = await eventLog.PostCloudLogEvent();
+                            await eventLog.PostCloudLogEvent();
                         }
 
                         JsonResponse response = new JsonResponse(0);
@@ -197,7 +197,7 @@ namespace JalvoRix.JSCOM
                         }
 
                         JsonResponse response = new JsonResponse(0);
-                        _ = await CallJavaScriptEvent(eventName, response).ConfigureAwait(false);
+                        await CallJavaScriptEvent(eventName, response).ConfigureAwait(false);
                         break;
                     }
 
@@ -214,7 +214,7 @@ namespace JalvoRix.JSCOM
                             DevicePlatform = DeviceInfo.Platform.ToString().ToLower(),
                             DeviceVersion = DeviceInfo.Version.ToString().ToLower(),
                         };
-                        _ = await CallJavaScriptEvent(eventName, new JsonResponse(responseObj.ToJson()))
+                        await CallJavaScriptEvent(eventName, new JsonResponse(responseObj.ToJson()))
                             .ConfigureAwait(false);
                         break;
                     }
@@ -228,7 +228,7 @@ namespace JalvoRix.JSCOM
 
                 case "mod_get_gcp_event_log_header":
                     {
-                        CloudEventLogHeader gcpEventLogHeader = CloudEventLogInfo.GetCloudEventLogHeader();
+                        GCPEventLogHeader gcpEventLogHeader = CloudEventLogInfo.GetCloudEventLogHeader();
                         await CallJavaScriptEvent(eventName, new JsonResponse(gcpEventLogHeader.ToJson()));
                         break;
                     }
@@ -828,7 +828,7 @@ namespace JalvoRix.JSCOM
                 var eventLog = new CloudEventLogInfo("vci_connection_lost");
                 eventLog.Add("error_message", errorMessage ?? "");
                 eventLog.Add("profile", "serial");
-                _ = await eventLog.PostCloudLogEvent();
+                await eventLog.PostCloudLogEvent();
 
                 // Remove the event callbacks.
                 VehicleInterface.OnConnectionLost -= VehicleConnection_OnConnectionLost;
@@ -964,7 +964,7 @@ namespace JalvoRix.JSCOM
             var eventLog = new CloudEventLogInfo("vci_connection_lost");
             eventLog.Add("error_message", errorMessage ?? "");
             eventLog.Add("profile", "ble");
-            _ = await eventLog.PostCloudLogEvent();
+            await eventLog.PostCloudLogEvent();
 
             _logger?.LogInformation("BLE Peripheral Disconnected Event: " + errorMessage);
             VehicleConnection_OnConnectionLost("BLE Peripheral Disconnect: " + errorMessage);

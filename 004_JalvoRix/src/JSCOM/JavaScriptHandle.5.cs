@@ -4,21 +4,13 @@ using VehicleDiagnostics.Defines;
 using JalvoRix.JSCOM;
 using JalvoRix.Util;
 using JalvoRix.Util.CloudStorage;
-using JalvoRix.Util.HyUnlock;
 using Newtonsoft.Json;
 using JalvoRix.Model;
 using System.Text;
 using System.Globalization;
-using JalvoRix.Util.Dialogs;
 using Microsoft.Maui.Controls;
 using Microsoft.Extensions.Logging;
-using JalvoRix.Model.Interface.Model;
 using VehicleDiagnostics.BelroVio;
-using static VehicleDiagnostics.AE_Protocol;
-using static JalvoRix.J2534.Defines;
-using Dynamsoft.DotNet.Maui.Core;
-using Dynamsoft.DotNet.Maui.Camera;
-using Dynamsoft.DotNet.Maui.Enums;
 
 #if ANDROID
 using Android.Content;
@@ -35,17 +27,17 @@ namespace JalvoRix.JSCOM
         #region Private Methods
         private async void VehicleConnection_OnIssCallbackReceived(string command, string data)
         {
-            await HandleIssCallback(command, data, VehicleInterface);
+            await ProcessInSecureGatewayCommand(command, VehicleInterface, data);
 
             if (command.Equals("iss_user_info_present"))
             {
-                await CallJavaScriptCallbackEvent("secure_gateway_module_is_present", new JsonResponse((int)ResponseStatus.RESPONSE_OK));
+                await CallJavaScriptCallbackEvent("secure_gateway_module_is_present", new JsonResponse(ResponseCodes.SUCCESS));
             }
         }
 
         private async void OnIssCallbackReceived(string command, string data)
         {
-            await HandleIssCallback(command, data);
+            await ProcessInSecureGatewayCommand(command, null, data);
         }
 
 #region AEWS callback
@@ -181,14 +173,6 @@ namespace JalvoRix.JSCOM
             return loginStatus;
         }
 
-        [Serializable]
-        public struct JsonScanReportData
-        {
-            public VehicleInfoData vehicleInfo { get; set; }
-            public JsonMilValues milValues { get; set; }
-            public List<JsonSystemTroubleCodes> troubleCodes { get; set; }
-        }
-
         public static string ConvertUtcStringToLocalTime(string utcDateTimeString)
         {
             string convertedTime = string.Empty;
@@ -320,7 +304,7 @@ namespace JalvoRix.JSCOM
         /// device type is not available.</remarks>
         public async Task<(int errorCode, JsonRetrieveLogFilesResponse jsonResponse)> RetrieveVciLogFilesAsync()
         {
-            int responseCode = Response.NO_RESPONSE;
+            int responseCode = ResponseCodes.ERR_FAILED;
             var logFiles = new JsonRetrieveLogFilesResponse();
 
             if (this.EnhancedVehicleConnection is not null)
@@ -366,7 +350,7 @@ namespace JalvoRix.JSCOM
                             &&
                 DeviceInfo.Platform != DevicePlatform.iOS)
             {
-                int errorCode = Response.NO_RESPONSE;
+                int errorCode = ResponseCodes.ERR_FAILED;
                 JsonRetrieveLogFilesResponse jsonResponse;
 
                 (errorCode, jsonResponse) = RetrieveVciLogFilesAsync().Result;

@@ -18,7 +18,7 @@ namespace JalvoRix.JSCOM
         /// skipping, so the screen still gets a response. Event names that match no case are
         /// ignored without a reply.
         /// </summary>
-        public async Task invokeCS(JavaScriptEventObject eventObj)
+        public async Task invokeCS(EventObject eventObj)
         {
             switch (eventObj.eventName)
             {

@@ -5,35 +5,22 @@ using System.Runtime.CompilerServices;
 using System.Security.Cryptography;
 using System.Threading.Tasks;
 using VehicleDiagnostics;
-using VehicleDiagnostics.BelroVio.AE_Client;
-using VehicleDiagnostics.BelroVio.AE_Client.SecureGateway;
-using VehicleDiagnostics.BelroVio.AE_Server;
-using VehicleDiagnostics.BelroVio.AE_Server.SecureGateway;
-using VehicleDiagnostics.SecureGateway;
-using VehicleDiagnostics.SecureGateway.Api;
-using VehicleDiagnostics.SecureGateway.Client;
+using static VehicleDiagnostics.BelroVio.AE_Client;
 
-using AELanguage = VehicleDiagnostics.BelroVio.AE_Server.Language;
 
 using Microsoft.Extensions.Logging;
 using Microsoft.Maui.ApplicationModel;
 using Microsoft.Maui.Controls;
 using Microsoft.Maui.Devices;
 using JalvoRix;
-using JalvoRix.Exceptions;
-using JalvoRix.Extensions;
-using JalvoRix.FileOperations;
 using JalvoRix.Model;
-using JalvoRix.Model.JSConnections;
 using JalvoRix.Util;
 using JalvoRix.Util.CloudStorage;
 using JalvoRix.Util.MediaAccessService;
-using JalvoRix.VehicleDecode;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;
 using HybridWebView;
 using JsonConvert = Newtonsoft.Json.JsonConvert;
-using VehicleSecureGateway;
 
 namespace JalvoRix.JSCOM
 {
@@ -166,7 +153,7 @@ namespace JalvoRix.JSCOM
             {
                 await Task.Run(async () =>
                 {
-                    await HandleDeviceVcommEvent(eventObj);
+                    await invokeCS(eventObj);
                 });
             }
             else if (eventObj.eventType == "live_data")

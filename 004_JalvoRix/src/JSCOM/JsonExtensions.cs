@@ -118,6 +118,8 @@ public class JsonResponse
     {
     }
 
+    public JsonResponse(ResponseStatus status) : this(status.Result, string.Empty, status.Message) { }
+
     public JsonResponse(bool _result)
     {
         result = _result;

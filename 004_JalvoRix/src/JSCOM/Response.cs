@@ -25,7 +25,7 @@ public class Response
         set;
     } = string.Empty;
 
-    public Response(JsonResponse jsonResponse, object data)
+    public Response(JsonResponse jsonResponse, object data = null)
     {
         this.data = data;
         errorMessage = jsonResponse.errorMessage;

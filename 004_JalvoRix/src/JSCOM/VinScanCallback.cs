@@ -1,10 +1,10 @@
-using JalvoRix.Views;
+using JalvoRix.Views.BarcodeScanPage;
 
 namespace JalvoRix.JSCOM;
 
 public class VinScanCallback
 {
-    public BarcodeScanPage.VinScanEventArgs VinScanEventArgs { get; set; }
+    public VinScanEventArgs VinScanEventArgs { get; set; }
     private TaskCompletionSource<string> tcs;
     
     
@@ -16,7 +16,7 @@ public class VinScanCallback
         
         MainThread.BeginInvokeOnMainThread(async () =>
         {
-            await Shell.Current.GoToAsync(nameof(BarcodeScanPage), new Dictionary<string, object>
+            await Shell.Current.GoToAsync("BarcodeScanPage", new Dictionary<string, object>
             {
                 { "VinScanEventArgs", VinScanEventArgs }
             });

@@ -88,7 +88,7 @@ namespace JalvoRix.Model
         /// Adds one key/value pair. A duplicate key throws inside Add and is swallowed, so the
         /// first value for a key wins.
         /// </summary>
-        public void Add(string eventName, string eventData)
+        public CloudEventLogInfo Add(string eventName, string eventData)
         {
             if (Events == null)
             {
@@ -102,6 +102,7 @@ namespace JalvoRix.Model
             {
                 // ignore
             }
+            return this;
         }
 
         /// <summary>

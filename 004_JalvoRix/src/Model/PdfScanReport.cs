@@ -2,7 +2,6 @@ using JalvoRix.JSCOM;
 using Syncfusion.Drawing;
 using Syncfusion.Pdf;
 using Syncfusion.Pdf.Graphics;
-using Syncfusion.Pdf.Grid;
 using VehicleDiagnostics;
 using Microsoft.Extensions.Logging;
 using System.Text.RegularExpressions;

@@ -1,4 +1,3 @@
-using JalvoRix.ViewModel;
 using VehicleDiagnostics;
 
 namespace JalvoRix.Model

@@ -21,7 +21,7 @@ namespace JalvoRix.Util
         public const string AEWS_REQUEST_FORD_16BYTE_UNLOCK = "ford_security";
         public const string AEWS_REQUEST_VINCODE = "decode_vin";
 
-        private const string BaseUrl = "https://aews.example/";
+        private static readonly string BaseUrl = System.Environment.GetEnvironmentVariable("AEWS_BASE_URL") ?? "https://aews.example/";
 
         private ILogger<AewsClient> _logger;
         private HttpClient _httpClient;

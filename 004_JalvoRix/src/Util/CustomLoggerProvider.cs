@@ -1,6 +1,7 @@
 using Microsoft.Extensions.Logging;
 using JalvoRix.Views;
 using JalvoRix.Util;
+using JalvoRix.Droid;
 using System.ComponentModel;
 
 namespace JalvoRix.Util

@@ -5,7 +5,7 @@ using Android.OS;
 using Android.Runtime;
 using Android.Webkit;
 using JalvoRix.Model;
-using JalvoRix.Model.DataMngr;
+using static JalvoRix.Model.DataMngr;
 using Microsoft.Maui;
 using Microsoft.Maui.Storage;
 using Microsoft.Extensions.Logging;
@@ -207,7 +207,7 @@ public class Resources
         {
             SaveFileCallback prc = new SaveFileCallback(fileInfo);
 
-            actionResult = (await prc.SaveAsync()) ? "File saved successfully" : "Unsuccessful";
+            actionResult = (await prc.SaveAsync()) ? "Success" : "Unsuccessful";
         }
         catch (Exception ex)
         {

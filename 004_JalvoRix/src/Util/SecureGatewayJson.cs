@@ -69,6 +69,14 @@ namespace JalvoRix.Util
     [JsonObject]
     public class JsonAutoAuthResp
     {
+        public const string ISS_ILE_AUTO_AUTH_LOGIN_COMMAND = VehicleDiagnostics.BelroVio.AE_Commands.ISS_LOGIN;
+        public const string ISS_ILE_AUTO_AUTH_LOGOUT_COMMAND = VehicleDiagnostics.BelroVio.AE_Commands.ISS_LOGOUT;
+        public const string ISS_ILE_AUTO_AUTH_REFRESH_COMMAND = "iss_refresh";
+        public const string ISS_ILE_AUTO_LOGIN_PRESENT = VehicleDiagnostics.BelroVio.AE_Commands.ISS_ARE_WE_LOGGED_IN;
+        public const string ISS_ILE_USER_INFO_PRESENT = VehicleDiagnostics.BelroVio.AE_Commands.ISS_USER_INFO_PRESENT;
+        public const string ISS_ILE_AUTO_AUTH_INIT_COMMAND = VehicleDiagnostics.BelroVio.AE_Commands.ISS_AUTHENTICATION_INIT;
+        public const string ISS_ILE_AUTO_AUTH_REQUEST_COMMAND = VehicleDiagnostics.BelroVio.AE_Commands.ISS_AUTHENTICATION_REQUEST;
+
         public JsonAutoAuthErrorResp jsonAutoAuthErrorResp { get; set; }
 
         public string command { get; set; }

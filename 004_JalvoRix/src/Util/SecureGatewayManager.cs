@@ -15,7 +15,7 @@ namespace JalvoRix.Util
     {
         //https://autoauth.com/docs/secure-gateway-webservice-api.html
         //Sample json string at https://autoauth.com/docs/secure-gateway-webservice-api/sample-request-response-json.html
-        private const string Url = "https://api.autoauth.com";
+        private static readonly string Url = System.Environment.GetEnvironmentVariable("SECURE_GATEWAY_URL") ?? "https://api.autoauth.com";
 
         /// <summary>
         /// Set by a successful ADinitiate and cleared on logout; ADrequest depends on it.

@@ -21,7 +21,7 @@ namespace JalvoRix.Util
         /// <summary>
         /// The google endpoint for cloud connection
         /// </summary>
-        private static readonly string URL = "https://vci-cloud.example/VCIVersion";
+        private static readonly string URL = System.Environment.GetEnvironmentVariable("VCI_CLOUD_URL") ?? "https://vci-cloud.example/VCIVersion";
 
         public VciCloudUpdate(ILogger<VciCloudUpdate> logger, Resources resources)
         {

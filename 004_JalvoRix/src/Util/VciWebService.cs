@@ -14,13 +14,13 @@ namespace JalvoRix.Util
     /// </summary>
     public class VciWebService
     {
-        private const string VCI_WIFI_ADDRESS = "192.168.20.1";
-        private const string VCI_WIFI_UPDATE_WEBSITE = "http://192.168.20.1/upload.php";
-        private const string VCI_WIFI_STATUS_WEBSITE = "http://192.168.20.1/index.php";
+        private static readonly string VCI_WIFI_ADDRESS = System.Environment.GetEnvironmentVariable("VCI_WIFI_ADDRESS") ?? "192.168.20.1";
+        private static readonly string VCI_WIFI_UPDATE_WEBSITE = "http://" + VCI_WIFI_ADDRESS + "/upload.php";
+        private static readonly string VCI_WIFI_STATUS_WEBSITE = "http://" + VCI_WIFI_ADDRESS + "/index.php";
 
-        private const string VCI_RNDIS_ADDRESS = "192.168.30.1";
-        private const string VCI_RNDIS_UPDATE_WEBSITE = "http://192.168.30.1/upload.php";
-        private const string VCI_RNDIS_STATUS_WEBSITE = "http://192.168.30.1/index.php";
+        private static readonly string VCI_RNDIS_ADDRESS = System.Environment.GetEnvironmentVariable("VCI_RNDIS_ADDRESS") ?? "192.168.30.1";
+        private static readonly string VCI_RNDIS_UPDATE_WEBSITE = "http://" + VCI_RNDIS_ADDRESS + "/upload.php";
+        private static readonly string VCI_RNDIS_STATUS_WEBSITE = "http://" + VCI_RNDIS_ADDRESS + "/index.php";
 
 
 

@@ -1,4 +1,5 @@
 using JalvoRix.Model;
+using FileInfo = JalvoRix.Model.FileInfo;
 using JalvoRix.Util;
 using Newtonsoft.Json;
 using Microsoft.Maui.Controls;

@@ -10,7 +10,7 @@ using Microsoft.Extensions.DependencyInjection;
 using Microsoft.Maui.Hosting;
 
 namespace AndroidX.Activity {
-	public partial class ComponentActivity : Android.App.Activity {
+	public partial class ComponentActivity : Android.App.Activity, AndroidX.Lifecycle.ILifecycleOwner {
 		public ComponentActivity () { }
 		protected ComponentActivity (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
 	}
@@ -97,9 +97,6 @@ public static partial class MauiAndroidExtensions {
 
 	extension (Microsoft.Maui.ApplicationModel.Platform) {
 		public static Android.App.Activity? CurrentActivity { get => currentActivity; set => currentActivity = value; }
-		public static Context AppContext => Android.App.Application.Context;
-		public static void Init (Android.App.Activity activity, Bundle? bundle) => currentActivity = activity;
-		public static void OnRequestPermissionsResult (int requestCode, string[] permissions, Permission[] grantResults) { }
 	}
 
 	extension (Microsoft.Maui.IMauiContext mauiContext) {

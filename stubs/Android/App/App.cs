@@ -27,7 +27,7 @@ namespace Android.App {
 		public Application () { }
 		public Application (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
 		/// <summary>The application context: the started application, else a plain one.</summary>
-		public static Context Context { get => context ??= new Application (); protected set => context = value; }
+		public static Context Context => context ??= new Application ();
 		public virtual void OnCreate () => context = this;
 	}
 
@@ -49,8 +49,6 @@ namespace Android.App {
 		public virtual void OnRequestPermissionsResult (int requestCode, string[] permissions, [GeneratedEnum] Permission[] grantResults) { }
 
 		internal static void Record (Context from, Intent intent, int requestCode) => IntentStarted?.Invoke (from, intent, requestCode);
-
-		public override void StartActivity (Intent? intent) => Record (this, intent!, -1);
 
 		/// <summary>Records the intent and answers it later as the system would: the create-document picker
 		/// makes the titled file in the Download folder; other pickers and screens come back cancelled.</summary>

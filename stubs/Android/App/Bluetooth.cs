@@ -1,5 +1,4 @@
-// Stands in for Android.Bluetooth: an adapter whose bonded devices come from ANDROID_BT_DEVICES ("name=host:port;..."),
-// each RFCOMM socket connecting over TCP to its host:port (default one device at the VCI stand-in, VCI_HOST:VCI_PORT, 127.0.0.1:35000).
+// Stands in for Android.Bluetooth: bonded devices from ANDROID_BT_DEVICES ("name=host:port;..."; default one at VCI_HOST:VCI_PORT), RFCOMM over TCP.
 using System;
 using System.Collections.Generic;
 using System.IO;

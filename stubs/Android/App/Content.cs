@@ -84,7 +84,6 @@ namespace Android.Content {
 		Intent Put (string? name, object? value) { Extras [name!] = value; return this; }
 		public Intent PutExtra (string? name, string? value) => Put (name, value);
 		public Intent PutExtra (string? name, bool value) => Put (name, value);
-		public Intent PutExtra (string? name, int value) => Put (name, value);
 		public Intent PutExtra (string? name, string[]? value) => Put (name, value);
 		public Intent PutExtra (string? name, Java.Lang.Object? value) => Put (name, value);
 
@@ -94,10 +93,9 @@ namespace Android.Content {
 		public Java.Lang.Object? GetParcelableExtra (string? name, Java.Lang.Class? clazz) => GetParcelableExtra (name);
 	}
 
-	/// <summary>Opens content by uri; file uris are real files.</summary>
+	/// <summary>Opens content by uri; file uris are real files, written unbuffered as Android's file descriptors are.</summary>
 	public partial class ContentResolver : Java.Lang.Object {
-		public Stream? OpenOutputStream (Android.Net.Uri uri) => new FileStream (uri.Path!, FileMode.Create, FileAccess.Write);
-		public Stream? OpenInputStream (Android.Net.Uri uri) => new FileStream (uri.Path!, FileMode.Open, FileAccess.Read);
+		public Stream? OpenOutputStream (Android.Net.Uri uri) => new FileStream (uri.Path!, FileMode.Create, FileAccess.Write, FileShare.ReadWrite, 1);
 	}
 
 	public partial interface IDialogInterface { void Cancel (); void Dismiss (); }
@@ -122,7 +120,6 @@ namespace Android.Net {
 		Uri (string uri) { this.uri = uri; }
 		public static Uri? Parse (string? uriString) => uriString == null ? null : new Uri (uriString);
 		public static Uri FromFile (Java.IO.File file) => new Uri (new System.Uri (file.AbsolutePath).AbsoluteUri);
-		public string? Scheme => uri.Contains (':') ? uri [..uri.IndexOf (':')] : null;
 		public string? Path => System.Uri.TryCreate (uri, UriKind.Absolute, out var u) ? u.LocalPath : uri;
 		public override string ToString () => uri;
 	}

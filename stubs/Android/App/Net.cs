@@ -1,5 +1,4 @@
-// Stands in for Android.Net / Android.Net.Wifi / Java.Net / Javax.Net: Wi-Fi scan results from ANDROID_WIFI_SCAN (comma list),
-// the network the phone starts on from ANDROID_WIFI_SSID; joining a Wi-Fi network succeeds and sockets are real TCP sockets.
+// Stands in for Android.Net(.Wifi), Java.Net, Javax.Net: scan from ANDROID_WIFI_SCAN, start network ANDROID_WIFI_SSID, joins succeed, real TCP sockets.
 using System;
 using System.Collections.Generic;
 using System.IO;

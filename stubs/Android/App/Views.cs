@@ -11,7 +11,6 @@ namespace Android.Views {
 		public View (Context? context) { Context = context; }
 		public Context? Context { get; }
 		public ViewGroup.LayoutParams? LayoutParameters { get; set; }
-		public ViewGroup? Parent { get; internal set; }
 		/// <summary>Queues the action on the UI (main) thread.</summary>
 		public bool Post (Action action) { Microsoft.Maui.ApplicationModel.MainThread.BeginInvokeOnMainThread (action); return true; }
 	}
@@ -19,10 +18,9 @@ namespace Android.Views {
 	public abstract partial class ViewGroup {
 		readonly List<View> children = new ();
 		protected ViewGroup (Context? context) : base (context) { }
-		public int ChildCount => children.Count;
 		public void AddView (View? child, LayoutParams? @params) { child!.LayoutParameters = @params; AddView (child); }
-		public void AddView (View? child) { children.Add (child!); child!.Parent = this; }
-		public void RemoveView (View? view) { if (children.Remove (view!)) view!.Parent = null; }
+		public void AddView (View? child) => children.Add (child!);
+		public void RemoveView (View? view) => children.Remove (view!);
 
 		public partial class LayoutParams : Java.Lang.Object {
 			public LayoutParams (int width, int height) { Width = width; Height = height; }

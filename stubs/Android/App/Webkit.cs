@@ -1,5 +1,4 @@
-// Stands in for Android.Webkit: an in-process WebView with no script engine; each script the app runs is handed to the
-// ScriptEvaluated hook, and the page side calls the app's [JavascriptInterface] objects through InvokeJavascriptInterface.
+// Stands in for Android.Webkit (a WebView without script engine: scripts go to ScriptEvaluated, the page calls in via InvokeJavascriptInterface) and Java.Interop.Export.
 using System;
 using System.Collections.Generic;
 using System.Linq;

@@ -13,7 +13,7 @@ namespace JalvoRix.Util.CloudStorage
 
     internal class GoogleCloudStorage : ICloudStorage
     {
-        private static readonly string GCServiceURL = "https://diag-storage.example/Data";
+        private static readonly string GCServiceURL = System.Environment.GetEnvironmentVariable("GC_SERVICE_URL") ?? "https://diag-storage.example/Data";
 
         private static readonly string OfflineStorageDirectory = "GCOfflineStorage";
         private static readonly int MaxUploadRetryCount = 3;

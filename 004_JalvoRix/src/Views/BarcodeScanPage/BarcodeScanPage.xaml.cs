@@ -18,7 +18,6 @@ using Feedback = Dynamsoft.CameraEnhancer.Maui.Feedback;
 
 using Colors = Microsoft.Maui.Graphics.Colors;
 using LayoutOptions = Microsoft.Maui.Controls.LayoutOptions;
-using OnIdiom = Microsoft.Maui.Controls.OnIdiom;
 
 
 

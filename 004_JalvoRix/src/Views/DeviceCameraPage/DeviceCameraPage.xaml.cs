@@ -1,7 +1,6 @@
 using CommunityToolkit.Maui.Core;
 using CommunityToolkit.Maui.Views;
 using Microsoft.Extensions.Logging;
-using JalvoRix.Services;
 
 namespace JalvoRix.Views.DeviceCameraPage;
 
