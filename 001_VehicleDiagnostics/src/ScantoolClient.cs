@@ -54,6 +54,7 @@ namespace VehicleDiagnostics
         {
             _readCancel?.Cancel();
             _readCancel = null;
+            _deviceStream?.Disconnect();
         }
 
         private async Task ReadLoopAsync(CancellationToken token)

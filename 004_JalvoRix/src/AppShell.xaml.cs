@@ -8,9 +8,7 @@ public partial class AppShell : Shell
 
         // Register routes for pages
         Routing.RegisterRoute("PdfViewerPage", typeof(Views.PdfViewerPage.PdfViewerPage));
-#if CAPTURE_SDK
         Routing.RegisterRoute("BarcodeScanPage", typeof(Views.BarcodeScanPage.BarcodeScanPage));
-#endif
         Routing.RegisterRoute("DeviceCameraPage", typeof(Views.DeviceCameraPage.DeviceCameraPage));
         Routing.RegisterRoute("ProductWebView", typeof(Views.ProductWebViewPage.ProductWebViewPage));
         Routing.RegisterRoute("Inspection", typeof(Views.ProductWebViewPage.InspectionWebViewPage));

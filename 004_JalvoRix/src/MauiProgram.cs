@@ -19,7 +19,12 @@ public static class MauiProgram
         var builder = MauiApp.CreateBuilder();
         builder
             .UseMauiApp<App>()
-            .UseMauiCommunityToolkitCamera();
+            .UseMauiCommunityToolkitCamera()
+            .ConfigureMauiHandlers(handlers =>
+            {
+                handlers.AddHandler<Dynamsoft.CameraEnhancer.Maui.CameraView, Dynamsoft.CameraEnhancer.Maui.Handlers.CameraViewHandler>();
+                handlers.AddHandler<Dynamsoft.CameraEnhancer.Maui.ImageEditorView, Dynamsoft.CameraEnhancer.Maui.Handlers.ImageEditorViewHandler>();
+            });
 
         builder.Services.AddHybridWebView();
         builder.Logging.AddProvider(new CustomLoggerProvider(Array.Empty<ILogger>()));
@@ -53,9 +58,7 @@ public static class MauiProgram
         services.AddTransient<PdfViewerPageViewModel>();
         services.AddTransient<CsvViewerPage>();
         services.AddTransient<CsvViewerPageViewModel>();
-#if CAPTURE_SDK
         services.AddTransient<Views.BarcodeScanPage.BarcodeScanPage>();
-#endif
         services.AddTransient<Views.BarcodeScanPage.BarcodeScanPageViewModel>();
         services.AddTransient<DeviceCameraPage>();
         services.AddTransient<DeviceCameraPageViewModel>();

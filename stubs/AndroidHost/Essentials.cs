@@ -60,7 +60,7 @@ public static class Essentials
     static bool ContentType(string extension, ref string __result) { __result = Picker.Mime(extension); return false; }
 
     /// <summary>Prints what the phone would show outside the app (browser, launched app, settings screen).</summary>
-    internal static void Show(string what) => Console.WriteLine($"#{what}");
+    internal static void Show(string what) => WebPage.Show($"#{what}");
 }
 
 /// <summary>Android SharedPreferences: one JSON file per shared name.</summary>
@@ -100,12 +100,14 @@ sealed class SecureStore(string path) : ISecureStorage
     public void RemoveAll() => _store.Clear(_name);
 }
 
-/// <summary>App data and cache folders under the host folder; the APK's assets are the app's asset folder.</summary>
+/// <summary>App data and cache folders under the host folder; the APK's assets are the files of JALVORIX_HOST_PACKAGE_FILES
+/// (when set and the file is there), then the app's asset folder.</summary>
 sealed class Files(string hostDir, string packageDir) : IFileSystem
 {
+    readonly string[] _assetDirs = [Environment.GetEnvironmentVariable("JALVORIX_HOST_PACKAGE_FILES") ?? "", packageDir];
     public string CacheDirectory { get; } = Directory.CreateDirectory(Path.Combine(hostDir, "cache")).FullName;
     public string AppDataDirectory { get; } = Directory.CreateDirectory(Path.Combine(hostDir, "files")).FullName;
-    string Asset(string name) => Path.Combine(packageDir, name.Replace('\\', '/').TrimStart('/'));
+    string Asset(string name) => _assetDirs.Where(d => d != "").Select(d => Path.Combine(d, name.Replace('\\', '/').TrimStart('/'))).FirstOrDefault(File.Exists) ?? "";
     public Task<Stream> OpenAppPackageFileAsync(string filename) =>
         File.Exists(Asset(filename)) ? Task.FromResult<Stream>(File.OpenRead(Asset(filename))) : throw new FileNotFoundException(filename);
     public Task<bool> AppPackageFileExistsAsync(string filename) => Task.FromResult(File.Exists(Asset(filename)));
@@ -190,7 +192,15 @@ sealed class Picker(string dir) : IMediaPicker, IFilePicker
         (Directory.Exists(dir) ? Directory.GetFiles(dir).Order() : Enumerable.Empty<string>())
             .Where(f => wanted(Mime(Path.GetExtension(f))))
             .Take(limit > 0 ? limit : int.MaxValue)
-            .Select(f => new FileResult(f, Mime(Path.GetExtension(f)))).ToList();
+            .Select(f => new FileResult(Copy(f), Mime(Path.GetExtension(f)))).ToList();
+
+    // As on Android, the app gets a copy of the picked file in its cache folder (it may delete it), not the file itself.
+    static string Copy(string file)
+    {
+        var copy = Path.Combine(Directory.CreateDirectory(Path.Combine(FileSystem.CacheDirectory, Guid.NewGuid().ToString("N"))).FullName, Path.GetFileName(file));
+        File.Copy(file, copy);
+        return copy;
+    }
 
     static bool Image(string mime) => mime.StartsWith("image/");
     static bool Video(string mime) => mime.StartsWith("video/");

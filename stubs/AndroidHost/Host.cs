@@ -18,19 +18,25 @@ public static class Host
 
     public static IApplication? Application { get; private set; }
     public static IWindow? Window { get; private set; }
+    static Task<IWindow>? _started;
 
     /// <summary>Plays Android starting the app on the main thread: the Essentials; the application made and its OnCreate
     /// (MauiApplication: CreateMauiApp, the IApplication, its handler); the launcher activity made and its OnCreate (the
-    /// window MAUI makes for it, its handler and the handlers of its content). packageDir: the app's assets (APK assets).</summary>
+    /// window MAUI makes for it, its handler and the handlers of its content). packageDir: the app's assets (APK assets).
+    /// Once per process (MAUI keeps its state in statics): later calls get the first start.</summary>
     public static Task<IWindow> Start<TApplication, TActivity>(string packageDir)
         where TApplication : MauiApplication where TActivity : Activity, new()
     {
-        return MainLoop.Start().DispatchAsync(() =>
+        lock (ContextExtensions) return _started ??= MainLoop.Start().DispatchAsync(() =>
         {
             Essentials.Install(Environment.GetEnvironmentVariable("JALVORIX_HOST_DIR") is { Length: > 0 } dir ? dir
                 : Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.UserProfile), ".jalvorix-host"),
                 packageDir, typeof(TApplication).Assembly);
             PatchHandlers();
+            Dialogs.Install();
+            Activity.IntentStarted += (_, intent, _) => WebPage.Show($"#intent {intent.Action} {intent.Data}"); // the app it starts comes up
+            WebPage.Attach();
+            DynamsoftSdk.JavaSide.Register(); // the APK's SDK classes, which Android loads with the app
             var app = (TApplication)Activator.CreateInstance(typeof(TApplication), IntPtr.Zero, JniHandleOwnership.DoNotTransfer)!;
             app.OnCreate();
             var appContext = (IMauiContext)ContextExtensions.GetMethod("MakeApplicationScope")!.Invoke(null, [new MauiContext(app.Services), app])!;
@@ -58,9 +64,12 @@ public static class Host
     {
         shell.Navigated += (_, e) =>
         {
-            Console.WriteLine($"#navigated {e.Current?.Location}");
+            WebPage.Show($"#navigated {e.Current?.Location}");
+            // The renderer makes the page of the ShellContent it switches to (a flyout item).
+            (shell.CurrentItem?.CurrentItem?.CurrentItem as IShellContentController)?.GetOrCreateContent();
             if (shell.CurrentPage is { } page) Show(page, context);
         };
+        shell.PropertyChanged += (_, e) => { if (e.PropertyName == nameof(Shell.FlyoutBehavior)) WebPage.Show($"#flyout {shell.FlyoutBehavior}"); };
         if (shell.CurrentItem?.CurrentItem?.CurrentItem is IShellContentController content)
             Show(content.GetOrCreateContent(), context);
     }
@@ -72,14 +81,10 @@ public static class Host
             if (view.Handler == null) view.ToPlatform(context);
     }
 
-    static bool _patched;
-
     /// <summary>MAUI's net10.0 handlers have no platform view (NotImplementedException): on Android they get the
     /// application, the activity, or an Android view; here the application, the activity, or a plain placeholder.</summary>
     static void PatchHandlers()
     {
-        if (_patched) return;
-        _patched = true;
         var harmony = new Harmony("AndroidHost.Handlers");
         var placeholder = new HarmonyMethod(typeof(Host), nameof(Placeholder));
         foreach (var asm in new[] { typeof(ElementHandler).Assembly, typeof(Shell).Assembly })
@@ -99,6 +104,10 @@ public static class Host
         foreach (var key in __instance.GetKeys()) __instance.UpdateProperty(__0, __1, key);
         return false;
     }
+
+    /// <summary>A link the app handles is opened (ACTION_VIEW intent to the running activity): MAUI's Android layer hands it to the app.</summary>
+    public static void OpenAppLink(Uri uri) =>
+        MainLoop.Main.Dispatch(() => ((Microsoft.Maui.Controls.Application)Application!).SendOnAppLinkRequestReceived(uri));
 
     static Exception? SkipNotImplemented(Exception? __exception) => __exception is NotImplementedException ? null : __exception;
 

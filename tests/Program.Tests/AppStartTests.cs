@@ -1,29 +1,21 @@
-using System;
-using System.IO;
 using System.Threading.Tasks;
 using AndroidHost;
 using JalvoRix;
 using Microsoft.Maui.ApplicationModel;
+using Microsoft.Maui.Controls;
 using Xunit;
 
 namespace Program.Tests;
 
-// Starting the app is heavy (handlers patched, JIT): run alone, so the timing-bound tests of other classes are not slowed.
-[CollectionDefinition(nameof(AppStartTests), DisableParallelization = true)]
-[Collection(nameof(AppStartTests))]
-public class AppStartTests
+[Collection("App")]
+public class AppStartTests(AppFixture app)
 {
     [Fact]
-    public async Task StartedAppAnswersPageEventThroughNotifyJS()
+    public async Task StartedAppShowsMainPageAndAnswersPageEventThroughNotifyJS()
     {
-        Environment.SetEnvironmentVariable("JALVORIX_HOST_DIR", Path.Combine(Path.GetTempPath(), "apphost-" + Guid.NewGuid().ToString("N")));
-        var page = new WebPage(TextWriter.Null);
-        var answer = new TaskCompletionSource<string>();
-        page.Shown += line => { if (line.StartsWith("notifyJS('mod_get_app_version'")) answer.TrySetResult(line); };
-        await Host.Start<MainApplication, MainActivity>(Path.Combine(AppContext.BaseDirectory, "assets")).WaitAsync(TimeSpan.FromSeconds(20));
+        Assert.IsType<MainPage>(Assert.IsType<AppShell>(((Window)Host.Window!).Page).CurrentPage);
 
-        page.Send("""{"eventType":"settings","eventName":"mod_get_app_version","data":""}""");
-
-        Assert.Contains(AppInfo.VersionString, await answer.Task.WaitAsync(TimeSpan.FromSeconds(10)));
+        Assert.Equal($$"""{"data":"{{AppInfo.VersionString}}","result":true,"errorMessage":""}""",
+            await app.Ask("settings", "mod_get_app_version"));
     }
 }

@@ -236,7 +236,7 @@ namespace JalvoRix.JSCOM
                 case "mod_get_num_stored_dtc_records":
                     {
                         int numStoredGcpRecords = _dataMngr!.GetNumberOfStoredDtcRecords();
-                        await CallJavaScriptEvent(eventName, new JsonResponse(numStoredGcpRecords));
+                        await CallJavaScriptEvent(eventName, new JsonResponse(numStoredGcpRecords.ToString()));
                         break;
                     }
 

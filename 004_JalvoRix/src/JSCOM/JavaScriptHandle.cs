@@ -99,6 +99,7 @@ namespace JalvoRix.JSCOM
 			_resources = nativeResources;
 			_cloudStorage = cloudStorage;
 			_deviceConnection = deviceConnection;
+			_deviceConnection.OnBluetoothStatusChanged += DeviceConnection_OnBluetoothConnectionChanged;
 			_dataMngr = dataMngr;
 
 			_aewsManager = aewsMngr;

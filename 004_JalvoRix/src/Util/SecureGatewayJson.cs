@@ -189,6 +189,9 @@ namespace JalvoRix.Util
                 case HttpStatusCode.ServiceUnavailable:
                     retCode = (int)HttpStatusCode.ServiceUnavailable;
                     break;
+                case (HttpStatusCode)450:
+                    retCode = 450;
+                    break;
                 case HttpStatusCode.Unauthorized:
                     retCode = (int)HttpStatusCode.Unauthorized;
                     break;

@@ -257,11 +257,18 @@ namespace Servers.Vci
         bool Unlock(CancellationToken ct)
         {
             if (!v.Sgw || _issUnlocked) return true;
+            if (!True(Ask(J("iss_user_info_present"), "iss_user_info_present", 10000, ct))) return false;
             if (!True(Ask(J("iss_are_we_logged_in"), "iss_are_we_logged_in", 10000, ct)) && !True(Ask(J("iss_login"), "iss_login", 30000, ct))) return false;
-            var a = Ask(new JObject { ["command"] = "iss_authenticate_init", ["data"] = Guid.NewGuid().ToString("N") }, "iss_authenticate_init", 30000, ct);
+            var tool = new JObject { ["oemID"] = "FCA", ["toolMfgUUID"] = "ae-tools", ["toolModelUUID"] = "ae-vci", ["toolSerial"] = v.Serial };
+            var init = new JObject(tool) { ["ecuPKIUUID"] = "sgw-" + v.Vin[^6..], ["ecuSN"] = "SGW" + v.Vin[^6..], ["vin"] = v.Vin, ["policyType"] = "1" };
+            var a = Ask(new JObject { ["command"] = "iss_authenticate_init", ["data"] = init.ToString(Formatting.None) }, "iss_authenticate_init", 30000, ct);
             if (!True(a) || string.IsNullOrEmpty((string)a["data"])) return false;
-            a = Ask(new JObject { ["command"] = "iss_authenticate_request", ["data"] = (string)a["data"] }, "iss_authenticate_request", 30000, ct);
-            return _issUnlocked = True(a) && !string.IsNullOrEmpty((string)a["data"]);
+            // The gateway module's challenge: the answer must be its HMAC under the session's OEM buffer.
+            byte[] oem = Convert.FromHexString((string)JObject.Parse((string)a["data"])["oemBuffer"] ?? ""), challenge = Guid.NewGuid().ToByteArray();
+            var request = new JObject(tool) { ["ecuChallenge"] = Convert.ToHexString(challenge) };
+            a = Ask(new JObject { ["command"] = "iss_authenticate_request", ["data"] = request.ToString(Formatting.None) }, "iss_authenticate_request", 30000, ct);
+            return _issUnlocked = True(a) && (string)JObject.Parse((string)a["data"])["sgwChallengeResponse"]
+                == Convert.ToHexString(System.Security.Cryptography.HMACSHA256.HashData(oem, challenge));
         }
 
         void StopActivity() { lock (_active) _active.Clear(); _paused = false; lock (_actuations) _actuations.Clear(); _test?.Cancel(); }
@@ -392,7 +399,7 @@ namespace Servers.Vci
                 new JObject { ["name"] = "Rich to Lean Sensor Threshold Voltage", ["value"] = S(lean, "0.000") + " V" },
                 new JObject { ["name"] = "Lean to Rich Sensor Threshold Voltage", ["value"] = S(lean, "0.000") + " V" },
                 new JObject { ["name"] = "Rich to Lean Sensor Switch Time", ["value"] = S(0.07 + 0.01 * Math.Sin(v.Seconds), "0.000") + " s" });
-            Send(new JObject { ["command"] = cmd, ["result"] = new JObject { ["B1S1"] = Bank(0.45), ["B1S2"] = Bank(0.6) } });
+            Reply(cmd, "true", new JObject { ["B1S1"] = Bank(0.45), ["B1S2"] = Bank(0.6) });
         }
 
         JObject ModuleInfo() => new JObject

@@ -76,7 +76,7 @@ namespace Servers.Web
         static Resp Issue(string user)
         {
             int expires = int.Parse(WebServers.Env("SECURE_GATEWAY_EXPIRES_SECONDS", "3600"));
-            string token = Convert.ToBase64String(RandomNumberGenerator.GetBytes(32)), refresh = Convert.ToHexString(RandomNumberGenerator.GetBytes(24));
+            string token = Convert.ToHexString(RandomNumberGenerator.GetBytes(32)), refresh = Convert.ToHexString(RandomNumberGenerator.GetBytes(24));
             Tokens[token] = (user, DateTime.UtcNow.AddSeconds(expires), refresh);
             Refreshes[refresh] = user;
             return Resp.Json(200, new { IdToken = token, ExpiresIn = expires, RefreshToken = refresh });

@@ -50,6 +50,7 @@ namespace Servers.Web
             Settings["GC_SERVICE_URL"] = Listen("STORAGE_PORT", 5083, DiagStorage.Handle) + "/Data";
             Settings["VCI_CLOUD_URL"] = VciCloud.Start(Listen("VCI_CLOUD_PORT", 5084, VciCloud.Handle));
             Settings["VCI_WIFI_ADDRESS"] = Settings["VCI_RNDIS_ADDRESS"] = Listen("VCI_WEB_PORT", 5085, VciWeb.Handle).Substring("http://".Length);
+            Settings["JALVORIX_HOST_PACKAGE_FILES"] = Path.GetDirectoryName(VciCloud.CredentialsFile);
             foreach (var kv in Settings) Console.WriteLine($"{kv.Key}={kv.Value}");
             Console.WriteLine($"GoogleCloudAccountCredentials.json={VciCloud.CredentialsFile}");
             Console.WriteLine($"vci_firmware/upgrade-package.pkg={VciCloud.FirmwareFile}");

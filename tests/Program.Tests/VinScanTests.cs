@@ -1,0 +1,60 @@
+using System;
+using System.Linq;
+using System.Threading.Tasks;
+using Dynamsoft.BarcodeReader.Maui;
+using JavaVM = Java.Interop.JavaVM;
+using JalvoRix.Util;
+using JalvoRix.Views.BarcodeScanPage;
+using Microsoft.Maui.ApplicationModel;
+using Microsoft.Maui.Controls;
+using JObject = Newtonsoft.Json.Linq.JObject;
+using Xunit;
+
+namespace Program.Tests;
+
+// The VIN scan job: mod_scan_vin opens BarcodeScanPage; the page answers the VIN it reads, or "" when cancelled.
+[Collection("App")]
+public class VinScanTests(AppFixture app)
+{
+    static async Task<T> Shown<T>() where T : Page
+    {
+        for (var until = DateTime.UtcNow.AddSeconds(10); DateTime.UtcNow < until; await Task.Delay(50))
+            if (await MainThread.InvokeOnMainThreadAsync(() => Shell.Current.CurrentPage) is T page) return page;
+        throw new TimeoutException($"{typeof(T).Name} not shown");
+    }
+
+    [Fact]
+    public async Task Scanned_barcode_text_is_cleaned_to_the_17_character_VIN_answered_to_the_page()
+    {
+        int mark = app.Mark();
+        app.Send("device_and_connection", "mod_scan_vin");
+        var page = await Shown<BarcodeScanPage>();
+        var item = JavaVM.New("com/dynamsoft/dbr/BarcodeResultItem", "(J)V", 0L);
+        item["text"] = "I1FTFW1ET5DFC10312,XYZ";
+        var native = JavaVM.New("com/dynamsoft/dbr/DecodedBarcodesResult");
+        native["items"] = new object[] { item };
+
+        page.OnDecodedBarcodesReceived(new DecodedBarcodesResult(JavaVM.Peer<Com.Dynamsoft.Dbr.DecodedBarcodesResult>(native)!));
+
+        Assert.Equal("1FTFW1ET5DFC10312", (string)JObject.Parse(await app.WaitFor("mod_scan_vin", mark, 10))["data"]);
+        await Shown<JalvoRix.MainPage>();
+    }
+
+    [Fact]
+    public async Task Licence_refusal_reaches_OnFailure_and_no_VIN_is_answered_until_Cancel_answers_empty()
+    {
+        int mark = app.Mark(), logs = LoggingService.LogMessages.Count;
+        app.Send("device_and_connection", "mod_scan_vin");
+        var page = await Shown<BarcodeScanPage>();
+
+        for (var until = DateTime.UtcNow.AddSeconds(10); DateTime.UtcNow < until && !LoggingService.LogMessages.Skip(logs).Any(l => l.message.StartsWith("barcode scan error")); )
+            await Task.Delay(50);
+        Assert.Contains(LoggingService.LogMessages.Skip(logs), l => l.message.StartsWith("barcode scan error") && l.message.Contains("licen"));
+        await Assert.ThrowsAsync<TimeoutException>(() => app.WaitFor("mod_scan_vin", mark, 1));
+
+        await MainThread.InvokeOnMainThreadAsync(() => ((IButtonController)page.FindByName<Button>("cancelButton")).SendClicked());
+
+        Assert.Equal("", (string)JObject.Parse(await app.WaitFor("mod_scan_vin", mark, 10))["data"]);
+        await Shown<JalvoRix.MainPage>();
+    }
+}
