@@ -65,20 +65,21 @@ public static class Host
         shell.Navigated += (_, e) =>
         {
             WebPage.Show($"#navigated {e.Current?.Location}");
-            // The renderer makes the page of the ShellContent it switches to (a flyout item).
-            (shell.CurrentItem?.CurrentItem?.CurrentItem as IShellContentController)?.GetOrCreateContent();
             if (shell.CurrentPage is { } page) Show(page, context);
         };
         shell.PropertyChanged += (_, e) => { if (e.PropertyName == nameof(Shell.FlyoutBehavior)) WebPage.Show($"#flyout {shell.FlyoutBehavior}"); };
+        // The renderer makes the page of the item Shell switches to (a flyout item).
+        shell.PropertyChanged += (_, e) => { if (e.PropertyName == nameof(Shell.CurrentItem)) (shell.CurrentItem?.CurrentItem?.CurrentItem as IShellContentController)?.GetOrCreateContent(); };
         if (shell.CurrentItem?.CurrentItem?.CurrentItem is IShellContentController content)
             Show(content.GetOrCreateContent(), context);
     }
 
-    /// <summary>What the platform's content and layout mappers do on Android: every view of the page gets its handler.</summary>
+    /// <summary>What the platform's content and layout mappers do on Android: every view of the page gets its handler
+    /// (also views that a handler being made adds, e.g. in OnHandlerChanged).</summary>
     static void Show(Page page, IMauiContext context)
     {
-        foreach (var view in page.GetVisualTreeDescendants().OfType<IView>())
-            if (view.Handler == null) view.ToPlatform(context);
+        while (page.GetVisualTreeDescendants().OfType<IView>().FirstOrDefault(v => v.Handler == null) is { } view)
+            view.ToPlatform(context);
     }
 
     /// <summary>MAUI's net10.0 handlers have no platform view (NotImplementedException): on Android they get the

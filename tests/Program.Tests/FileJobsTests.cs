@@ -20,6 +20,8 @@ using Microsoft.Maui.Controls;
 using Newtonsoft.Json.Linq;
 using SkiaSharp;
 using Syncfusion.Maui.PdfViewer;
+using Android.Content.PM;
+using JalvoRix.JSCOM;
 using Xunit;
 
 namespace Program.Tests;
@@ -188,11 +190,47 @@ public class FileJobsTests(AppFixture app)
     [Fact]
     public async Task LogViewerShowsPausesClearsLocksAndSavesMaskedLog()
     {
-        await await OnMain(() => Shell.Current.GoToAsync("//data_logger"));
-        var st = await OnMain(() => $"{Shell.Current.CurrentState.Location} item={Shell.Current.CurrentItem?.Title} content={Shell.Current.CurrentItem?.CurrentItem?.CurrentItem?.Route} page={Shell.Current.CurrentPage} cp={(Shell.Current.CurrentItem?.CurrentItem?.CurrentItem as IShellContentController)?.Page}");
-        var pg = await OnMain(() => { try { return (Shell.Current.CurrentItem.CurrentItem.CurrentItem as IShellContentController).GetOrCreateContent()?.ToString(); } catch (Exception e) { return e.ToString(); } });
-        Assert.Fail(st + pg + string.Join("|", Lines.Where(l => l.StartsWith("#"))) + " now=" + await OnMain(() => Shell.Current.CurrentPage?.ToString()));
+        await await OnMain(() => Shell.Current.GoToAsync("//data_logger")); // the sandbox flyout's Logging item
         var model = (DataLoggerPageViewModel)(await Shown<DataLoggerPage>()).BindingContext;
-        Assert.NotEmpty(model.LogDataList); // what the app logged since it started
+        var log = Service<ILogger<JavaScriptHandle>>();
+        string login = "login {\"username\":\"bob\",\"password\":\"hunter2\",\"site\":1}";
+        log.LogInformation(login);
+        await Until(() => model.LogDataList.Any(l => l.message.Contains("hunter2")), "message shown");
+        await OnMain(() => model.PauseDataLoggingCommand.Execute(null));
+        log.LogInformation("while paused");
+        await OnMain(() => model.PauseDataLoggingCommand.Execute(null));
+        log.LogInformation("played again");
+        await Until(() => model.LogDataList.Any(l => l.message == "played again"), "logging again");
+        Assert.DoesNotContain(model.LogDataList, l => l.message == "while paused");
+
+        var activity = Platform.CurrentActivity!;
+        await OnMain(() => model.UnlockOrientationButtonCmd.Execute(null)); // the lock button
+        Assert.Equal((ScreenOrientation.Unspecified, true), (activity.RequestedOrientation, model.UnlockButtonVisible));
+        await OnMain(() => model.LockOrientationButtonCmd.Execute(null));
+        Assert.Equal((ScreenOrientation.Locked, true), (activity.RequestedOrientation, model.LockButtonVisible));
+        activity.RequestedOrientation = ScreenOrientation.Unspecified;
+
+        string download = Path.Combine(app.HostDir, "sd", "Download");
+        int mark = Mark();
+        await OnMain(() => model.SaveLogDataCommand.Execute(null));
+        Assert.Equal("#alert Info: Log file saved successfully [OK]", await Alert(mark));
+        string saved = File.ReadAllText(Directory.GetFiles(download, "app_log *.txt").Single());
+        Assert.Contains("login {\"username\":\"XXXX\",\"password\":\"XXXX\",\"site\":1}", saved);
+        Assert.DoesNotContain("hunter2", saved);
+
+        string broken = Directory.CreateDirectory(Path.Combine(app.HostDir, "broken")).FullName;
+        File.WriteAllText(Path.Combine(broken, "Download"), ""); // no Download folder can be made: the save fails
+        Environment.SetEnvironmentVariable("ANDROID_STORAGE_ROOT", broken);
+        mark = Mark();
+        await OnMain(() => model.SaveLogDataCommand.Execute(null));
+        Assert.StartsWith("#alert Info: File not saved: Unsuccessful", await Alert(mark));
+        Environment.SetEnvironmentVariable("ANDROID_STORAGE_ROOT", Path.GetDirectoryName(download));
+
+        await OnMain(() => model.ClearLogDataCommand.Execute(null));
+        await Until(() => model.LogDataList.Count == 0 && !model.IsBusy, "cleared");
+        await OnMain(() => model.SaveLogDataCommand.Execute(null)); // nothing to save
+        Assert.Single(Directory.GetFiles(download, "app_log *.txt"));
+        await await OnMain(() => Shell.Current.GoToAsync("//MainPage"));
+        await Shown<MainPage>();
     }
 }

@@ -2,6 +2,8 @@ using System;
 using System.Linq;
 using System.Threading.Tasks;
 using Dynamsoft.BarcodeReader.Maui;
+using Dynamsoft.CameraEnhancer.Maui;
+using Dynamsoft.CameraEnhancer.Maui.Handlers;
 using JavaVM = Java.Interop.JavaVM;
 using JalvoRix.Util;
 using JalvoRix.Views.BarcodeScanPage;
@@ -43,18 +45,21 @@ public class VinScanTests(AppFixture app)
     [Fact]
     public async Task Licence_refusal_reaches_OnFailure_and_no_VIN_is_answered_until_Cancel_answers_empty()
     {
-        int mark = app.Mark(), logs = LoggingService.LogMessages.Count;
+        var failure = new TaskCompletionSource<string>();
+        Action<JalvoRix.Views.LogEvent> logged = l => { if (l.message.StartsWith("barcode scan error")) failure.TrySetResult(l.message); };
+        LoggingService.LogMessageAddedEvent += logged;
+        int mark = app.Mark();
         app.Send("device_and_connection", "mod_scan_vin");
         var page = await Shown<BarcodeScanPage>();
+        Assert.IsType<CameraViewHandler>(page.FindByName<VerticalStackLayout>("cameraLayout").Children.OfType<CameraView>().Single().Handler);
 
-        for (var until = DateTime.UtcNow.AddSeconds(10); DateTime.UtcNow < until && !LoggingService.LogMessages.Skip(logs).Any(l => l.message.StartsWith("barcode scan error")); )
-            await Task.Delay(50);
-        Assert.Contains(LoggingService.LogMessages.Skip(logs), l => l.message.StartsWith("barcode scan error") && l.message.Contains("licen"));
+        Assert.Contains("license", await failure.Task.WaitAsync(TimeSpan.FromSeconds(10)));
+        LoggingService.LogMessageAddedEvent -= logged;
         await Assert.ThrowsAsync<TimeoutException>(() => app.WaitFor("mod_scan_vin", mark, 1));
 
         await MainThread.InvokeOnMainThreadAsync(() => ((IButtonController)page.FindByName<Button>("cancelButton")).SendClicked());
 
-        Assert.Equal("", (string)JObject.Parse(await app.WaitFor("mod_scan_vin", mark, 10))["data"]);
+        Assert.Equal("""{"data":null,"result":true,"errorMessage":""}""", await app.WaitFor("mod_scan_vin", mark, 10));
         await Shown<JalvoRix.MainPage>();
     }
 }

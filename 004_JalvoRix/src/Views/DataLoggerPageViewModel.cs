@@ -212,9 +212,9 @@ namespace JalvoRix.Views
 
                 logFilename = await SaveDataLogAsync(logData);
 
-                // The resources service reports its outcome as text, and any result containing
-                // "success" in any case counts as saved.
-                if (logFilename.ToLower().Contains("success"))
+                // The resources service reports its outcome as text, and a result starting with
+                // "success" in any case counts as saved ("Unsuccessful: ..." does not).
+                if (logFilename.ToLower().StartsWith("success"))
                     await Application.Current.Windows[0].Page.DisplayAlertAsync("Info", $"Log file saved successfully", "OK");
                 else
                     await Application.Current.Windows[0].Page.DisplayAlertAsync("Info", $"File not saved: {logFilename}", "OK");

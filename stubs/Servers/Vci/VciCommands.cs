@@ -144,7 +144,9 @@ namespace Servers.Vci
                 case "set_vehicle_make":
                     if (Val("make") != VciVehicle.Generic && !VciVehicle.Models.ContainsKey(Val("make"))) return false;
                     v.Make = Val("make"); v.Model = v.Year = VciVehicle.NotSelected; v.Engine = v.Transmission = v.ProductLine = v.TransferCase = v.SelectedVin = "";
-                    StopActivity(); _connected = null; _issUnlocked = false; return true;
+                    StopActivity(); _connected = null;
+                    if (_issUnlocked) Send(J("iss_logout")); // the gateway session of the vehicle before ends
+                    _issUnlocked = false; return true;
                 case "set_vehicle_model":
                     if (!VciVehicle.Models.TryGetValue(v.Make, out var models) || !models.Contains(Val("model"))) return false;
                     v.Model = Val("model"); return true;
