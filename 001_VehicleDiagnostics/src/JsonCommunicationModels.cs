@@ -312,6 +312,8 @@ namespace VehicleDiagnostics
 
 		public string name { get; set; }
 
+		public List<JsonNVInformation> values => new (this);
+
 		/// <summary>
 		/// Gets the O2 test results from AE response.
 		/// </summary>

@@ -68,15 +68,15 @@ public sealed class AppFixture : IDisposable
     public int Mark() { lock (_shown) return _shown.Count; }
 
     /// <summary>The JSON of the first notifyJS('<eventName>', ...) shown after the mark; for a "#..." eventName, the rest of
-    /// the first host line that starts with it.</summary>
-    public async Task<string> WaitFor(string eventName, int from, int seconds = 20)
+    /// the first host line that starts with it (and holds the given text, when one is given).</summary>
+    public async Task<string> WaitFor(string eventName, int from, int seconds = 20, string holding = "")
     {
         string prefix = eventName.StartsWith('#') ? eventName : $"notifyJS('{eventName}',";
         var until = DateTime.UtcNow.AddSeconds(seconds);
         while (DateTime.UtcNow < until)
         {
             lock (_shown)
-                if (_shown.Skip(from).FirstOrDefault(l => l.StartsWith(prefix)) is { } line)
+                if (_shown.Skip(from).FirstOrDefault(l => l.StartsWith(prefix) && l.Contains(holding)) is { } line)
                     return line[prefix.Length..^(prefix[0] == '#' ? 0 : 1)];
             await Task.Delay(50);
         }

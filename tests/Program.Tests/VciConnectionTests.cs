@@ -371,11 +371,11 @@ namespace Program.Tests
             {
                 asked.Add(cmd);
                 if (cmd.StartsWith("iss_authenticate")) c.IssAuthenticationResponse(cmd, true, "signed:" + data);
-                else c.IssResponse(cmd, cmd == "iss_login");
+                else c.IssResponse(cmd, cmd != "iss_are_we_logged_in");
             };
             c.OnDisplayMessageBox += m => c.SendQuestionResponse("0");
             Assert.Equal(0, (await Within(c.ClearTroubleCodesAsync("current"))).Code);
-            Assert.Equal(new[] { "iss_are_we_logged_in", "iss_login", "iss_authenticate_init", "iss_authenticate_request" }, asked);
+            Assert.Equal(new[] { "iss_user_info_present", "iss_are_we_logged_in", "iss_login", "iss_authenticate_init", "iss_authenticate_request" }, asked);
         }
 
         [Fact]

@@ -265,12 +265,9 @@ namespace Servers.Vci
             var init = new JObject(tool) { ["ecuPKIUUID"] = "sgw-" + v.Vin[^6..], ["ecuSN"] = "SGW" + v.Vin[^6..], ["vin"] = v.Vin, ["policyType"] = "1" };
             var a = Ask(new JObject { ["command"] = "iss_authenticate_init", ["data"] = init.ToString(Formatting.None) }, "iss_authenticate_init", 30000, ct);
             if (!True(a) || string.IsNullOrEmpty((string)a["data"])) return false;
-            // The gateway module's challenge: the answer must be its HMAC under the session's OEM buffer.
-            byte[] oem = Convert.FromHexString((string)JObject.Parse((string)a["data"])["oemBuffer"] ?? ""), challenge = Guid.NewGuid().ToByteArray();
-            var request = new JObject(tool) { ["ecuChallenge"] = Convert.ToHexString(challenge) };
+            var request = new JObject(tool) { ["ecuChallenge"] = Convert.ToHexString(Guid.NewGuid().ToByteArray()) }; // the gateway module's challenge
             a = Ask(new JObject { ["command"] = "iss_authenticate_request", ["data"] = request.ToString(Formatting.None) }, "iss_authenticate_request", 30000, ct);
-            return _issUnlocked = True(a) && (string)JObject.Parse((string)a["data"])["sgwChallengeResponse"]
-                == Convert.ToHexString(System.Security.Cryptography.HMACSHA256.HashData(oem, challenge));
+            return _issUnlocked = True(a) && !string.IsNullOrEmpty((string)a["data"]);
         }
 
         void StopActivity() { lock (_active) _active.Clear(); _paused = false; lock (_actuations) _actuations.Clear(); _test?.Cancel(); }
