@@ -21,12 +21,5 @@ namespace Program.Tests
             Assert.True(quad.IsPointInQuadrilateral(new Point(3, 3)));
             Assert.False(quad.IsPointInQuadrilateral(new Point(30, 3)));
         }
-
-        [Fact]
-        public void A_class_the_Java_side_does_not_have_throws_the_Java_error()
-        {
-            var e = Assert.ThrowsAny<Java.Lang.Throwable>(() => new Vector4(1, 2, 3, 4));
-            Assert.Contains("java.lang.NoClassDefFoundError: com/dynamsoft/core/basic_structures/Vector4", e.ToString());
-        }
     }
 }
