@@ -45,8 +45,10 @@ namespace VehicleDiagnostics
                         Thread.Sleep(CycleTime);
                     if (ServiceType != ServiceType.RECEIVE_ONLY && (cycle == 0 || ServiceType != ServiceType.SEND_ONCE_RECEIVE_MULTIPLE))
                     {
-                        // Replies left from earlier requests must not be taken for this one.
-                        _client.ClearMessages();
+                        // Replies left from earlier requests must not be taken for this one; a send-only
+                        // command (the keep-alive ping) leaves the buffer to the request that waits on it.
+                        if (ServiceType != ServiceType.SEND_ONLY)
+                            _client.ClearMessages();
                         Result = _client.TransmitCommand(Command.CommandJson, true);
                         if (Result != ServiceErrorCodes.SUCCESS || ServiceType == ServiceType.SEND_ONLY)
                             break;

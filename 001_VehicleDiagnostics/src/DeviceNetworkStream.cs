@@ -26,9 +26,10 @@ namespace VehicleDiagnostics
 		private bool _isConnected;
 
 		/// <summary>
-		/// Connected while the network stream is set.
+		/// Getter-only auto-property with no initializer, so this always reports false unless a
+		/// subclass overrides it.
 		/// </summary>
-		virtual public bool IsConnected => _stream != null;
+		virtual public bool IsConnected { get; }
 
 		public event EventHandler<string> TransmitErrorEvent;
 

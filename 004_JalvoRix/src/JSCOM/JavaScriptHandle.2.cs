@@ -1,3 +1,4 @@
+using Dynamsoft.CaptureVisionRouter.Maui;
 using JalvoRix.Model;
 using JalvoRix.Util;
 using JalvoRix.Views;
@@ -548,7 +549,7 @@ namespace JalvoRix.JSCOM
             {
                 try
                 {
-                    await Shell.Current.GoToAsync("BarcodeScanPage");
+                    await Shell.Current.GoToAsync(nameof(BarcodeScanPage));
 
                     tcs.TrySetResult();
 

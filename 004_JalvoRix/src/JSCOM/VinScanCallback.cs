@@ -16,7 +16,7 @@ public class VinScanCallback
         
         MainThread.BeginInvokeOnMainThread(async () =>
         {
-            await Shell.Current.GoToAsync("BarcodeScanPage", new Dictionary<string, object>
+            await Shell.Current.GoToAsync(nameof(BarcodeScanPage), new Dictionary<string, object>
             {
                 { "VinScanEventArgs", VinScanEventArgs }
             });

@@ -3,12 +3,12 @@ using Com.Dynamsoft.License.Bean.InnerData;
 
 namespace Dynamsoft.License.Maui;
 
-public class LicenseModule
+public class CoreModule
 {
     public static string GetVersion()
     {
-        // Reports the license module's version.
-        return "[android]: " + Com.Dynamsoft.License.LicenseModule.Version;
+        // Reports the license module's version under the name CoreModule.
+        return "[android]: " + LicenseModule.Version;
     }
 }
 

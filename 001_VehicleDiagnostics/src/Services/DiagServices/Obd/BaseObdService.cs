@@ -6,16 +6,14 @@ using VehicleDiagnostics.Diag.Obd2;
 namespace VehicleDiagnostics.Services.DiagServices.Obd
 {
     /// <summary>
-    /// Decodes the replies to one OBD-II request. The caller sends Request (hex) and hands the
-    /// reply lines to ProcessResponse, one line per ECU reply, data bytes only (headers off).
+    /// Decodes the replies to one OBD-II request: the caller hands the reply lines to
+    /// ProcessResponse, one line per ECU reply, data bytes only (headers off).
     /// </summary>
     public abstract class BaseObdService<T>
     {
         protected int _startDataIndex = 1;
 
         public byte Mode { get; protected set; }
-        public string Request { get; protected set; }
-        public int Timeout { get; }
         public int Result { get; protected set; } = ServiceErrorCodes.ERR_SERVICE_RESULT_UNKNOWN;
         public T ConvertedResponse { get; protected set; }
         public List<VcommResponse> VcommResponses { get; } = new List<VcommResponse>();
@@ -24,9 +22,7 @@ namespace VehicleDiagnostics.Services.DiagServices.Obd
         protected BaseObdService(byte mode, ILogger logger = null, int timeout = 1000)
         {
             Mode = mode;
-            Request = mode.ToString("X2");
             Logger = logger;
-            Timeout = timeout;
         }
 
         /// <summary>
@@ -73,7 +69,6 @@ namespace VehicleDiagnostics.Services.DiagServices.Obd
         protected BaseObdParameterService(byte mode, byte pid, byte[] data = null, ILogger logger = null, int timeout = 1000) : base(mode, logger, timeout)
         {
             Pid = pid;
-            Request += pid.ToString("X2") + (data != null ? Convert.ToHexString(data) : string.Empty);
         }
 
         protected override bool IsPositiveResponse(VcommResponse response)
