@@ -7,7 +7,11 @@ using System.Net.Sockets;
 using System.Threading.Tasks;
 using AndroidHost;
 using JalvoRix;
+using Microsoft.Extensions.DependencyInjection;
+using Microsoft.Maui.ApplicationModel;
+using Microsoft.Maui.Controls;
 using Newtonsoft.Json;
+using Newtonsoft.Json.Linq;
 using Servers.Vci;
 using Servers.Web;
 using Xunit;
@@ -39,7 +43,8 @@ public sealed class AppFixture : IDisposable
         WebServers.Start();
         foreach (var setting in WebServers.Settings) Environment.SetEnvironmentVariable(setting.Key, setting.Value);
         _page.Shown += line => { lock (_shown) _shown.Add(line); };
-        Host.Start<MainApplication, MainActivity>(Path.Combine(AppContext.BaseDirectory, "assets")).Wait(TimeSpan.FromSeconds(30));
+        if (!Host.Start<MainApplication, MainActivity>(Path.Combine(AppContext.BaseDirectory, "assets")).Wait(TimeSpan.FromSeconds(30)))
+            throw new TimeoutException("the app did not start within 30s");
     }
 
     static int FreePort()
@@ -83,9 +88,37 @@ public sealed class AppFixture : IDisposable
         throw new TimeoutException($"no {eventName} within {seconds}s");
     }
 
+    /// <summary>Waits for the first alert shown after the mark, taps its OK button and returns the alert's text.</summary>
+    public async Task<string> Alert(int mark)
+    {
+        string line = await WaitFor("#alert ", mark);
+        Dialogs.Tap("OK");
+        return line;
+    }
+
+    public static JObject J(string answer) => JObject.Parse(answer);
+    public static bool Ok(string answer) => (bool)J(answer)["result"];
+    public static JToken Data(string answer) => J(answer)["data"];
+    public static T Service<T>() => Application.Current!.Handler!.MauiContext!.Services.GetRequiredService<T>();
+
+    /// <summary>Waits (up to the given time) until the condition, read on the main thread, holds.</summary>
+    public static async Task Until(Func<bool> done, string what, int seconds = 10)
+    {
+        for (var end = DateTime.UtcNow.AddSeconds(seconds); !await MainThread.InvokeOnMainThreadAsync(done) && DateTime.UtcNow < end;) await Task.Delay(50);
+        Assert.True(await MainThread.InvokeOnMainThreadAsync(done), what);
+    }
+
+    /// <summary>Waits until Shell shows a page of type T and returns it.</summary>
+    public static async Task<T> Shown<T>() where T : Page
+    {
+        await Until(() => Shell.Current.CurrentPage is T, typeof(T).Name);
+        return (T)await MainThread.InvokeOnMainThreadAsync(() => Shell.Current.CurrentPage);
+    }
+
     public void Dispose()
     {
         WebServers.Stop();
         Vci.Stop();
+        try { Directory.Delete(HostDir, true); } catch (Exception e) when (e is IOException or UnauthorizedAccessException) { }
     }
 }

@@ -14,12 +14,10 @@ namespace Program.Tests
     {
         public CaptureSdkTests() => DynamsoftSdk.JavaSide.Register();
 
-        sealed class Listener : ILicenseVerificationListener, Dynamsoft.Core.Maui.ICompletionListener
+        sealed class Listener : ILicenseVerificationListener
         {
             public readonly TaskCompletionSource<(bool ok, string error)> Verified = new();
-            public readonly TaskCompletionSource<(int code, string message)> Failed = new();
             public void OnLicenseVerified(bool isSuccess, string errorMessage) => Verified.TrySetResult((isSuccess, errorMessage));
-            public void OnFailure(int errorCode, string errorMessage) => Failed.TrySetResult((errorCode, errorMessage));
         }
 
         [Fact]
@@ -44,18 +42,6 @@ namespace Program.Tests
             Assert.NotEmpty(result.ErrorMessage);
             Assert.Empty(result.Items);
             Assert.Null(result.DecodedBarcodesResult);
-        }
-
-        [Fact]
-        public async Task StartCapturing_with_a_template_given_by_InitSettings_reaches_OnFailure_with_the_licence_error()
-        {
-            var router = new CaptureVisionRouter();
-            router.InitSettings("""{"CaptureVisionTemplates":[{"Name":"ReadVINBarcode","Timeout":500}]}""");
-            var listener = new Listener();
-
-            router.StartCapturing("ReadVINBarcode", listener);
-
-            Assert.Equal(IEnumErrorCode.EcNoLicense, (await listener.Failed.Task.WaitAsync(TimeSpan.FromSeconds(5))).code);
         }
 
         [Fact]

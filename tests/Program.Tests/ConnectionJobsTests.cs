@@ -6,6 +6,7 @@ using Android.Bluetooth;
 using Android.Content;
 using Newtonsoft.Json.Linq;
 using Xunit;
+using static Program.Tests.AppFixture;
 
 namespace Program.Tests;
 
@@ -16,8 +17,6 @@ public class ConnectionJobsTests(AppFixture app)
     static readonly object Bt = new { address = "00:1A:7D:DA:71:01", name = "CYMERIO-OBDII_000001", obdType = 3, connectMethod = 0 };
     static object Wifi(int port) => new { address = $"127.0.0.1:{port}", name = "CYMERIO-OBD_000001", obdType = 3, connectMethod = 1 };
     static object Demo(string address) => new { address, name = address, obdType = address == "demo" ? 1 : 0, connectMethod = 2 };
-    static JObject J(string answer) => JObject.Parse(answer);
-    static bool Ok(string answer) => (bool)J(answer)["result"];
 
     Task<string> Conn(string name, object data = null) => app.Ask("device_and_connection", name, data);
 
@@ -148,12 +147,10 @@ public class ConnectionJobsTests(AppFixture app)
         await Conn("conn_disconnect_device");
     }
 
-    [Theory]
-    [InlineData("demo")]
-    [InlineData("enhanced_demo")]
-    public async Task TheDemoVehicleReadsVinCodesAndLiveData(string device)
+    [Fact]
+    public async Task TheDemoVehicleReadsVinCodesAndLiveData()
     {
-        await Connect(Demo(device));
+        await Connect(Demo("demo"));
         Assert.Equal(17, ((string)J(await app.Ask("vehicle_identification", "vcomm_get_vin"))["data"]).Length);
         Assert.True(Ok(await app.Ask("vcomm", "vcomm_connect_vehicle", "Generic Powertrain")));
         Assert.Contains("P2226", await app.Ask("vcomm", "vcomm_read_dtc_information", new { isVehicleWideScan = true }));

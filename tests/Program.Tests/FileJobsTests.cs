@@ -1,5 +1,4 @@
 using System;
-using System.Collections.Generic;
 using System.IO;
 using System.Linq;
 using System.Text;
@@ -13,7 +12,6 @@ using JalvoRix.Util;
 using JalvoRix.Views;
 using JalvoRix.Views.DeviceCameraPage;
 using JalvoRix.Views.PdfViewerPage;
-using Microsoft.Extensions.DependencyInjection;
 using Microsoft.Extensions.Logging;
 using Microsoft.Maui.ApplicationModel;
 using Microsoft.Maui.Controls;
@@ -23,6 +21,7 @@ using Syncfusion.Maui.PdfViewer;
 using Android.Content.PM;
 using JalvoRix.JSCOM;
 using Xunit;
+using static Program.Tests.AppFixture;
 
 namespace Program.Tests;
 
@@ -30,8 +29,6 @@ namespace Program.Tests;
 [Collection("App")]
 public class FileJobsTests(AppFixture app)
 {
-    static readonly List<string> Lines = new();
-    static FileJobsTests() => new WebPage(TextWriter.Null).Shown += line => { lock (Lines) Lines.Add(line); };
     static readonly byte[] Png = Convert.FromBase64String("iVBORw0KGgoAAAANSUhEUgAAAAEAAAABCAYAAAAfFcSJAAAADUlEQVR42mNkYPhfDwAChwGA60e6kgAAAABJRU5ErkJggg==");
 
     static object Scan(string vehicle) => new
@@ -43,30 +40,6 @@ public class FileJobsTests(AppFixture app)
 
     static Task<T> OnMain<T>(Func<T> f) => MainThread.InvokeOnMainThreadAsync(f);
     static Task OnMain(Action a) => MainThread.InvokeOnMainThreadAsync(a);
-    static T Service<T>() => Application.Current!.Handler!.MauiContext!.Services.GetRequiredService<T>();
-    static int Mark() { lock (Lines) return Lines.Count; }
-
-    static async Task Until(Func<bool> done, string what)
-    {
-        for (int i = 0; i < 200 && !await OnMain(done); i++) await Task.Delay(50);
-        Assert.True(await OnMain(done), what);
-    }
-
-    /// <summary>Waits until Shell shows a page of type T and returns it.</summary>
-    static async Task<T> Shown<T>() where T : Page
-    {
-        await Until(() => Shell.Current.CurrentPage is T, typeof(T).Name);
-        return (T)await OnMain(() => Shell.Current.CurrentPage);
-    }
-
-    /// <summary>Waits for the first alert shown after the mark, taps its button and returns its line.</summary>
-    static async Task<string> Alert(int mark, string button = "OK")
-    {
-        string line = null;
-        await Until(() => { lock (Lines) return (line = Lines.Skip(mark).FirstOrDefault(l => l.StartsWith("#alert"))) != null; }, "alert");
-        Dialogs.Tap(button);
-        return line;
-    }
 
     static async Task Back(ICommand close)
     {
@@ -114,9 +87,9 @@ public class FileJobsTests(AppFixture app)
         Assert.Equal(pdf, File.ReadAllBytes(model.PdfFileInfo.Path));
         Assert.Equal(1, viewer.FindByName<SfPdfViewer>("pdfViewerControl").PageCount);
 
-        int mark = Mark();
+        int mark = app.Mark();
         await OnMain(() => model.OnSavePdfDocumentCommand.Execute(null));
-        Assert.Equal("#alert Success: File saved successfully [OK]", await Alert(mark));
+        Assert.Equal("Success: File saved successfully [OK]", await app.Alert(mark));
         Assert.Equal(Path.Combine(app.HostDir, "files", "Saved", model.PdfFileInfo.FileName), model.PdfFileInfo.Path);
         Assert.Equal(pdf, File.ReadAllBytes(model.PdfFileInfo.Path));
 
@@ -133,9 +106,9 @@ public class FileJobsTests(AppFixture app)
         const string csv = "Time,Speed\n10:00,50\n";
         Assert.Equal("""{"data":null,"result":true,"errorMessage":"Success"}""",
             await app.Ask("settings", "mod_file_download", new { reportName = "", format = "csv", base64 = "AAAA" })); // no name: skipped
-        int mark = Mark();
+        int mark = app.Mark();
         var answer = app.Ask("settings", "mod_file_download", new { reportName = "trip", format = "csv", base64 = Convert.ToBase64String(Encoding.UTF8.GetBytes(csv)) });
-        string alert = await Alert(mark);
+        string alert = await app.Alert(mark);
         await answer;
         string name = alert.Split('\'')[1];
         Assert.Matches(@"^trip_\d{14}\.csv$", name);
@@ -211,9 +184,9 @@ public class FileJobsTests(AppFixture app)
         activity.RequestedOrientation = ScreenOrientation.Unspecified;
 
         string download = Path.Combine(app.HostDir, "sd", "Download");
-        int mark = Mark();
+        int mark = app.Mark();
         await OnMain(() => model.SaveLogDataCommand.Execute(null));
-        Assert.Equal("#alert Info: Log file saved successfully [OK]", await Alert(mark));
+        Assert.Equal("Info: Log file saved successfully [OK]", await app.Alert(mark));
         string saved = File.ReadAllText(Directory.GetFiles(download, "app_log *.txt").Single());
         Assert.Contains("login {\"username\":\"XXXX\",\"password\":\"XXXX\",\"site\":1}", saved);
         Assert.DoesNotContain("hunter2", saved);
@@ -221,10 +194,13 @@ public class FileJobsTests(AppFixture app)
         string broken = Directory.CreateDirectory(Path.Combine(app.HostDir, "broken")).FullName;
         File.WriteAllText(Path.Combine(broken, "Download"), ""); // no Download folder can be made: the save fails
         Environment.SetEnvironmentVariable("ANDROID_STORAGE_ROOT", broken);
-        mark = Mark();
-        await OnMain(() => model.SaveLogDataCommand.Execute(null));
-        Assert.StartsWith("#alert Info: File not saved: Unsuccessful", await Alert(mark));
-        Environment.SetEnvironmentVariable("ANDROID_STORAGE_ROOT", Path.GetDirectoryName(download));
+        try
+        {
+            mark = app.Mark();
+            await OnMain(() => model.SaveLogDataCommand.Execute(null));
+            Assert.StartsWith("Info: File not saved: Unsuccessful", await app.Alert(mark));
+        }
+        finally { Environment.SetEnvironmentVariable("ANDROID_STORAGE_ROOT", Path.GetDirectoryName(download)); }
 
         await OnMain(() => model.ClearLogDataCommand.Execute(null));
         await Until(() => model.LogDataList.Count == 0 && !model.IsBusy, "cleared");

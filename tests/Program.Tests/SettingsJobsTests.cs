@@ -6,11 +6,11 @@ using AndroidHost;
 using JalvoRix;
 using JalvoRix.Util;
 using JalvoRix.Views.ProductWebViewPage;
-using Microsoft.Extensions.DependencyInjection;
 using Microsoft.Maui.ApplicationModel;
 using Microsoft.Maui.Controls;
 using Newtonsoft.Json.Linq;
 using Xunit;
+using static Program.Tests.AppFixture;
 
 namespace Program.Tests;
 
@@ -18,15 +18,6 @@ namespace Program.Tests;
 [Collection("App")]
 public class SettingsJobsTests(AppFixture app)
 {
-    static JToken Data(string answer) => JObject.Parse(answer)["data"];
-    static T Service<T>() => Application.Current!.Handler!.MauiContext!.Services.GetRequiredService<T>();
-
-    static async Task Until(Func<bool> done, string what)
-    {
-        for (int i = 0; i < 100 && !done(); i++) await Task.Delay(50);
-        Assert.True(done(), what);
-    }
-
     [Fact]
     public async Task AccountVehicleListAndProfileAreStoredAndEmptyDataRemovesThem()
     {
@@ -57,16 +48,19 @@ public class SettingsJobsTests(AppFixture app)
     public async Task DiagnosticsSettingsKeepOneScanModeAndNicknameOnlyForAnAddress()
     {
         string before = Data(await app.Ask("settings", "mod_get_diagnostics_settings")).ToString();
-        await app.Ask("settings", "mod_set_diagnostics_settings", new { parameterUnits = "Metric", isQuickScanEnabled = true, isManualScanEnabled = true, defaultDevice = new { Address = "00:11:22:33:44:55", Nickname = "Bay 3" } });
-        var settings = Data(await app.Ask("settings", "mod_get_diagnostics_settings"));
-        Assert.Equal(("Metric", false, true), ((string)settings["parameterUnits"], (bool)settings["isQuickScanEnabled"], (bool)settings["isManualScanEnabled"]));
-        Assert.Equal("Bay 3", Service<ObdDeviceSettings>().GetDeviceNickName("00:11:22:33:44:55", ""));
-        await app.Ask("settings", "mod_set_diagnostics_connection_mode", new { isQuickScanEnabled = true });
-        Assert.Equal((true, false), (new DiagSettings().DiagnosticSettings.isQuickScanEnabled, new DiagSettings().DiagnosticSettings.isManualScanEnabled));
+        try
+        {
+            await app.Ask("settings", "mod_set_diagnostics_settings", new { parameterUnits = "Metric", isQuickScanEnabled = true, isManualScanEnabled = true, defaultDevice = new { Address = "00:11:22:33:44:55", Nickname = "Bay 3" } });
+            var settings = Data(await app.Ask("settings", "mod_get_diagnostics_settings"));
+            Assert.Equal(("Metric", false, true), ((string)settings["parameterUnits"], (bool)settings["isQuickScanEnabled"], (bool)settings["isManualScanEnabled"]));
+            Assert.Equal("Bay 3", Service<ObdDeviceSettings>().GetDeviceNickName("00:11:22:33:44:55", ""));
+            await app.Ask("settings", "mod_set_diagnostics_connection_mode", new { isQuickScanEnabled = true });
+            Assert.Equal((true, false), (new DiagSettings().DiagnosticSettings.isQuickScanEnabled, new DiagSettings().DiagnosticSettings.isManualScanEnabled));
 
-        await app.Ask("settings", "mod_set_diagnostics_settings", new { defaultDevice = new { Address = "", Nickname = "No address" } });
-        Assert.Equal("none", Service<ObdDeviceSettings>().GetDeviceNickName("", "none"));
-        await app.Ask("settings", "mod_set_diagnostics_settings", before);
+            await app.Ask("settings", "mod_set_diagnostics_settings", new { defaultDevice = new { Address = "", Nickname = "No address" } });
+            Assert.Equal("none", Service<ObdDeviceSettings>().GetDeviceNickName("", "none"));
+        }
+        finally { await app.Ask("settings", "mod_set_diagnostics_settings", before); }
     }
 
     [Fact]

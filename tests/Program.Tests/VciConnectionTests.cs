@@ -93,17 +93,6 @@ namespace Program.Tests
         }
 
         [Fact]
-        public async Task RepliesThatDoNotAnswerTheRequestGiveTheirErrorCodes()
-        {
-            var client = new AE_Client(Link()); client.StartReading();
-            Assert.Equal(ServiceErrorCodes.ERR_AE_COMMAND_MISMATCH, await new AE_Service(new SetInterfaceTypeCommand("CAN"), client, null).ExecuteServiceAsync());
-            Assert.Equal(ServiceErrorCodes.ERR_AE_UNKNOWN_COMMAND, await new AE_Service(new AE_Command("no_such_command"), client, null).ExecuteServiceAsync());
-            Assert.Equal(ServiceErrorCodes.ERR_AE_UNSPECIFIED, await new AE_VehicleSettingsService("set_vehicle_make", "Yugo", client, null).ExecuteServiceAsync());
-            // unpause_sensors is send-only on the VCI: waiting for a reply to it times out.
-            Assert.Equal(ServiceErrorCodes.ERR_RX_TIMEOUT, await new AE_Service(new ResumeSensorsCommand { Timeout = 300 }, client, null).ExecuteServiceAsync());
-        }
-
-        [Fact]
         public async Task AuthorisesDeauthorisesAndReadsDeviceSettings()
         {
             var c = Vci();

@@ -6,6 +6,7 @@ using JalvoRix.Model;
 using Newtonsoft.Json.Linq;
 using Servers.Vci;
 using Xunit;
+using static Program.Tests.AppFixture;
 
 namespace Program.Tests;
 
@@ -14,10 +15,6 @@ namespace Program.Tests;
 [Collection("App")]
 public class VehicleJobsTests(AppFixture app)
 {
-    static JObject J(string answer) => JObject.Parse(answer);
-    static bool Ok(string answer) => (bool)J(answer)["result"];
-    static JToken Data(string answer) => J(answer)["data"];
-
     Task<string> Id(string name, object data = null) => app.Ask("vehicle_identification", name, data);
     Task<string> V(string name, object data = null) => app.Ask("vcomm", name, data);
     Task<string> Live(string name, object data = null, string answer = null) => app.Ask("live_data", name, data, answer);
@@ -103,8 +100,7 @@ public class VehicleJobsTests(AppFixture app)
 
             Assert.Equal((uint)record["scanId"], (uint)Data(await Set("mod_post_stored_dtc_records", answer: "vcomm_post_saved_dtc_scan_record_event"))["scanId"]);
             app.Send("settings", "mod_remove_stored_dtc_record", "0"); // no record: ignored
-            app.Send("settings", "mod_remove_stored_dtc_record", (string)record["scanId"]);
-            await Task.Delay(200);
+            app.Send("settings", "mod_remove_stored_dtc_record", (string)record["scanId"]); // removed before Send returns (handled on the caller's thread)
             Assert.InRange((int)Data(await Set("mod_get_num_stored_dtc_records")), 0, stored); // the next one is posted, or dropped when it has no VIN
         }
         finally { await Disconnect(); }
@@ -243,9 +239,11 @@ public class VehicleJobsTests(AppFixture app)
             Assert.False(Ok(await Live("mod_trigger_live_data_recording", "2018 Toyota Camry"))); // no sensors active
             await V("vcomm_activate_sensors", new[] { 0, 1 });
             Assert.True(Ok(await Live("mod_trigger_live_data_recording", "2018 Toyota Camry")));
-            await Task.Delay(400);
+            int mark = app.Mark();
+            await app.WaitFor("vcomm_sensor_update_event", mark); // each update posted is recorded as a frame first
             Assert.True(Ok(await Live("mod_add_live_data_recording_mark", answer: "mod_save_live_data_recording")));
-            await Task.Delay(400);
+            mark = app.Mark();
+            await app.WaitFor("vcomm_sensor_update_event", mark);
             await Live("mod_stop_live_data_recording");
             Assert.True(Ok(await Live("mod_save_live_data_recording")));
             await V("vcomm_stop_all_sensors");
@@ -258,7 +256,7 @@ public class VehicleJobsTests(AppFixture app)
             Assert.True(Ok(await Live("mod_mark_live_data_recording_viewed_status", new { liveDataId = id, hasBeenViewed = true })));
             Assert.True((bool)Data(await Live("mod_retrieve_live_data_recording_info")).Last["hasBeenViewed"]);
 
-            int mark = app.Mark();
+            mark = app.Mark();
             Assert.True(Ok(await Live("mod_start_live_data_recording_playback_by_uuid", id)));
             Assert.Equal(2, Data(await app.WaitFor("mod_post_live_data_playback_frame_event", mark))["parameters"].Count());
             await Live("mod_pause_live_data_recording_playback");

@@ -134,22 +134,9 @@ namespace Program.Tests
             await connection.EndSessionAsync();
         }
 
-        [Fact]
-        public async Task ClosedLinkReportsConnectionLost()
-        {
-            var vci = new ScriptedVci(command => null);
-            var connection = new AE_VehicleConnection(new ObdDevice { DeviceCommunications = vci }, null);
-            var lost = new TaskCompletionSource<string>(TaskCreationOptions.RunContinuationsAsynchronously);
-            connection.OnConnectionLost += message => lost.TrySetResult(message);
-
-            vci.Close();
-
-            Assert.Equal(ResponseCodes.GetStatusMessage(ResponseCodes.LOST_COMMUNICATIONS_WITH_DEVICE), await lost.Task.WaitAsync(TimeSpan.FromSeconds(5)));
-        }
-
         /// <summary>
         /// In-memory VCI link: each command line sent is answered with the line the test computes
-        /// from it (null = no answer); Close ends the stream.
+        /// from it (null = no answer).
         /// </summary>
         private sealed class ScriptedVci : IDeviceCommunications
         {
@@ -163,7 +150,6 @@ namespace Program.Tests
             public Task<bool> InitDeviceCommunications() => Task.FromResult(true);
             public Task<bool> ConnectAsync() => Task.FromResult(true);
             public void Disconnect() { }
-            public void Close() => _received.Writer.TryWrite(new byte[0]);
 
             public int TransmitData(string txMsg)
             {

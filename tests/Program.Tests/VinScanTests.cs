@@ -11,6 +11,7 @@ using Microsoft.Maui.ApplicationModel;
 using Microsoft.Maui.Controls;
 using JObject = Newtonsoft.Json.Linq.JObject;
 using Xunit;
+using static Program.Tests.AppFixture;
 
 namespace Program.Tests;
 
@@ -18,13 +19,6 @@ namespace Program.Tests;
 [Collection("App")]
 public class VinScanTests(AppFixture app)
 {
-    static async Task<T> Shown<T>() where T : Page
-    {
-        for (var until = DateTime.UtcNow.AddSeconds(10); DateTime.UtcNow < until; await Task.Delay(50))
-            if (await MainThread.InvokeOnMainThreadAsync(() => Shell.Current.CurrentPage) is T page) return page;
-        throw new TimeoutException($"{typeof(T).Name} not shown");
-    }
-
     [Fact]
     public async Task Scanned_barcode_text_is_cleaned_to_the_17_character_VIN_answered_to_the_page()
     {

@@ -9,6 +9,7 @@ using JalvoRix.Util;
 using Newtonsoft.Json.Linq;
 using Servers.Vci;
 using Xunit;
+using static Program.Tests.AppFixture;
 
 namespace Program.Tests;
 
@@ -17,9 +18,6 @@ namespace Program.Tests;
 [Collection("App")]
 public class WebServiceJobsTests(AppFixture app)
 {
-    static JObject J(string answer) => JObject.Parse(answer);
-    static bool Ok(string answer) => (bool)J(answer)["result"];
-
     /// <summary>Connects the app to a VCI of its own (a vehicle with this VIN) over Wi-Fi, as the page does.</summary>
     async Task<VciServer> Connect(string vin)
     {
@@ -64,7 +62,7 @@ public class WebServiceJobsTests(AppFixture app)
             await app.WaitFor("vcomm_clear_dtc_information", mark);
         }
         await app.Ask("vehicle_identification", "vcomm_select_make", "Jeep"); // another vehicle: the VCI ends the gateway session
-        await Task.Delay(500);
+        await Until(() => { lock (commands) return commands.Contains("iss_logout 200"); }, "iss_logout");
         CloudEventLogInfo.javaSciptHandle.AutoAuthResponseEvent -= Seen;
         await app.Ask("settings", "mod_set_diagnostics_settings", settings);
         await Disconnect(vci);
@@ -77,8 +75,8 @@ public class WebServiceJobsTests(AppFixture app)
     {
         var vci = await Connect("1FTFW1E50JF123456"); // a 2018 Ford
         Essentials.Network.Online = false; // no network: the app tells the VCI it is not logged in, and the VIN stays undecoded
-        Assert.False(Ok(await app.Ask("vehicle_identification", "vcomm_set_vin", "1FMCU0GD2JU123456")));
-        Essentials.Network.Online = true;
+        try { Assert.False(Ok(await app.Ask("vehicle_identification", "vcomm_set_vin", "1FMCU0GD2JU123456"))); }
+        finally { Essentials.Network.Online = true; }
         Assert.True(Ok(await app.Ask("device_and_connection", "conn_get_settings"))); // logs in to AEWS with the VCI's credentials
         var vehicle = J(await app.Ask("vehicle_identification", "vcomm_set_vin", "1FMCU0GD2JU123456"))["data"];
         Assert.Equal(("Ford", "2018"), ((string)vehicle["make"], (string)vehicle["year"]));
@@ -97,14 +95,17 @@ public class WebServiceJobsTests(AppFixture app)
         var vci = await Connect(VciServer.DefaultVin);
 
         Essentials.Network.Online = false;
+        try
+        {
+            Assert.True(Ok(await app.Ask("device_and_connection", "conn_upload_vci_log_files")));
+            await Until(() => Count(queued) == 1, "queued");
+            Assert.Equal(before, Count(stored));
+            lock (vci.Vehicle) Assert.DoesNotContain(vci.Vehicle.Log, l => l.Contains("RX") && l.Contains("retrieve_logfile")); // cleared after reading
+        }
+        finally { Essentials.Network.Online = true; } // the queued record is sent
+        await Until(() => Count(queued) == 0 && Count(stored) == before + 1, "queued record sent");
         Assert.True(Ok(await app.Ask("device_and_connection", "conn_upload_vci_log_files")));
-        await Until(() => Count(queued) == 1);
-        Assert.Equal(before, Count(stored));
-        lock (vci.Vehicle) Assert.DoesNotContain(vci.Vehicle.Log, l => l.Contains("RX") && l.Contains("retrieve_logfile")); // cleared after reading
-        Essentials.Network.Online = true; // the queued record is sent
-        await Until(() => Count(queued) == 0 && Count(stored) == before + 1);
-        Assert.True(Ok(await app.Ask("device_and_connection", "conn_upload_vci_log_files")));
-        await Until(() => Count(stored) == before + 2);
+        await Until(() => Count(stored) == before + 2, "uploaded");
         Assert.Contains("VCI_" + vci.Vehicle.Serial, File.ReadAllText(Directory.GetFiles(stored, "42-*").Last()));
 
         await Disconnect(vci);
@@ -112,22 +113,20 @@ public class WebServiceJobsTests(AppFixture app)
         else await app.Ask("settings", "mod_set_account_info", account.ToString(Newtonsoft.Json.Formatting.None));
     }
 
-    static async Task Until(Func<bool> done, int seconds = 10)
-    {
-        for (var end = DateTime.UtcNow.AddSeconds(seconds); !done(); await Task.Delay(50))
-            if (DateTime.UtcNow > end) throw new TimeoutException();
-    }
-
     [Fact]
     public async Task CloudEventsArePushedOnlineAndQueuedOffline()
     {
         Assert.Equal("phone", (string)J(await app.Ask("settings", "mod_get_gcp_event_log_header"))["data"]["clientType"]);
         Essentials.Network.Online = false;
-        Assert.False((bool)J(await app.Ask("network_connectivity", "mod_on_network_connectivity_changed_event"))["data"]["connected"]);
-        int mark = app.Mark();
-        await app.Ask("device_and_connection", "conn_device_init"); // no VCI: logs a failed init_vci event, queued
-        Assert.Contains("init_vci", File.ReadAllText(Path.Combine(app.HostDir, "cache", CloudEventLogInfo.GCP_EVENT_LOG_RECORDS_FILE)));
-        Essentials.Network.Online = true;
+        int mark;
+        try
+        {
+            Assert.False((bool)J(await app.Ask("network_connectivity", "mod_on_network_connectivity_changed_event"))["data"]["connected"]);
+            mark = app.Mark();
+            await app.Ask("device_and_connection", "conn_device_init"); // no VCI: logs a failed init_vci event, queued
+            Assert.Contains("init_vci", File.ReadAllText(Path.Combine(app.HostDir, "cache", CloudEventLogInfo.GCP_EVENT_LOG_RECORDS_FILE)));
+        }
+        finally { Essentials.Network.Online = true; }
         Assert.Equal("Internet", (string)J(await app.Ask("network_connectivity", "mod_on_network_connectivity_changed_event"))["data"]["networkAccess"]);
         await app.Ask("device_and_connection", "conn_device_init");
         var events = J(await app.WaitFor("mod_post_gcp_log_event", mark))["data"]; // the queued event first, then this one

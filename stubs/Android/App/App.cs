@@ -78,26 +78,12 @@ namespace Android.App {
 	}
 
 	public partial class AlertDialog : Java.Lang.Object, IDialogInterface {
-		/// <summary>Hook: each dialog shown; answer it with ClickItem or Cancel.</summary>
-		public static event Action<AlertDialog>? Shown;
-
-		public string? Title { get; private set; }
-		public string[]? Items { get; private set; }
-		public bool IsShowing { get; private set; }
-		EventHandler<DialogClickEventArgs>? itemsHandler;
-		IDialogInterfaceOnCancelListener? cancelListener;
-
-		public void ClickItem (int which) { Dismiss (); itemsHandler?.Invoke (this, new DialogClickEventArgs (which)); }
-		public void Cancel () { Dismiss (); cancelListener?.OnCancel (this); }
-		public void Dismiss () => IsShowing = false;
-
 		public partial class Builder : Java.Lang.Object {
-			readonly AlertDialog dialog = new ();
 			public Builder (Context? context) { }
-			public Builder SetTitle (string? title) { dialog.Title = title; return this; }
-			public Builder SetItems (string[]? items, EventHandler<DialogClickEventArgs>? handler) { dialog.Items = items; dialog.itemsHandler = handler; return this; }
-			public Builder SetOnCancelListener (IDialogInterfaceOnCancelListener? listener) { dialog.cancelListener = listener; return this; }
-			public AlertDialog Show () { dialog.IsShowing = true; Shown?.Invoke (dialog); return dialog; }
+			public Builder SetTitle (string? title) => this;
+			public Builder SetItems (string[]? items, EventHandler<DialogClickEventArgs>? handler) => this;
+			public Builder SetOnCancelListener (IDialogInterfaceOnCancelListener? listener) => this;
+			public AlertDialog Show () => new ();
 		}
 	}
 }

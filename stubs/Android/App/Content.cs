@@ -98,13 +98,10 @@ namespace Android.Content {
 		public Stream? OpenOutputStream (Android.Net.Uri uri) => new FileStream (uri.Path!, FileMode.Create, FileAccess.Write, FileShare.ReadWrite, 1);
 	}
 
-	public partial interface IDialogInterface { void Cancel (); void Dismiss (); }
+	public partial interface IDialogInterface { }
 	public partial interface IDialogInterfaceOnCancelListener { void OnCancel (IDialogInterface? dialog); }
 
-	public partial class DialogClickEventArgs : EventArgs {
-		public DialogClickEventArgs (int which) { Which = which; }
-		public int Which { get; }
-	}
+	public partial class DialogClickEventArgs : EventArgs { public int Which { get; } }
 }
 
 namespace Android.Content.PM {

@@ -48,8 +48,7 @@ namespace Android.Net {
 		internal static readonly ConnectivityManager Instance = new ();
 		readonly Dictionary<NetworkCallback, NetworkRequest> callbacks = new (ReferenceEqualityComparer.Instance);
 
-		public Network? BoundNetworkForProcess { get; private set; }
-		public bool BindProcessToNetwork (Network? network) { BoundNetworkForProcess = network; return true; }
+		public bool BindProcessToNetwork (Network? network) => true;
 
 		/// <summary>The requested Wi-Fi network is joined (it routes to this machine) and the callback told it is available.</summary>
 		public void RequestNetwork (NetworkRequest request, NetworkCallback networkCallback)

@@ -19,7 +19,6 @@ namespace Android.Runtime {
 		public string? Signature { get; set; }
 		public string? Connector { get; set; }
 		public bool DoNotGenerateAcw { get; set; }
-		public int ApiSince { get; set; }
 	}
 
 	[AttributeUsage (AttributeTargets.Class | AttributeTargets.Interface)]
@@ -77,9 +76,6 @@ namespace Android.Runtime {
 			return JavaVM.Guard (() => JavaVM.Call (JavaVM.Deref (obj)!, key [..dot], key [(dot + 1)..], a));
 		}
 		public static unsafe void CallVoidMethod (IntPtr jobject, IntPtr jmethod, JValue* parms) => Call (jobject, jmethod, parms);
-		public static unsafe IntPtr CallObjectMethod (IntPtr jobject, IntPtr jmethod, JValue* parms) => JavaVM.Ref (Call (jobject, jmethod, parms));
-		public static unsafe int CallIntMethod (IntPtr jobject, IntPtr jmethod, JValue* parms) => (int) Call (jobject, jmethod, parms)!;
-		public static unsafe bool CallBooleanMethod (IntPtr jobject, IntPtr jmethod, JValue* parms) => (bool) Call (jobject, jmethod, parms)!;
 
 		/// <summary>A managed array as a new Java array: primitives are copied; peers and strings become Java references.</summary>
 		public static IntPtr NewArray<T> (T[]? array) => array == null ? IntPtr.Zero : JavaVM.Ref (ToJavaArray (array));
@@ -95,7 +91,6 @@ namespace Android.Runtime {
 			Done (array_ptr, transfer);
 			return dest;
 		}
-		public static T[]? GetArray<T> (IntPtr array_ptr) => (T[]?) GetArray (array_ptr, JniHandleOwnership.DoNotTransfer, typeof (T));
 
 		public static void CopyArray (Array? src, IntPtr dest)
 		{

@@ -119,8 +119,6 @@ namespace Java.Interop {
 			return Invoke (target, iface, name, sig, args);
 		}
 
-		public static object? CallStatic (string cls, string name, string sig, params object?[] args) => Invoke (null, FindClass (cls), name, sig, args);
-
 		/// <summary>Dispatch to the Java-side implementation: on the object's class chain, then on 'declaring' (an interface's default methods).</summary>
 		internal static object? Invoke (object? target, JavaClass? declaring, string name, string sig, object?[] args)
 		{

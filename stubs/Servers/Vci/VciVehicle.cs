@@ -30,7 +30,8 @@ namespace Servers.Vci
         public readonly DateTime Started = DateTime.UtcNow;
         public string Make = Generic, Model = NotSelected, Year = NotSelected, Engine = "", Transmission = "", ProductLine = "", TransferCase = "", SelectedVin = "";
         public string Units = "Metric", InterfaceType = "Auto Detect", InitType = "OBD-II Compliant", BusProtocol = "CAN";
-        public string Serial = "AE" + Environment.ProcessId.ToString("D8"), Key = Guid.NewGuid().ToString("N")[..16];
+        public static readonly string ProcessSerial = "AE" + Environment.ProcessId.ToString("D8");
+        public string Serial = ProcessSerial, Key = Guid.NewGuid().ToString("N")[..16];
         public bool Assigned = true; public string AuthData = "";
         public int OfflineUses = 5, TireMm = 2010;
         public string WifiType = "AP", Ssid = "VCI-WIFI", Security = "WPA2", WifiPwd = "vci12345", BtName = "VCI-BT", BtPin = "1234";

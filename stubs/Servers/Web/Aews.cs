@@ -14,12 +14,8 @@ namespace Servers.Web
     {
         static readonly Dictionary<string, string> Users = WebServers.Users("AEWS_USERS", "tech@jalvorix.test:vci-secret");
         static readonly ConcurrentDictionary<string, (string User, DateTime Expires)> Tokens = new();
-        static readonly Dictionary<string, string> Makes = new()
-        {
-            ["1FA"] = "Ford", ["1FM"] = "Ford", ["1FT"] = "Ford", ["3FA"] = "Ford", ["1G1"] = "Chevrolet", ["1GC"] = "Chevrolet",
-            ["1GT"] = "GMC", ["1C4"] = "Jeep", ["1C6"] = "Ram", ["2T1"] = "Toyota", ["4T1"] = "Toyota", ["JTD"] = "Toyota",
-            ["1HG"] = "Honda", ["JHM"] = "Honda", ["1N4"] = "Nissan", ["WBA"] = "BMW", ["WVW"] = "Volkswagen", ["KMH"] = "Hyundai"
-        };
+        static readonly Dictionary<string, string> Makes = new(Vci.VciVehicle.Wmi) // the VCI's own, and those only AEWS knows
+        { ["1FM"] = "Ford", ["3FA"] = "Ford", ["1GC"] = "Chevrolet", ["1GT"] = "GMC", ["1C6"] = "Ram", ["1N4"] = "Nissan", ["WVW"] = "Volkswagen" };
 
         public static Resp Handle(Req r)
         {
@@ -31,7 +27,7 @@ namespace Servers.Web
                         return Resp.Json(400, new { errorCode = 400, errorDesc = "unsupported_grant_type or missing username" });
                     if (!Users.TryGetValue(form["username"], out var pass) || pass != form["password"])
                         return Resp.Json(401, new { errorCode = 401, errorDesc = "The user name or password is incorrect." });
-                    int lease = int.Parse(WebServers.Env("AEWS_LEASE_SECONDS", "3600"));
+                    const int lease = 3600;
                     string token = Convert.ToHexString(RandomNumberGenerator.GetBytes(24));
                     var now = DateTime.UtcNow;
                     Tokens[token] = (form["username"], now.AddSeconds(lease));
@@ -73,8 +69,7 @@ namespace Servers.Web
         {
             string vin = ((string)p["VIN"] ?? "").Trim().ToUpperInvariant();
             if (!VinValid(vin)) return Answer(command, "error", "The provided VIN is invalid!", null);
-            const string years = "ABCDEFGHJKLMNPRSTVWXY123456789";
-            int year = 1980 + years.IndexOf(vin[9]) + (char.IsLetter(vin[6]) ? 30 : 0);
+            int year = Vci.VciVehicle.DecodeYear(vin);
             string make = Makes.GetValueOrDefault(vin[..3]) ?? (string)p["Make"] ?? "";
             // The payload goes out as a JSON string inside the reply, as the client reads it.
             return Answer(command, "success", "", JsonConvert.SerializeObject(new

@@ -1,4 +1,4 @@
-// Stands in for the diagnostic storage service: keeps each posted record as a file and lists what it holds.
+// Stands in for the diagnostic storage service: keeps each posted record as a file.
 using System;
 using System.IO;
 using System.Linq;
@@ -30,15 +30,6 @@ namespace Servers.Web
                 }
                 return Resp.Json(200, new { stored = name });
             }
-            if (r.Method == "GET" && r.Path == "/Data")
-                return Resp.Json(200, Directory.GetFiles(Folder, "*.json").OrderBy(f => File.GetLastWriteTimeUtc(f)).Select(f =>
-                {
-                    var o = JObject.Parse(File.ReadAllText(f));
-                    return new { name = Path.GetFileName(f), ContentDescription = (string)o["ContentDescription"], EntityId = (string)o["EntityId"], VIN = (string)o["VIN"], size = new FileInfo(f).Length };
-                }));
-            string file = Path.Combine(Folder, Path.GetFileName(r.Path));
-            if (r.Method == "GET" && r.Path.StartsWith("/Data/") && File.Exists(file))
-                return new Resp(200, File.ReadAllBytes(file));
             return Resp.Json(404, new { error = "not found" });
         }
 

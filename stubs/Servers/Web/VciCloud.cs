@@ -31,7 +31,7 @@ namespace Servers.Web
                 type = "service_account", project_id = "standin", private_key_id = KeyId, private_key = AccountKey.ExportPkcs8PrivateKeyPem(),
                 client_email = AccountEmail, client_id = "1", token_uri = _tokenUri
             }, Formatting.Indented));
-            File.WriteAllBytes(FirmwareFile, Package.Make("firmware", WebServers.Env("VCI_FIRMWARE_VERSION", "4.1.0F")));
+            File.WriteAllBytes(FirmwareFile, Package.Make("firmware", "4.1.0F"));
             Directory.CreateDirectory(PackagesFolder);
             if (!Directory.GetFiles(PackagesFolder, "*.pkg").Any())
                 foreach (var v in WebServers.Env("VCI_VERSIONS", "23.2.2521.1,24.1.3105.2").Split(','))
@@ -56,7 +56,7 @@ namespace Servers.Web
                 return File.Exists(full) ? new Resp(200, File.ReadAllBytes(full), "application/octet-stream") : Resp.Json(404, new { error = "NoSuchKey" });
             }
             if (!Authorized(r)) return Resp.Json(401, new { error = "unauthorized" });
-            string active = WebServers.Env("VCI_ACTIVE_VERSION", Versions.LastOrDefault() ?? "");
+            string active = Versions.LastOrDefault() ?? "";
             switch (path)
             {
                 case "/version/active": return Resp.Json(200, new { Version = active });

@@ -14,10 +14,8 @@ namespace Servers.Web
         static (string Kind, string Version, DateTime Start)? _update;
         static DateTime _failureUntil;
 
-        public static string Serial { get; set; } = WebServers.Env("VCI_SERIAL", "AE" + Environment.ProcessId.ToString("D8"));
         public static string UpdateAgentVersion { get; set; } = WebServers.Env("VCI_UPDATE_AGENT_VERSION", "4.0.4F");
-        public static string ScanToolVersion { get; set; } = WebServers.Env("VCI_SCANTOOL_VERSION", "23.2.2521.1");
-        public static string DiagnosticFirmwareVersion { get; set; } = WebServers.Env("VCI_DIAGNOSTIC_FIRMWARE_VERSION", "3.8.0F");
+        public static string ScanToolVersion { get; set; } = "23.2.2521.1";
 
         static double Step => double.Parse(WebServers.Env("VCI_UPDATE_STEP_SECONDS", "3"), CultureInfo.InvariantCulture);
 
@@ -57,11 +55,11 @@ namespace Servers.Web
 
         static string Page(string agentStatus) =>
             "<html><body><table>" +
-            $"<tr><th>Serial Number : {Serial}</th></tr>" +
+            $"<tr><th>Serial Number : {Vci.VciVehicle.ProcessSerial}</th></tr>" +
             $"<tr><td>Web Server</td><td>3.0.6F</td><td>Loaded</td></tr>" +
             $"<tr><td>Update Agent</td><td>{UpdateAgentVersion}</td><td>{agentStatus}</td></tr>" +
             $"<tr><td>ScanTool</td><td>{ScanToolVersion}</td><td>Loaded</td></tr>" +
-            $"<tr><td>Diagnostic Firmware</td><td>{DiagnosticFirmwareVersion}</td><td>Loaded</td></tr>" +
+            $"<tr><td>Diagnostic Firmware</td><td>3.8.0F</td><td>Loaded</td></tr>" +
             "</table></body></html>";
 
         /// <summary>The body of the multipart/form-data part with the given field name, or null.</summary>
