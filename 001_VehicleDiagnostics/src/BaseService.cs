@@ -37,6 +37,10 @@ namespace VehicleDiagnostics
         public async Task<int> ExecuteServiceAsync()
         {
             ServiceStatus = ServiceStatus.SERVICE_RUNNING;
+            // A send-only command (the keep-alive ping) waits for no reply.
+            Func<string, bool> isReply = IsReply;
+            if (ServiceType != ServiceType.SEND_ONLY)
+                _client.OpenRequest(isReply);
             await Task.Run(() =>
             {
                 for (int cycle = 0; cycle < Math.Max(1, NumServiceCycles); cycle++)
@@ -45,10 +49,6 @@ namespace VehicleDiagnostics
                         Thread.Sleep(CycleTime);
                     if (ServiceType != ServiceType.RECEIVE_ONLY && (cycle == 0 || ServiceType != ServiceType.SEND_ONCE_RECEIVE_MULTIPLE))
                     {
-                        // Replies left from earlier requests must not be taken for this one; a send-only
-                        // command (the keep-alive ping) leaves the buffer to the request that waits on it.
-                        if (ServiceType != ServiceType.SEND_ONLY)
-                            _client.ClearMessages();
                         Result = _client.TransmitCommand(Command.CommandJson, true);
                         if (Result != ServiceErrorCodes.SUCCESS || ServiceType == ServiceType.SEND_ONLY)
                             break;
@@ -68,6 +68,7 @@ namespace VehicleDiagnostics
                     }
                 }
             }).ConfigureAwait(false);
+            _client.CloseRequest(isReply);
             ServiceStatus = ServiceStatus.SERVICE_FINISHED;
             return Result;
         }
@@ -76,7 +77,7 @@ namespace VehicleDiagnostics
         {
             for (int attempt = 0; attempt <= NumRxRetries; attempt++)
             {
-                if (_client.ReceiveMessage(Command.Timeout, out string message))
+                if (_client.ReceiveMessage(Command.Timeout, IsReply, out string message))
                 {
                     Response = message;
                     return Result = ServiceErrorCodes.SUCCESS;
@@ -85,6 +86,9 @@ namespace VehicleDiagnostics
             Logger?.Log($"No reply to {Command.Command} within {Command.Timeout} ms", LogType.VCI);
             return Result = ServiceErrorCodes.ERR_RX_TIMEOUT;
         }
+
+        /// <summary>Whether a reply in the client's buffer answers this service's command.</summary>
+        protected virtual bool IsReply(string message) => true;
 
         protected abstract void ValidateResponse();
 

@@ -26,10 +26,9 @@ namespace VehicleDiagnostics
 		private bool _isConnected;
 
 		/// <summary>
-		/// Getter-only auto-property with no initializer, so this always reports false unless a
-		/// subclass overrides it.
+		/// Connected while the network stream is set; Disconnect clears it.
 		/// </summary>
-		virtual public bool IsConnected { get; }
+		virtual public bool IsConnected => _stream != null;
 
 		public event EventHandler<string> TransmitErrorEvent;
 

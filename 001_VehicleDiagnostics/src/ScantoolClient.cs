@@ -1,5 +1,5 @@
 using System;
-using System.Collections.Concurrent;
+using System.Collections.Generic;
 using System.Text;
 using System.Threading;
 using System.Threading.Tasks;
@@ -15,7 +15,7 @@ namespace VehicleDiagnostics
     public class ScantoolClient
     {
         protected IDeviceCommunications _deviceStream;
-        protected BlockingCollection<string> _messageBuffer;
+        protected ReplyBuffer _messageBuffer;
         private CancellationTokenSource _readCancel;
         private readonly object _txLock = new object();
 
@@ -31,7 +31,7 @@ namespace VehicleDiagnostics
         {
             _deviceStream = deviceComm;
             Logger = logger;
-            _messageBuffer = new BlockingCollection<string>();
+            _messageBuffer = new ReplyBuffer();
             BufferSize = 1024;
             EOL = EOM = "\r\n";
         }
@@ -117,14 +117,78 @@ namespace VehicleDiagnostics
             return (int)DeviceResultCode.COMM_LOST_WITH_DEVICE;
         }
 
-        internal bool ReceiveMessage(int timeout, out string message)
+        internal bool ReceiveMessage(int timeout, Func<string, bool> isReply, out string message)
         {
-            return _messageBuffer.TryTake(out message, timeout);
+            return _messageBuffer.TryTake(isReply, timeout, out message);
         }
 
-        internal void ClearMessages()
+        internal void OpenRequest(Func<string, bool> isReply)
         {
-            while (_messageBuffer.TryTake(out _)) { }
+            _messageBuffer.Open(isReply);
+        }
+
+        internal void CloseRequest(Func<string, bool> isReply)
+        {
+            _messageBuffer.Close(isReply);
+        }
+    }
+
+    /// <summary>
+    /// Replies waiting for the requests that asked for them. A request takes only a reply that it
+    /// accepts as its own and leaves the others to the requests that wait on them; replies that no
+    /// waiting request accepts are left from earlier requests and are dropped when a request opens.
+    /// </summary>
+    public class ReplyBuffer
+    {
+        private readonly List<string> _replies = new List<string>();
+        private readonly List<Func<string, bool>> _waiting = new List<Func<string, bool>>();
+
+        public void Add(string reply)
+        {
+            lock (_replies)
+            {
+                _replies.Add(reply);
+                Monitor.PulseAll(_replies);
+            }
+        }
+
+        public void Open(Func<string, bool> isReply)
+        {
+            lock (_replies)
+            {
+                _replies.RemoveAll(reply => !_waiting.Exists(waiting => waiting(reply)));
+                _waiting.Add(isReply);
+            }
+        }
+
+        public void Close(Func<string, bool> isReply)
+        {
+            lock (_replies)
+                _waiting.Remove(isReply);
+        }
+
+        public bool TryTake(Func<string, bool> isReply, int timeout, out string reply)
+        {
+            long deadline = Environment.TickCount64 + timeout;
+            lock (_replies)
+            {
+                while (true)
+                {
+                    int index = _replies.FindIndex(r => isReply(r));
+                    if (index >= 0)
+                    {
+                        reply = _replies[index];
+                        _replies.RemoveAt(index);
+                        return true;
+                    }
+                    long left = deadline - Environment.TickCount64;
+                    if (left <= 0 || !Monitor.Wait(_replies, (int)left))
+                    {
+                        reply = null;
+                        return false;
+                    }
+                }
+            }
         }
     }
 }

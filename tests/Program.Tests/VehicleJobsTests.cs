@@ -170,7 +170,10 @@ public class VehicleJobsTests(AppFixture app)
             Assert.False(Ok(await V("vcomm_actuation_stop", new { index = 1 }))); // already stopped
             Assert.True(Ok(await V("vcomm_actuation_start", new { index = 0, value = "High" })));
             Assert.True(Ok(await V("vcomm_actuation_stop_all")));
+            Assert.True(Ok(await V("vcomm_activate_sensors", new[] { 0, 1 })));
             Assert.True(Ok(await V("vcomm_stop_all_actuations_and_sensors")));
+            Assert.True(Ok(await V("vcomm_activate_sensors", new[] { 0, 1 }))); // the stopped sensors can be started again
+            await V("vcomm_stop_all_sensors");
         }
         finally { await Disconnect(); }
     }
@@ -241,9 +244,11 @@ public class VehicleJobsTests(AppFixture app)
             Assert.True(Ok(await Live("mod_trigger_live_data_recording", "2018 Toyota Camry")));
             int mark = app.Mark();
             await app.WaitFor("vcomm_sensor_update_event", mark); // each update posted is recorded as a frame first
+            await Task.Delay(800); // a frame is saved every 200 ms: the mark comes after the first frames
             Assert.True(Ok(await Live("mod_add_live_data_recording_mark", answer: "mod_save_live_data_recording")));
             mark = app.Mark();
             await app.WaitFor("vcomm_sensor_update_event", mark);
+            await Task.Delay(1000);
             await Live("mod_stop_live_data_recording");
             Assert.True(Ok(await Live("mod_save_live_data_recording")));
             await V("vcomm_stop_all_sensors");
@@ -260,13 +265,28 @@ public class VehicleJobsTests(AppFixture app)
             Assert.True(Ok(await Live("mod_start_live_data_recording_playback_by_uuid", id)));
             Assert.Equal(2, Data(await app.WaitFor("mod_post_live_data_playback_frame_event", mark))["parameters"].Count());
             await Live("mod_pause_live_data_recording_playback");
-            await Live("mod_skip_to_next_live_data_recording_mark", answer: "mod_save_live_data_recording");
+            await Task.Delay(300);
+            mark = app.Mark();
+            await Assert.ThrowsAsync<TimeoutException>(() => app.WaitFor("mod_post_live_data_playback_frame_event", mark, 1)); // paused: no frames
+            // While paused, each step posts one frame (the page is updated at most every 100 ms).
+            async Task<JToken> Frame(string name, string data = "", string answer = null)
+            {
+                await Task.Delay(150);
+                int from = app.Mark();
+                await Live(name, data, answer);
+                return Data(await app.WaitFor("mod_post_live_data_playback_frame_event", from, 5));
+            }
+            double Stamp(JToken frame) => (double)frame["timestamp"];
+            double stepped = Stamp(await Frame("mod_post_next_live_data_recording_frame"));
             await Live("mod_set_live_data_recording_playback_direction", "reverse");
-            await Live("mod_post_next_live_data_recording_frame");
+            double back = Stamp(await Frame("mod_post_next_live_data_recording_frame")); // the frame after the one stepped to
+            Assert.True(back > stepped);
+            Assert.Equal(stepped, Stamp(await Frame("mod_post_next_live_data_recording_frame"))); // reverse: timestamps fall
             await Live("mod_set_live_data_recording_playback_direction", "forward");
-            await Live("mod_increase_live_data_recording_playback_rate");
-            await Live("mod_decrease_live_data_recording_playback_rate");
+            Assert.True((bool)(await Frame("mod_skip_to_next_live_data_recording_mark", answer: "mod_save_live_data_recording"))["isBookmarkFrame"]);
+            mark = app.Mark();
             await Live("mod_resume_live_data_recording_playback");
+            await app.WaitFor("mod_post_live_data_playback_frame_event", mark);
             await app.WaitFor("mod_live_data_playback_finished_event", mark, 5);
             Assert.True(Ok(await Live("mod_stop_live_data_recording_playback")));
 

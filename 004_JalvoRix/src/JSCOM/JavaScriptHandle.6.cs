@@ -402,7 +402,10 @@ namespace JalvoRix.JSCOM
                     // Sensors are stopped only after actuations stopped successfully. If that
                     // failed, the reply carries the actuation failure and sensors keep running.
                     if (stopAllActuationsResponseStatus.Code == (int)ResponseStatusCode.Success)
+                    {
                         stopAllActuationsResponseStatus = await VehicleInterface.StopAllSensorsAsync();
+                        _liveDataManager?.RemoveAllParametersFromActiveParameterList();
+                    }
 
                     await CallJavaScriptEvent("vcomm_stop_all_actuations_and_sensors", new JsonResponse(stopAllActuationsResponseStatus));
                     break;

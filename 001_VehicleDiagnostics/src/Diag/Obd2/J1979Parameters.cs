@@ -44,12 +44,14 @@ namespace VehicleDiagnostics.Diag.Obd2
             "Low sensor voltage for switch time calculation", "High sensor voltage for switch time calculation",
             "Rich to lean sensor switch time", "Lean to rich sensor switch time",
             "Minimum sensor voltage for test cycle", "Maximum sensor voltage for test cycle",
-            "Time between sensor transitions", "Sensor period"
+            "Time between sensor transitions", "Sensor period",
+            "Exponential weighted moving average misfire counts for last ten driving cycles",
+            "Misfire counts for last/current driving cycle"
         };
 
         public static string GetMode06TestIdDescription(byte tid)
         {
-            string name = (tid >= 0x01 && tid <= 0x0A) ? StandardTestIds[tid - 1] : "Manufacturer Defined";
+            string name = (tid >= 0x01 && tid <= StandardTestIds.Length) ? StandardTestIds[tid - 1] : "Manufacturer Defined";
             return $"(${tid:X2})  {name}";
         }
     }

@@ -32,6 +32,14 @@ namespace VehicleDiagnostics.Services.AE_Services
             Result = ConvertedResponse.result.Equals("true") ? ServiceErrorCodes.SUCCESS : ServiceErrorCodes.ERR_AE_UNSPECIFIED;
         }
 
+        protected override bool IsReply(string message)
+        {
+            // The reply under the expected name, or the interface's unknown-command answer; other
+            // replies belong to the requests that wait on them.
+            string command = JsonConvert.DeserializeObject<AE_CommandResponse>(message).command;
+            return command == _expectedResponseString || command == AECommandStrings.UNKNOWN_CMD;
+        }
+
         protected override void ValidateResponse()
         {
             // Only the command name is checked here, and an unknown-command reply gets its own
