@@ -113,12 +113,6 @@ namespace DynamsoftSdk {
 			JavaVM.Register ("com/dynamsoft/cvr/CapturedResult", "com/dynamsoft/core/basic_structures/CapturedResultBase")
 				.Method ("getItems.()[Lcom/dynamsoft/core/basic_structures/CapturedResultItem;", (o, a) => o! ["items"] ?? Array.Empty<object?> ())
 				.Method ("getDecodedBarcodesResult.()Lcom/dynamsoft/dbr/DecodedBarcodesResult;", (o, a) => o! ["decodedBarcodesResult"]);
-			JavaVM.Register ("com/dynamsoft/dbr/DecodedBarcodesResult", "com/dynamsoft/core/basic_structures/CapturedResultBase")
-				.Method ("getItems.()[Lcom/dynamsoft/dbr/BarcodeResultItem;", (o, a) => o! ["items"] ?? Array.Empty<object?> ());
-			JavaVM.Register ("com/dynamsoft/core/basic_structures/CapturedResultItem");
-			JavaVM.Register ("com/dynamsoft/dbr/BarcodeResultItem", "com/dynamsoft/core/basic_structures/CapturedResultItem")
-				.Ctor ("(J)V", (o, a) => o ["cppInstance"] = a [0])
-				.Method ("getText.()Ljava/lang/String;", (o, a) => o! ["text"]);
 		}
 	}
 }

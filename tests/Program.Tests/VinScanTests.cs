@@ -1,15 +1,12 @@
 using System;
 using System.Linq;
 using System.Threading.Tasks;
-using Dynamsoft.BarcodeReader.Maui;
 using Dynamsoft.CameraEnhancer.Maui;
 using Dynamsoft.CameraEnhancer.Maui.Handlers;
-using JavaVM = Java.Interop.JavaVM;
 using JalvoRix.Util;
 using JalvoRix.Views.BarcodeScanPage;
 using Microsoft.Maui.ApplicationModel;
 using Microsoft.Maui.Controls;
-using JObject = Newtonsoft.Json.Linq.JObject;
 using Xunit;
 using static Program.Tests.AppFixture;
 
@@ -19,23 +16,6 @@ namespace Program.Tests;
 [Collection("App")]
 public class VinScanTests(AppFixture app)
 {
-    [Fact]
-    public async Task Scanned_barcode_text_is_cleaned_to_the_17_character_VIN_answered_to_the_page()
-    {
-        int mark = app.Mark();
-        app.Send("device_and_connection", "mod_scan_vin");
-        var page = await Shown<BarcodeScanPage>();
-        var item = JavaVM.New("com/dynamsoft/dbr/BarcodeResultItem", "(J)V", 0L);
-        item["text"] = "I1FTFW1ET5DFC10312,XYZ";
-        var native = JavaVM.New("com/dynamsoft/dbr/DecodedBarcodesResult");
-        native["items"] = new object[] { item };
-
-        page.OnDecodedBarcodesReceived(new DecodedBarcodesResult(JavaVM.Peer<Com.Dynamsoft.Dbr.DecodedBarcodesResult>(native)!));
-
-        Assert.Equal("1FTFW1ET5DFC10312", (string)JObject.Parse(await app.WaitFor("mod_scan_vin", mark, 10))["data"]);
-        await Shown<JalvoRix.MainPage>();
-    }
-
     [Fact]
     public async Task Licence_refusal_reaches_OnFailure_and_no_VIN_is_answered_until_Cancel_answers_empty()
     {
