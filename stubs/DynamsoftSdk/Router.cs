@@ -38,11 +38,11 @@ namespace DynamsoftSdk {
 			r.Kept.Clear ();
 		}
 
-		/// <summary>A capture's result: the template must exist and the image file must be there; then the licence decides (it always refuses).</summary>
-		static JObject Capture (Router r, string? template, string? file)
+		/// <summary>A capture's result: the template must exist and the image file, if any (bytes and image data have none), must be there; then the licence decides (it always refuses).</summary>
+		static JObject Capture (Router r, string? template, string? file = null)
 		{
 			var (code, message) = Template (r, template) == null ? (IEnumErrorCode.EcTemplateNameInvalid, $"Template name \"{template}\" is invalid.")
-				: !File.Exists (file) ? (IEnumErrorCode.EcFileNotFound, $"File not found: {file}") : NoLicense;
+				: file != null && !File.Exists (file) ? (IEnumErrorCode.EcFileNotFound, $"File not found: {file}") : NoLicense;
 			var result = JavaVM.New ("com/dynamsoft/cvr/CapturedResult");
 			result ["errorCode"] = code;
 			result ["errorMessage"] = message;
@@ -104,7 +104,10 @@ namespace DynamsoftSdk {
 					return null;
 				})
 				.Method ("stopCapturing.()V", (o, a) => null)
-				.Method ("capture.(Ljava/lang/String;Ljava/lang/String;)Lcom/dynamsoft/cvr/CapturedResult;", (o, a) => Capture (R (o), (string?) a [1], (string?) a [0]));
+				.Method ("capture.(Ljava/lang/String;Ljava/lang/String;)Lcom/dynamsoft/cvr/CapturedResult;", (o, a) => Capture (R (o), (string?) a [1], (string?) a [0] ?? ""))
+				.Method ("capture.([BLjava/lang/String;)Lcom/dynamsoft/cvr/CapturedResult;", (o, a) => Capture (R (o), (string?) a [1]))
+				.Method ("capture.(Lcom/dynamsoft/core/basic_structures/ImageData;Ljava/lang/String;)Lcom/dynamsoft/cvr/CapturedResult;", (o, a) => Capture (R (o), (string?) a [1]));
+			JavaVM.Register ("com/dynamsoft/core/basic_structures/ImageData"); // the image in memory that capture (ImageData) is handed
 
 			// results: what the SDK hands back (no item is ever made while the licence refuses)
 			JavaVM.Register ("com/dynamsoft/core/basic_structures/CapturedResultBase")
