@@ -13,11 +13,6 @@ namespace DynamsoftSdk {
 			JavaVM.Register ("com/dynamsoft/core/basic_structures/Quadrilateral")
 				.Ctor ("()V", (o, a) => o ["points"] = new object? [] { Point (0, 0), Point (0, 0), Point (0, 0), Point (0, 0) })
 				.Ctor ($"({P}{P}{P}{P})V", (o, a) => o ["points"] = a.ToArray ())
-				.Ctor ($"({P}{P}{P}{P}I)V", (o, a) => { o ["points"] = a [..4]; o ["id"] = a [4]; })
-				.Ctor ("(Lcom/dynamsoft/core/basic_structures/Quadrilateral;)V", (o, a) => {
-					o ["points"] = Points ((JObject) a [0]!).Select (p => (object?) Point (Int (p, "x"), Int (p, "y"))).ToArray ();
-					o ["id"] = ((JObject) a [0]!) ["id"];
-				})
 				.Method ("getArea.()I", (o, a) => {
 					var p = Points (o!);
 					long twice = 0;

@@ -19,7 +19,6 @@ namespace DynamsoftSdk {
 		sealed class Router {
 			public JsonObject Settings = PresetSettings ();
 			public readonly Dictionary<string, Dictionary<string, object?>> Kept = new ();
-			public readonly List<object?> Receivers = new ();
 		}
 
 		static JsonObject PresetSettings () => new () { ["CaptureVisionTemplates"] = new JsonArray (Presets.Split (' ').Select (n => (JsonNode) new JsonObject { ["Name"] = n }).ToArray ()) };
@@ -93,10 +92,9 @@ namespace DynamsoftSdk {
 					return null;
 				})
 				.Method ("resetSettings.()V", (o, a) => { R (o).Settings = PresetSettings (); R (o).Kept.Clear (); return null; })
-				.Method ("setInput.(Lcom/dynamsoft/core/basic_structures/ImageSourceAdapter;)V", (o, a) => { o! ["input"] = a [0]; return null; })
-				.Method ("getInput.()Lcom/dynamsoft/core/basic_structures/ImageSourceAdapter;", (o, a) => o! ["input"])
-				.Method ("addResultReceiver.(Lcom/dynamsoft/cvr/CapturedResultReceiver;)V", (o, a) => { if (!R (o).Receivers.Contains (a [0])) R (o).Receivers.Add (a [0]); return null; })
-				.Method ("removeResultReceiver.(Lcom/dynamsoft/cvr/CapturedResultReceiver;)V", (o, a) => { R (o).Receivers.Remove (a [0]); return null; })
+				.Method ("setInput.(Lcom/dynamsoft/core/basic_structures/ImageSourceAdapter;)V", (o, a) => null)
+				.Method ("addResultReceiver.(Lcom/dynamsoft/cvr/CapturedResultReceiver;)V", (o, a) => null)
+				.Method ("removeResultReceiver.(Lcom/dynamsoft/cvr/CapturedResultReceiver;)V", (o, a) => null)
 				.Method ("startCapturing.(Ljava/lang/String;Lcom/dynamsoft/core/basic_structures/CompletionListener;)V", (o, a) => {
 					// capturing never starts: no image is fetched and no receiver is called
 					var (code, message) = Template (R (o), (string?) a [0]) == null ? (IEnumErrorCode.EcTemplateNameInvalid, $"Template name \"{a [0]}\" is invalid.") : NoLicense;
@@ -114,8 +112,8 @@ namespace DynamsoftSdk {
 				.Method ("getErrorCode.()I", (o, a) => o! ["errorCode"] ?? 0)
 				.Method ("getErrorMessage.()Ljava/lang/String;", (o, a) => o! ["errorMessage"]);
 			JavaVM.Register ("com/dynamsoft/cvr/CapturedResult", "com/dynamsoft/core/basic_structures/CapturedResultBase")
-				.Method ("getItems.()[Lcom/dynamsoft/core/basic_structures/CapturedResultItem;", (o, a) => o! ["items"] ?? Array.Empty<object?> ())
-				.Method ("getDecodedBarcodesResult.()Lcom/dynamsoft/dbr/DecodedBarcodesResult;", (o, a) => o! ["decodedBarcodesResult"]);
+				.Method ("getItems.()[Lcom/dynamsoft/core/basic_structures/CapturedResultItem;", (o, a) => Array.Empty<object?> ())
+				.Method ("getDecodedBarcodesResult.()Lcom/dynamsoft/dbr/DecodedBarcodesResult;", (o, a) => null);
 		}
 	}
 }
