@@ -248,11 +248,11 @@ namespace Servers.Vci
         /// <summary>Security access on this module: the VCI hands the seed to the app, which gets the 16-byte key from AEWS.</summary>
         bool FordUnlock(VSystem sys, CancellationToken ct)
         {
-            var seed = Guid.NewGuid().ToByteArray().Select(b => b.ToString("X2")).ToList();
-            var payload = new { vehicleMake = v.Make, vehicleModel = v.Model, vehicleYear = v.Year, vehicleSystem = sys.Name, ecuPartNumber = "JX7T-14B476-AC", seedValue = seed };
+            var seed = Guid.NewGuid().ToByteArray();
+            var payload = JObject.FromObject(new { vehicleMake = v.Make, vehicleModel = v.Model, vehicleYear = v.Year, vehicleSystem = sys.Name, ecuPartNumber = "JX7T-14B476-AC", seedValue = seed.Select(b => b.ToString("X2")) });
             var a = Ask(new JObject { ["command"] = "aews_request_ford_16byte_unlock", ["payload"] = JsonConvert.SerializeObject(payload) }, "aews_request_ford_16byte_unlock", 30000, ct);
             var key = True(a) ? JObject.Parse((string)a["payload"] ?? "{}")["keyValue"] as JArray : null;
-            return key != null && key.Count == 16;
+            return key != null && key.Select(k => (string)k).SequenceEqual(Web.Aews.FordKey(payload, seed));
         }
 
         /// <summary>Secure gateway: writes to this vehicle need the app's ISS login and the gateway's answer to the VCI's challenge.</summary>
@@ -265,9 +265,10 @@ namespace Servers.Vci
             var init = new JObject(tool) { ["ecuPKIUUID"] = "sgw-" + v.Vin[^6..], ["ecuSN"] = "SGW" + v.Vin[^6..], ["vin"] = v.Vin, ["policyType"] = "1" };
             var a = Ask(new JObject { ["command"] = "iss_authenticate_init", ["data"] = init.ToString(Formatting.None) }, "iss_authenticate_init", 30000, ct);
             if (!True(a) || string.IsNullOrEmpty((string)a["data"])) return false;
-            var request = new JObject(tool) { ["ecuChallenge"] = Convert.ToHexString(Guid.NewGuid().ToByteArray()) }; // the gateway module's challenge
+            var challenge = Guid.NewGuid().ToByteArray(); // the gateway module's challenge
+            var request = new JObject(tool) { ["ecuChallenge"] = Convert.ToHexString(challenge) };
             a = Ask(new JObject { ["command"] = "iss_authenticate_request", ["data"] = request.ToString(Formatting.None) }, "iss_authenticate_request", 30000, ct);
-            return _issUnlocked = True(a) && !string.IsNullOrEmpty((string)a["data"]);
+            return _issUnlocked = True(a) && (string)TryParse((string)a["data"])?["sgwChallengeResponse"] == Web.SecureGateway.ChallengeResponse(init, challenge);
         }
 
         void StopActivity() { lock (_active) _active.Clear(); _paused = false; lock (_actuations) _actuations.Clear(); _test?.Cancel(); }

@@ -99,9 +99,11 @@ namespace Servers.Web
                 seed.Add(b);
             }
             if (seed.Count == 0) return Answer(command, "error", "Missing seed value", null);
-            using var hmac = new HMACSHA256(Encoding.UTF8.GetBytes($"{p["ecuPartNumber"]}|{p["vehicleSystem"]}|{p["vehicleYear"]}"));
-            var key = hmac.ComputeHash(seed.ToArray()).Take(16).Select(b => b.ToString("X")).ToList();
-            return Answer(command, "success", "", new { keyValue = key });
+            return Answer(command, "success", "", new { keyValue = FordKey(p, seed.ToArray()) });
         }
+
+        /// <summary>The module's 16-byte unlock key for this seed, as hex strings; the VCI stand-in checks the key it is given against it.</summary>
+        internal static List<string> FordKey(JObject p, byte[] seed) =>
+            HMACSHA256.HashData(Encoding.UTF8.GetBytes($"{p["ecuPartNumber"]}|{p["vehicleSystem"]}|{p["vehicleYear"]}"), seed).Take(16).Select(b => b.ToString("X")).ToList();
     }
 }

@@ -14,8 +14,14 @@ namespace Servers.Web
         static readonly Dictionary<string, string> Users = WebServers.Users("SECURE_GATEWAY_USERS", "iss_user:iss_pass");
         static readonly ConcurrentDictionary<string, (string User, DateTime Expires, string Refresh)> Tokens = new();
         static readonly ConcurrentDictionary<string, string> Refreshes = new(); // refresh token -> user
-        static readonly ConcurrentDictionary<string, (string User, byte[] Key)> Sessions = new();
+        static readonly ConcurrentDictionary<string, (string User, JObject Init)> Sessions = new();
         static readonly byte[] ServerKey = RandomNumberGenerator.GetBytes(32);
+        static readonly string[] InitFields = { "oemID", "ecuPKIUUID", "ecuSN", "vin", "toolMfgUUID", "toolModelUUID", "toolSerial" };
+
+        static byte[] OemBuffer(JObject init) => HMACSHA256.HashData(ServerKey, Encoding.UTF8.GetBytes(string.Join("|", InitFields.Select(f => (string)init[f])) + "|" + init["policyType"]));
+
+        /// <summary>The gateway's answer to a module's challenge in the session this ADinitiate body opens; the VCI stand-in checks the answer it is given against it.</summary>
+        internal static string ChallengeResponse(JObject init, byte[] challenge) => Convert.ToHexString(HMACSHA256.HashData(OemBuffer(init), challenge));
 
         static Resp Error(int code) => Resp.Json(450, new { errorCode = code, errorDesc = ErrorText[code] });
 
@@ -55,20 +61,18 @@ namespace Servers.Web
                     foreach (var s in Sessions.Where(s => s.Value.User == login.User).Select(s => s.Key).ToList()) Sessions.TryRemove(s, out _);
                     return Resp.Json(200, new { });
                 case "POST /autoauth/ADinitiate":
-                    string[] fields = { "oemID", "ecuPKIUUID", "ecuSN", "vin", "toolMfgUUID", "toolModelUUID", "toolSerial" };
-                    if (fields.Any(f => string.IsNullOrEmpty((string)body[f]))) return Error(1);
+                    if (InitFields.Any(f => string.IsNullOrEmpty((string)body[f]))) return Error(1);
                     if (((string)body["vin"]).Length != 17) return Error(10);
                     string sessionID = Guid.NewGuid().ToString();
-                    byte[] oemBuffer = HMACSHA256.HashData(ServerKey, Encoding.UTF8.GetBytes(string.Join("|", fields.Select(f => (string)body[f])) + "|" + body["policyType"]));
-                    Sessions[sessionID] = (login.User, oemBuffer);
-                    return Resp.Json(200, new { oemBuffer = Convert.ToHexString(oemBuffer), sessionID });
+                    Sessions[sessionID] = (login.User, body);
+                    return Resp.Json(200, new { oemBuffer = Convert.ToHexString(OemBuffer(body)), sessionID });
                 case "POST /autoauth/ADrequest":
                     string sid = (string)body["sessionID"] ?? "";
                     if (!Sessions.TryGetValue(sid, out var session) || session.User != login.User) return Error(9);
                     byte[] challenge;
                     try { challenge = Convert.FromHexString((string)body["ecuChallenge"] ?? ""); } catch (FormatException) { return Error(11); }
                     if (challenge.Length == 0) return Error(11);
-                    return Resp.Json(200, new { sgwChallengeResponse = Convert.ToHexString(HMACSHA256.HashData(session.Key, challenge)), sessionID = sid });
+                    return Resp.Json(200, new { sgwChallengeResponse = ChallengeResponse(session.Init, challenge), sessionID = sid });
             }
             return Resp.Json(404, new { errorCode = 404, errorDesc = "Not found" });
         }
