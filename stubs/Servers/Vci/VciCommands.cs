@@ -126,7 +126,7 @@ namespace Servers.Vci
         {
             o.Merge(new JObject
             {
-                ["protocol_version"] = "2.1", ["diagnostic_interface_version"] = "4.7.2", ["serial_number"] = v.Serial, ["scantool_version"] = "3.12.0",
+                ["protocol_version"] = "2.1", ["diagnostic_interface_version"] = "4.7.2", ["serial_number"] = v.Serial, ["scantool_version"] = Web.VciWeb.ScanToolVersion,
                 ["units"] = v.Units, ["interface_type"] = v.InterfaceType, ["initialization_type"] = v.InitType,
                 ["units_list"] = new JArray("English", "Metric"), ["interface_type_list"] = new JArray(VciVehicle.InterfaceTypes), ["initialization_type_list"] = new JArray(VciVehicle.InitTypes),
                 ["year_list"] = new JArray(Enumerable.Range(1996, DateTime.UtcNow.Year - 1994).Select(y => y.ToString())),

@@ -14,8 +14,10 @@ namespace Servers.Web
         static (string Kind, string Version, DateTime Start)? _update;
         static DateTime _failureUntil;
 
+        static string _scanToolVersion = "23.2.2521.1";
         public static string UpdateAgentVersion { get; set; } = WebServers.Env("VCI_UPDATE_AGENT_VERSION", "4.0.4F");
-        public static string ScanToolVersion { get; set; } = "23.2.2521.1";
+        /// <summary>The ScanTool version installed (an update finished by now counts): the VCI's TCP side reports it too.</summary>
+        public static string ScanToolVersion { get { lock (Lock) { AgentStatus(); return _scanToolVersion; } } }
 
         static double Step => double.Parse(WebServers.Env("VCI_UPDATE_STEP_SECONDS", "3"), CultureInfo.InvariantCulture);
 
@@ -28,7 +30,7 @@ namespace Servers.Web
                 double steps = (DateTime.UtcNow - u.Start).TotalSeconds / Step;
                 if (steps < stages.Length) return stages[(int)steps];
                 if (steps < stages.Length + 2) return null;
-                if (u.Kind == "firmware") UpdateAgentVersion = u.Version; else ScanToolVersion = u.Version;
+                if (u.Kind == "firmware") UpdateAgentVersion = u.Version; else _scanToolVersion = u.Version;
                 _update = null;
             }
             return DateTime.UtcNow < _failureUntil ? "Digital Signature Failure" : "Normal";
@@ -58,7 +60,7 @@ namespace Servers.Web
             $"<tr><th>Serial Number : {Vci.VciVehicle.ProcessSerial}</th></tr>" +
             $"<tr><td>Web Server</td><td>3.0.6F</td><td>Loaded</td></tr>" +
             $"<tr><td>Update Agent</td><td>{UpdateAgentVersion}</td><td>{agentStatus}</td></tr>" +
-            $"<tr><td>ScanTool</td><td>{ScanToolVersion}</td><td>Loaded</td></tr>" +
+            $"<tr><td>ScanTool</td><td>{_scanToolVersion}</td><td>Loaded</td></tr>" +
             $"<tr><td>Diagnostic Firmware</td><td>3.8.0F</td><td>Loaded</td></tr>" +
             "</table></body></html>";
 
