@@ -542,11 +542,11 @@ namespace Servers.Vci
             {
                 case "change_wifi_settings":
                     ok = F("wifi_type") is "AP" or "Client" or "Station" && F("ssid").Length is > 0 and <= 32 && (F("security_type") is "None" or "Open" || F("pwd").Length is >= 8 and <= 63);
-                    if (ok) (v.WifiType, v.Ssid, v.Security, v.WifiPwd) = (F("wifi_type"), F("ssid"), F("security_type"), F("pwd"));
+                    if (ok) v.Ssid = F("ssid");
                     break;
                 case "change_bluetooth_settings":
                     ok = F("bluetooth_name").Length is > 0 and <= 32 && F("bluetooth_pincode").Length is >= 4 and <= 16 && F("bluetooth_pincode").All(char.IsDigit);
-                    if (ok) (v.BtName, v.BtPin) = (F("bluetooth_name"), F("bluetooth_pincode"));
+                    if (ok) v.BtName = F("bluetooth_name");
                     break;
                 case "clear_logs": lock (v) v.Log.Clear(); ok = true; break;
                 case "retrieve_logfile":

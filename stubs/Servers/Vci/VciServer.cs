@@ -12,7 +12,7 @@ using Newtonsoft.Json.Linq;
 
 namespace Servers.Vci
 {
-    public class VciServer : IDisposable
+    public class VciServer
     {
         public const string DefaultVin = "4T1B11HK5JU012345";
         readonly TcpListener _listener;
@@ -48,7 +48,6 @@ namespace Servers.Vci
         public void DropClient() => _session?.Close();
 
         public void Stop() { _stopped = true; _listener.Stop(); DropClient(); }
-        public void Dispose() => Stop();
     }
 
     /// <summary>One client connection: reads commands, answers from the vehicle state, streams unsolicited messages.</summary>
@@ -166,6 +165,6 @@ namespace Servers.Vci
             });
         }
 
-        static void Pause(int ms, CancellationToken ct = default) => ct.WaitHandle.WaitOne(ms);
+        static void Pause(int ms, CancellationToken ct) => ct.WaitHandle.WaitOne(ms);
     }
 }

@@ -34,7 +34,7 @@ namespace Servers.Vci
         public string Serial = ProcessSerial, Key = Guid.NewGuid().ToString("N")[..16];
         public bool Assigned = true; public string AuthData = "";
         public int OfflineUses = 5, TireMm = 2010;
-        public string WifiType = "AP", Ssid = "VCI-WIFI", Security = "WPA2", WifiPwd = "vci12345", BtName = "VCI-BT", BtPin = "1234";
+        public string Ssid = "VCI-WIFI", BtName = "VCI-BT";
         public string AewsUser = Environment.GetEnvironmentVariable("VCI_AEWS_USERNAME") ?? "tech@jalvorix.test", AewsPwd = Environment.GetEnvironmentVariable("VCI_AEWS_PASSWORD") ?? "vci-secret";
         public double MilDistanceKm = 132, SinceClearKm = 2480; public int Warmups = 41;
         public List<string> Log = new(); public List<VSystem> Systems = new();
