@@ -1,4 +1,4 @@
-// Stands in for Android.Net(.Wifi), Java.Net, Javax.Net: scan from ANDROID_WIFI_SCAN, start network ANDROID_WIFI_SSID, joins succeed, real TCP sockets.
+// Stands in for Android.Net(.Wifi), Java.Net, Javax.Net: scan from ANDROID_WIFI_SCAN, start network ANDROID_WIFI_SSID, joins only networks in the scan, real TCP sockets.
 using System;
 using System.Collections.Generic;
 using System.IO;
@@ -50,12 +50,21 @@ namespace Android.Net {
 
 		public bool BindProcessToNetwork (Network? network) => true;
 
-		/// <summary>The requested Wi-Fi network is joined (it routes to this machine) and the callback told it is available.</summary>
+		/// <summary>A requested Wi-Fi network in the scan results is joined (it routes to this machine) and the callback told it is
+		/// available; one not in range makes the request unavailable, which releases it, as on Android. The scan's names are
+		/// trimmed, so the app's padded 18-character name matches.</summary>
 		public void RequestNetwork (NetworkRequest request, NetworkCallback networkCallback)
 		{
 			lock (callbacks) callbacks [networkCallback] = request;
 			Task.Run (() => {
-				if (request.NetworkSpecifier is WifiNetworkSpecifier w) WifiManager.Instance.Join (w.Ssid);
+				if (request.NetworkSpecifier is WifiNetworkSpecifier w) {
+					if (!WifiManager.Instance.ScanResults!.Any (r => r.Ssid == w.Ssid?.TrimEnd ())) {
+						lock (callbacks) callbacks.Remove (networkCallback);
+						networkCallback.OnUnavailable ();
+						return;
+					}
+					WifiManager.Instance.Join (w.Ssid);
+				}
 				networkCallback.OnAvailable (new Network ());
 			});
 		}
