@@ -10,25 +10,15 @@ using Microsoft.Extensions.DependencyInjection;
 using Microsoft.Maui.Hosting;
 
 namespace AndroidX.Activity {
-	public partial class ComponentActivity : Android.App.Activity, AndroidX.Lifecycle.ILifecycleOwner {
-		public ComponentActivity () { }
-		protected ComponentActivity (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
-	}
+	public partial class ComponentActivity : Android.App.Activity, AndroidX.Lifecycle.ILifecycleOwner { }
 }
 
 namespace AndroidX.AppCompat.App {
-	public partial class AppCompatActivity : AndroidX.Activity.ComponentActivity {
-		public AppCompatActivity () { }
-		protected AppCompatActivity (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
-	}
+	public partial class AppCompatActivity : AndroidX.Activity.ComponentActivity { }
 }
 
 namespace AndroidX.Activity.Result {
-	public partial class ActivityResult : Java.Lang.Object {
-		public ActivityResult (int resultCode, Intent? data) { ResultCode = resultCode; Data = data; }
-		public int ResultCode { get; }
-		public Intent? Data { get; }
-	}
+	public partial class ActivityResult : Java.Lang.Object { }
 	public partial interface IActivityResultCallback { void OnActivityResult (Java.Lang.Object? result); }
 }
 
@@ -60,7 +50,6 @@ namespace AndroidX.Core.Content.PM {
 namespace Microsoft.Maui {
 	public abstract partial class MauiApplication : Android.App.Application {
 		protected MauiApplication (IntPtr handle, JniHandleOwnership ownership) : base (handle, ownership) { }
-		public static MauiApplication Current { get; private set; } = null!;
 		public IServiceProvider Services { get; private set; } = null!;
 		public IApplication Application { get; private set; } = null!;
 		protected abstract MauiApp CreateMauiApp ();
@@ -68,7 +57,6 @@ namespace Microsoft.Maui {
 		/// <summary>Builds the MAUI app and its IApplication, as MAUI does when Android starts the application.</summary>
 		public override void OnCreate ()
 		{
-			Current = this;
 			base.OnCreate ();
 			Services = CreateMauiApp ().Services;
 			Application = Services.GetRequiredService<IApplication> ();
@@ -76,7 +64,6 @@ namespace Microsoft.Maui {
 	}
 
 	public partial class MauiAppCompatActivity : AndroidX.AppCompat.App.AppCompatActivity {
-		public MauiAppCompatActivity () { }
 		protected override void OnCreate (Bundle? savedInstanceState)
 		{
 			Microsoft.Maui.ApplicationModel.Platform.CurrentActivity = this;

@@ -10,7 +10,7 @@ using Android.OS;
 using Android.Runtime;
 
 namespace Android.App {
-	public enum Result { Canceled = 0, Ok = -1, FirstUser = 1 }
+	public enum Result { Canceled = 0, Ok = -1 }
 
 	/// <summary>Manifest entries of an activity / the application (read by Android's build; nothing reads them here).</summary>
 	[AttributeUsage (AttributeTargets.Class)]
@@ -36,7 +36,6 @@ namespace Android.App {
 		public static event Action<Context, Intent, int>? IntentStarted;
 
 		public Activity () { Window = new Android.Views.Window (this); }
-		public Activity (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { Window = new Android.Views.Window (this); }
 
 		public virtual ScreenOrientation RequestedOrientation { get; set; } = ScreenOrientation.Unspecified;
 		public virtual Android.Views.Window? Window { get; }
@@ -91,7 +90,7 @@ namespace Android.App {
 namespace Android.Views {
 	[Flags]
 	public enum WindowManagerFlags { KeepScreenOn = 0x80, Fullscreen = 0x400 }
-	public enum LayerType { None = 0, Software = 1, Hardware = 2 }
+	public enum LayerType { None = 0, Hardware = 2 }
 
 	public partial class Window : Java.Lang.Object {
 		readonly Context context;
@@ -118,7 +117,7 @@ namespace Android.Graphics {
 }
 
 namespace Android.OS {
-	public enum BuildVersionCodes { O = 26, Q = 29, S = 31, Tiramisu = 33, UpsideDownCake = 34 }
+	public enum BuildVersionCodes { O = 26, S = 31, Tiramisu = 33, UpsideDownCake = 34 }
 	public partial class Build {
 		public partial class VERSION { public static BuildVersionCodes SdkInt => BuildVersionCodes.UpsideDownCake; }
 	}

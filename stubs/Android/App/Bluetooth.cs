@@ -9,7 +9,7 @@ using System.Threading.Tasks;
 using Android.Content;
 
 namespace Android.Bluetooth {
-	public enum State { Off = 10, TurningOn = 11, On = 12, TurningOff = 13 }
+	public enum State { Off = 10, On = 12 }
 
 	public partial class BluetoothManager : Java.Lang.Object {
 		internal static readonly BluetoothManager Instance = new ();

@@ -68,7 +68,6 @@ namespace Android.Content {
 		public Dictionary<string, object?> Extras { get; } = new ();
 		public List<string> Categories { get; } = new ();
 		public string? Action { get; set; }
-		public string? Type { get; set; }
 		public Android.Net.Uri? Data { get; set; }
 		public ActivityFlags Flags { get; set; }
 
@@ -79,7 +78,7 @@ namespace Android.Content {
 		public static Intent CreateChooser (Intent? target, string? title) => new Intent (ActionChooser).PutExtra (ExtraIntent, target).PutExtra (ExtraTitle, title);
 
 		public Intent AddCategory (string? category) { Categories.Add (category!); return this; }
-		public Intent SetType (string? type) { Type = type; return this; }
+		public Intent SetType (string? type) => this;
 		public Intent AddFlags (ActivityFlags flags) { Flags |= flags; return this; }
 		Intent Put (string? name, object? value) { Extras [name!] = value; return this; }
 		public Intent PutExtra (string? name, string? value) => Put (name, value);

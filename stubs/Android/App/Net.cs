@@ -17,8 +17,7 @@ namespace Android.Net {
 	}
 
 	public partial class NetworkCapabilities : Java.Lang.Object {
-		readonly HashSet<NetCapability> capabilities = new ();
-		public bool HasCapability (NetCapability capability) => capabilities.Contains (capability);
+		public bool HasCapability (NetCapability capability) => false;
 		public int SignalStrength { get; }
 	}
 
@@ -35,10 +34,8 @@ namespace Android.Net {
 		public NetworkSpecifier? NetworkSpecifier { get; private set; }
 		public partial class Builder : Java.Lang.Object {
 			readonly NetworkRequest request = new ();
-			readonly HashSet<TransportType> transports = new ();
-			readonly HashSet<NetCapability> capabilities = new () { NetCapability.Internet };
-			public Builder AddTransportType (TransportType transportType) { transports.Add (transportType); return this; }
-			public Builder RemoveCapability (NetCapability capability) { capabilities.Remove (capability); return this; }
+			public Builder AddTransportType (TransportType transportType) => this;
+			public Builder RemoveCapability (NetCapability capability) => this;
 			public Builder SetNetworkSpecifier (NetworkSpecifier? networkSpecifier) { request.NetworkSpecifier = networkSpecifier; return this; }
 			public NetworkRequest Build () => request;
 		}
@@ -89,13 +86,13 @@ namespace Android.Net {
 }
 
 namespace Android.Net.Wifi {
-	public enum SupplicantState { Disconnected, Scanning, Associating, Completed }
+	public enum SupplicantState { Disconnected, Completed }
 
 	public partial class ScanResult : Java.Lang.Object { public string? Ssid { get; set; } }
 
 	public partial class WifiConfiguration : Java.Lang.Object {
 		public string? Ssid { get; set; }
-		public string? PreSharedKey { get; set; }
+		public string? PreSharedKey { set { } }
 		public int NetworkId { get; set; } = -1;
 	}
 
@@ -143,7 +140,7 @@ namespace Android.Net.Wifi {
 }
 
 namespace Java.Net {
-	public partial class InetAddress : Java.Lang.Object { public string? HostAddress { get; init; } }
+	public partial class InetAddress : Java.Lang.Object { public string? HostAddress { get; } }
 
 	/// <summary>A connected TCP socket.</summary>
 	public partial class Socket : Java.Lang.Object {

@@ -1,6 +1,5 @@
 // Stands in for the Android view members the app calls (views made in code, children, layout params, posting), Class.FromType and arrays as Java objects.
 using System;
-using System.Collections.Generic;
 using System.Reflection;
 using Android.Content;
 using Android.Runtime;
@@ -8,24 +7,20 @@ using Java.Interop;
 
 namespace Android.Views {
 	public partial class View {
-		public View (Context? context) { Context = context; }
-		public Context? Context { get; }
-		public ViewGroup.LayoutParams? LayoutParameters { get; set; }
+		public View (Context? context) { }
+		public ViewGroup.LayoutParams? LayoutParameters { set { } }
 		/// <summary>Queues the action on the UI (main) thread.</summary>
 		public bool Post (Action action) { Microsoft.Maui.ApplicationModel.MainThread.BeginInvokeOnMainThread (action); return true; }
 	}
 
 	public abstract partial class ViewGroup {
-		readonly List<View> children = new ();
 		protected ViewGroup (Context? context) : base (context) { }
-		public void AddView (View? child, LayoutParams? @params) { child!.LayoutParameters = @params; AddView (child); }
-		public void AddView (View? child) => children.Add (child!);
-		public void RemoveView (View? view) => children.Remove (view!);
+		public void AddView (View? child, LayoutParams? @params) { }
+		public void AddView (View? child) { }
+		public void RemoveView (View? view) { }
 
 		public partial class LayoutParams : Java.Lang.Object {
-			public LayoutParams (int width, int height) { Width = width; Height = height; }
-			public int Width { get; set; }
-			public int Height { get; set; }
+			public LayoutParams (int width, int height) { }
 		}
 	}
 }

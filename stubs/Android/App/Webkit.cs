@@ -11,14 +11,14 @@ namespace Android.Webkit {
 	public sealed partial class JavascriptInterfaceAttribute : Attribute { }
 
 	public partial interface IValueCallback { void OnReceiveValue (Java.Lang.Object? value); }
-	public partial interface IWebResourceRequest { Android.Net.Uri? Url { get; } }
+	public partial interface IWebResourceRequest { }
 
 	public partial class WebSettings : Java.Lang.Object {
-		public bool JavaScriptEnabled { get; set; }
-		public bool DomStorageEnabled { get; set; }
-		public bool MediaPlaybackRequiresUserGesture { get; set; } = true;
-		public bool AllowUniversalAccessFromFileURLs { get; set; }
-		public bool AllowFileAccessFromFileURLs { get; set; }
+		public bool JavaScriptEnabled { set { } }
+		public bool DomStorageEnabled { set { } }
+		public bool MediaPlaybackRequiresUserGesture { set { } }
+		public bool AllowUniversalAccessFromFileURLs { set { } }
+		public bool AllowFileAccessFromFileURLs { set { } }
 	}
 
 	public partial class WebView {
@@ -26,28 +26,19 @@ namespace Android.Webkit {
 		public static event Action<WebView, string>? ScriptEvaluated;
 		/// <summary>Hook: each page url loaded.</summary>
 		public static event Action<WebView, string>? UrlLoaded;
-		/// <summary>The WebView that last had a JavaScript interface added: the page the app talks to.</summary>
-		public static WebView? Current { get; private set; }
 
 		readonly Dictionary<string, Java.Lang.Object> interfaces = new ();
 		public WebSettings Settings { get; } = new ();
-		public string? Url { get; private set; }
-		public WebViewClient? WebViewClient { get; private set; }
-		public WebChromeClient? WebChromeClient { get; private set; }
-		public Android.Views.LayerType LayerType { get; private set; }
-		internal bool AcceptThirdPartyCookies;
-		public static bool WebContentsDebuggingEnabled { get; private set; }
 
-		public static void SetWebContentsDebuggingEnabled (bool enabled) => WebContentsDebuggingEnabled = enabled;
-		public void SetLayerType (Android.Views.LayerType layerType, Android.Graphics.Paint? paint) => LayerType = layerType;
-		public void SetWebViewClient (WebViewClient client) => WebViewClient = client;
-		public void SetWebChromeClient (WebChromeClient? client) => WebChromeClient = client;
-		public void AddJavascriptInterface (Java.Lang.Object obj, string name) { lock (interfaces) interfaces [name] = obj; Current = this; }
+		public static void SetWebContentsDebuggingEnabled (bool enabled) { }
+		public void SetLayerType (Android.Views.LayerType layerType, Android.Graphics.Paint? paint) { }
+		public void SetWebViewClient (WebViewClient client) { }
+		public void SetWebChromeClient (WebChromeClient? client) { }
+		public void AddJavascriptInterface (Java.Lang.Object obj, string name) { lock (interfaces) interfaces [name] = obj; }
 
 		public void LoadUrl (string url)
 		{
 			if (url.StartsWith ("javascript:")) { ScriptEvaluated?.Invoke (this, url ["javascript:".Length..]); return; }
-			Url = url;
 			UrlLoaded?.Invoke (this, url);
 		}
 
@@ -90,14 +81,13 @@ namespace Android.Webkit {
 
 	public partial class CookieManager : Java.Lang.Object {
 		public static CookieManager Instance { get; } = new ();
-		public void SetAcceptThirdPartyCookies (WebView? webview, bool accept) => webview!.AcceptThirdPartyCookies = accept;
+		public void SetAcceptThirdPartyCookies (WebView? webview, bool accept) { }
 	}
 }
 
 namespace Java.Interop {
 	[AttributeUsage (AttributeTargets.Method | AttributeTargets.Constructor, AllowMultiple = false)]
 	public partial class ExportAttribute : Attribute {
-		public ExportAttribute () { }
 		public ExportAttribute (string name) { Name = name; }
 		public string? Name { get; }
 	}

@@ -7,7 +7,7 @@ using System.Runtime.InteropServices;
 using Java.Interop;
 
 namespace Android.Runtime {
-	public enum JniHandleOwnership { DoNotTransfer = 0, TransferLocalRef = 1, TransferGlobalRef = 2 }
+	public enum JniHandleOwnership { DoNotTransfer = 0, TransferLocalRef = 1 }
 
 	public partial interface IJavaObject : IDisposable { IntPtr Handle { get; } }
 
@@ -22,7 +22,7 @@ namespace Android.Runtime {
 	}
 
 	[AttributeUsage (AttributeTargets.Class | AttributeTargets.Interface)]
-	public sealed partial class AnnotationAttribute : Attribute { public AnnotationAttribute (string javaName) { JavaName = javaName; } public string JavaName { get; } }
+	public sealed partial class AnnotationAttribute : Attribute { public AnnotationAttribute (string javaName) { } }
 
 	[AttributeUsage (AttributeTargets.Parameter | AttributeTargets.ReturnValue | AttributeTargets.Property | AttributeTargets.Method | AttributeTargets.Field)]
 	public sealed partial class IntDefAttribute : Attribute { public string? Type { get; set; } public string[]? Fields { get; set; } public bool Flag { get; set; } }
@@ -30,16 +30,8 @@ namespace Android.Runtime {
 	[StructLayout (LayoutKind.Explicit)]
 	public partial struct JValue {
 		[FieldOffset (0)] internal JniArgumentValue v;
-		public JValue (bool value) { v = new (value); }
-		public JValue (sbyte value) { v = new (value); }
-		public JValue (char value) { v = new (value); }
-		public JValue (short value) { v = new (value); }
 		public JValue (int value) { v = new (value); }
-		public JValue (long value) { v = new (value); }
-		public JValue (float value) { v = new (value); }
-		public JValue (double value) { v = new (value); }
 		public JValue (IntPtr value) { v = new (value); }
-		public JValue (IJavaObject? value) { v = new (value?.Handle ?? IntPtr.Zero); }
 	}
 
 	public static partial class JNIEnv {
@@ -79,7 +71,6 @@ namespace Android.Runtime {
 
 		/// <summary>A managed array as a new Java array: primitives are copied; peers and strings become Java references.</summary>
 		public static IntPtr NewArray<T> (T[]? array) => array == null ? IntPtr.Zero : JavaVM.Ref (ToJavaArray (array));
-		public static IntPtr NewArray (Array? array) => array == null ? IntPtr.Zero : JavaVM.Ref (ToJavaArray (array));
 		static Array ToJavaArray (Array a) => a.GetType ().GetElementType ()!.IsPrimitive ? (Array) a.Clone () : a.Cast<object?> ().Select (JavaVM.ToJava).ToArray ();
 
 		public static Array? GetArray (IntPtr array_ptr, JniHandleOwnership transfer, Type? element_type)
@@ -168,7 +159,7 @@ namespace Android.Runtime {
 
 namespace Java.Interop {
 	[AttributeUsage (AttributeTargets.Class | AttributeTargets.Interface | AttributeTargets.Method | AttributeTargets.Constructor)]
-	public sealed partial class JavaTypeParametersAttribute : Attribute { public JavaTypeParametersAttribute (string[] typeParameters) { TypeParameters = typeParameters; } public string[] TypeParameters { get; } }
+	public sealed partial class JavaTypeParametersAttribute : Attribute { public JavaTypeParametersAttribute (string[] typeParameters) { } }
 
 	public static partial class EventHelper {
 		public static void AddEventHandler<TInterface, TImplementor> (ref WeakReference? implementor, Func<TImplementor> creator, Action<TInterface> setListener, Action<TImplementor> add)

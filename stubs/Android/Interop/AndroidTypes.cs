@@ -17,12 +17,10 @@ namespace Android.Content {
 namespace Android.Views {
 	[Register ("android/view/View", DoNotGenerateAcw = true)]
 	public partial class View : Java.Lang.Object {
-		static readonly JniPeerMembers _members = new XAPeerMembers ("android/view/View", typeof (View));
 		protected View (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
 	}
 	[Register ("android/view/ViewGroup", DoNotGenerateAcw = true)]
 	public abstract partial class ViewGroup : View {
-		static readonly JniPeerMembers _members = new XAPeerMembers ("android/view/ViewGroup", typeof (ViewGroup));
 		protected ViewGroup (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
 	}
 	[Register ("android/view/ViewGroup", DoNotGenerateAcw = true)]
@@ -32,7 +30,6 @@ namespace Android.Views {
 namespace Android.Widget {
 	[Register ("android/widget/FrameLayout", DoNotGenerateAcw = true)]
 	public partial class FrameLayout : Android.Views.ViewGroup {
-		static readonly JniPeerMembers _members = new XAPeerMembers ("android/widget/FrameLayout", typeof (FrameLayout));
 		protected FrameLayout (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
 	}
 }
@@ -70,8 +67,8 @@ namespace Android.Graphics {
 			__args [0] = new JniArgumentValue (x); __args [1] = new JniArgumentValue (y);
 			SetHandle (_members.InstanceMethods.StartCreateInstance ("(II)V", GetType (), __args).Handle, JniHandleOwnership.TransferLocalRef);
 		}
-		[Register ("x")] public int X { get => _members.InstanceFields.GetInt32Value ("x.I", this); set => _members.InstanceFields.SetValue ("x.I", this, value); }
-		[Register ("y")] public int Y { get => _members.InstanceFields.GetInt32Value ("y.I", this); set => _members.InstanceFields.SetValue ("y.I", this, value); }
+		[Register ("x")] public int X => _members.InstanceFields.GetInt32Value ("x.I", this);
+		[Register ("y")] public int Y => _members.InstanceFields.GetInt32Value ("y.I", this);
 	}
 
 	[Register ("android/graphics/PointF", DoNotGenerateAcw = true)]
@@ -84,8 +81,6 @@ namespace Android.Graphics {
 			__args [0] = new JniArgumentValue (x); __args [1] = new JniArgumentValue (y);
 			SetHandle (_members.InstanceMethods.StartCreateInstance ("(FF)V", GetType (), __args).Handle, JniHandleOwnership.TransferLocalRef);
 		}
-		[Register ("x")] public float X { get => _members.InstanceFields.GetSingleValue ("x.F", this); set => _members.InstanceFields.SetValue ("x.F", this, value); }
-		[Register ("y")] public float Y { get => _members.InstanceFields.GetSingleValue ("y.F", this); set => _members.InstanceFields.SetValue ("y.F", this, value); }
 	}
 
 	[Register ("android/graphics/Rect", DoNotGenerateAcw = true)]
@@ -95,8 +90,8 @@ namespace Android.Graphics {
 		public unsafe Rect () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer) => SetHandle (_members.InstanceMethods.StartCreateInstance ("()V", GetType (), null).Handle, JniHandleOwnership.TransferLocalRef);
 		[Register ("left")] public int Left { get => _members.InstanceFields.GetInt32Value ("left.I", this); set => _members.InstanceFields.SetValue ("left.I", this, value); }
 		[Register ("top")] public int Top { get => _members.InstanceFields.GetInt32Value ("top.I", this); set => _members.InstanceFields.SetValue ("top.I", this, value); }
-		[Register ("right")] public int Right { get => _members.InstanceFields.GetInt32Value ("right.I", this); set => _members.InstanceFields.SetValue ("right.I", this, value); }
-		[Register ("bottom")] public int Bottom { get => _members.InstanceFields.GetInt32Value ("bottom.I", this); set => _members.InstanceFields.SetValue ("bottom.I", this, value); }
+		[Register ("right")] public int Right { set => _members.InstanceFields.SetValue ("right.I", this, value); }
+		[Register ("bottom")] public int Bottom { set => _members.InstanceFields.SetValue ("bottom.I", this, value); }
 		public unsafe int Width () => _members.InstanceMethods.InvokeVirtualInt32Method ("width.()I", this, null);
 		public unsafe int Height () => _members.InstanceMethods.InvokeVirtualInt32Method ("height.()I", this, null);
 	}
@@ -105,7 +100,6 @@ namespace Android.Graphics {
 	public partial class Matrix : Java.Lang.Object {
 		static readonly JniPeerMembers _members = new XAPeerMembers ("android/graphics/Matrix", typeof (Matrix));
 		protected Matrix (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
-		public unsafe Matrix () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer) => SetHandle (_members.InstanceMethods.StartCreateInstance ("()V", GetType (), null).Handle, JniHandleOwnership.TransferLocalRef);
 	}
 }
 
@@ -135,16 +129,13 @@ namespace Java.Interop {
 	public static partial class JavaPlatform {
 		static void RegisterAndroid ()
 		{
-			JavaVM.Register ("android/graphics/Point").Ctor ("()V", (o, a) => { }).Ctor ("(II)V", (o, a) => { o ["x"] = a [0]; o ["y"] = a [1]; })
-				.Method ("toString.()Ljava/lang/String;", (o, a) => $"Point({o! ["x"] ?? 0}, {o ["y"] ?? 0})");
-			JavaVM.Register ("android/graphics/PointF").Ctor ("()V", (o, a) => { }).Ctor ("(FF)V", (o, a) => { o ["x"] = a [0]; o ["y"] = a [1]; });
+			JavaVM.Register ("android/graphics/Point").Ctor ("()V", (o, a) => { }).Ctor ("(II)V", (o, a) => { o ["x"] = a [0]; o ["y"] = a [1]; });
+			JavaVM.Register ("android/graphics/PointF").Ctor ("(FF)V", (o, a) => { o ["x"] = a [0]; o ["y"] = a [1]; });
 			JavaVM.Register ("android/graphics/Rect").Ctor ("()V", (o, a) => { }).Ctor ("(IIII)V", (o, a) => { o ["left"] = a [0]; o ["top"] = a [1]; o ["right"] = a [2]; o ["bottom"] = a [3]; })
 				.Method ("width.()I", (o, a) => (int) (o! ["right"] ?? 0) - (int) (o ["left"] ?? 0)).Method ("height.()I", (o, a) => (int) (o! ["bottom"] ?? 0) - (int) (o ["top"] ?? 0));
-			JavaVM.Register ("android/graphics/Matrix").Ctor ("()V", (o, a) => o.Native = new float [] { 1, 0, 0, 0, 1, 0, 0, 0, 1 })
-				.Method ("getValues.([F)V", (o, a) => { Array.Copy ((float []) o!.Native!, (float []) a [0]!, 9); return null; })
-				.Method ("setValues.([F)V", (o, a) => { Array.Copy ((float []) a [0]!, (float []) o!.Native!, 9); return null; });
-			JavaVM.Register ("android/util/Range").Ctor ("(Ljava/lang/Comparable;Ljava/lang/Comparable;)V", (o, a) => { o ["lower"] = a [0]; o ["upper"] = a [1]; })
-				.Method ("getLower.()Ljava/lang/Comparable;", (o, a) => o! ["lower"]).Method ("getUpper.()Ljava/lang/Comparable;", (o, a) => o! ["upper"]);
+			// nothing sets a matrix: each is the identity
+			JavaVM.Register ("android/graphics/Matrix").Method ("getValues.([F)V", (o, a) => { Array.Copy (new float [] { 1, 0, 0, 0, 1, 0, 0, 0, 1 }, (float []) a [0]!, 9); return null; });
+			JavaVM.Register ("android/util/Range").Method ("getLower.()Ljava/lang/Comparable;", (o, a) => o! ["lower"]).Method ("getUpper.()Ljava/lang/Comparable;", (o, a) => o! ["upper"]);
 			JavaVM.Register ("android/util/AttributeSet", null);
 			JavaVM.Register ("androidx/lifecycle/LifecycleOwner", null);
 			JavaVM.Register ("android/content/Context");

@@ -14,8 +14,6 @@ namespace Android.Graphics {
 			__args [0] = new JniArgumentValue (width); __args [1] = new JniArgumentValue (height); __args [2] = new JniArgumentValue (config);
 			return GetObject<Bitmap> (_members.StaticMethods.InvokeObjectMethod ("createBitmap.(IILandroid/graphics/Bitmap$Config;)Landroid/graphics/Bitmap;", __args).Handle, JniHandleOwnership.TransferLocalRef);
 		}
-		public unsafe int Width => _members.InstanceMethods.InvokeVirtualInt32Method ("getWidth.()I", this, null);
-		public unsafe int Height => _members.InstanceMethods.InvokeVirtualInt32Method ("getHeight.()I", this, null);
 		/// <summary>The stream stands in for the java.io.OutputStream the real binding wraps it in.</summary>
 		public unsafe bool Compress (CompressFormat? format, int quality, Stream? stream)
 		{
@@ -117,9 +115,10 @@ namespace Java.Interop {
 			JavaVM.Register ("android/content/res/Resources");
 			var resources = JavaVM.New ("android/content/res/Resources");
 			JavaVM.Register ("android/content/Context").Method ("getResources.()Landroid/content/res/Resources;", (o, a) => resources);
-			foreach (var (cls, names) in new [] { ("android/graphics/Bitmap$Config", new [] { "ALPHA_8", "RGB_565", "ARGB_4444", "ARGB_8888" }), ("android/graphics/Bitmap$CompressFormat", new [] { "JPEG", "PNG", "WEBP" }) }) {
-				var c = JavaVM.Register (cls, "java/lang/Enum");
-				for (int i = 0; i < names.Length; i++) { var e = JavaVM.Alloc (c); e ["name"] = names [i]; e ["ordinal"] = i; c.StaticFields [names [i]] = e; }
+			foreach (var (cls, name) in new [] { ("android/graphics/Bitmap$Config", "ARGB_8888"), ("android/graphics/Bitmap$CompressFormat", "PNG") }) {
+				var e = JavaVM.Alloc (JavaVM.Register (cls, "java/lang/Enum"));
+				e ["name"] = name;
+				e.Class.StaticFields [name] = e;
 			}
 			JavaVM.Register ("android/graphics/Bitmap")
 				.Method ("createBitmap.(IILandroid/graphics/Bitmap$Config;)Landroid/graphics/Bitmap;", (_, a) => {
@@ -128,16 +127,14 @@ namespace Java.Interop {
 					b ["width"] = a [0]; b ["height"] = a [1]; b.Native = new int [(int) a [0]! * (int) a [1]!];
 					return b;
 				})
-				.Method ("getWidth.()I", (o, a) => o! ["width"]).Method ("getHeight.()I", (o, a) => o! ["height"])
 				.Method ("compress.(Landroid/graphics/Bitmap$CompressFormat;ILjava/io/OutputStream;)Z", (o, a) => {
-					if ((string?) ((JObject) a [0]!) ["name"] != "PNG") return false;
 					WritePng ((Stream) a [2]!, (int) o! ["width"]!, (int) o ["height"]!, (int []) o.Native!);
 					return true;
 				});
 			JavaVM.Register ("android/graphics/Canvas").Ctor ("(Landroid/graphics/Bitmap;)V", (o, a) => o ["bitmap"] = a [0])
 				.Method ("getWidth.()I", (o, a) => ((JObject) o! ["bitmap"]!) ["width"]).Method ("getHeight.()I", (o, a) => ((JObject) o! ["bitmap"]!) ["height"]);
 			JavaVM.Register ("android/graphics/drawable/Drawable")
-				.Method ("setBounds.(IIII)V", (o, a) => { o! ["bounds"] = a; return null; });
+				.Method ("setBounds.(IIII)V", (o, a) => null);
 			JavaVM.Register ("android/graphics/drawable/BitmapDrawable", "android/graphics/drawable/Drawable")
 				.Ctor ("(Landroid/content/res/Resources;Landroid/graphics/Bitmap;)V", (o, a) => o ["bitmap"] = a [1])
 				.Method ("getBitmap.()Landroid/graphics/Bitmap;", (o, a) => o! ["bitmap"])

@@ -44,13 +44,8 @@ namespace Java.Lang {
 		}
 
 		public static implicit operator Object? (int value) => GetObject<Object> (JavaVM.Guard (() => JavaVM.New ("java/lang/Integer", "(I)V", value).Handle), JniHandleOwnership.TransferLocalRef);
-		public static implicit operator Object? (string? value) => GetObject<Object> (JavaVM.Ref (value), JniHandleOwnership.TransferLocalRef);
 		static JObject? JavaValue (Object? value) => value == null ? null : JavaVM.Deref (value.handle) as JObject;
-		public static explicit operator int (Object value) => (int) JavaVM.Guard (() => JavaVM.Call (JavaValue (value)!, "intValue", "()I"))!;
-		public static explicit operator long (Object value) => (long) JavaVM.Guard (() => JavaVM.Call (JavaValue (value)!, "longValue", "()J"))!;
 		public static explicit operator float (Object value) => (float) JavaVM.Guard (() => JavaVM.Call (JavaValue (value)!, "floatValue", "()F"))!;
-		public static explicit operator double (Object value) => (double) JavaVM.Guard (() => JavaVM.Call (JavaValue (value)!, "doubleValue", "()D"))!;
-		public static explicit operator string? (Object? value) => value?.ToString ();
 
 		public override string? ToString () => handle == IntPtr.Zero ? base.ToString () : (string?) JavaVM.Guard (() => JavaVM.Call (JavaVM.Deref (handle)!, "toString", "()Ljava/lang/String;"));
 		public override bool Equals (object? obj) => ReferenceEquals (this, obj) || (obj is Object o && handle != IntPtr.Zero
@@ -63,19 +58,7 @@ namespace Java.Lang {
 		static readonly JniPeerMembers _members = new XAPeerMembers ("java/lang/Throwable", typeof (Throwable));
 		IntPtr handle;
 
-		public Throwable () : this ((string?) null) { }
-		public Throwable (string? message) : base (message)
-		{
-			SetHandle (JavaVM.Guard (() => JavaVM.New (JavaName (GetType ()), "(Ljava/lang/String;)V", message).Handle), JniHandleOwnership.TransferLocalRef);
-		}
 		public Throwable (IntPtr handle, JniHandleOwnership transfer) : base ((string?) (JavaVM.Deref (handle) as JObject)? ["detailMessage"]) { if (handle != IntPtr.Zero) SetHandle (handle, transfer); }
-
-		static string JavaName (Type t)
-		{
-			for (; t != null; t = t.BaseType!)
-				if (System.Reflection.CustomAttributeExtensions.GetCustomAttribute<RegisterAttribute> (t, false) is RegisterAttribute r && JavaVM.TryFindClass (r.Name) != null) return r.Name;
-			return "java/lang/Throwable";
-		}
 
 		public IntPtr Handle => handle;
 		public JniObjectReference PeerReference => new (handle);
@@ -91,34 +74,19 @@ namespace Java.Lang {
 
 	[Register ("java/lang/Exception", DoNotGenerateAcw = true)]
 	public partial class Exception : Throwable {
-		static readonly JniPeerMembers _members = new XAPeerMembers ("java/lang/Exception", typeof (Exception));
-		public Exception () { }
-		public Exception (string? message) : base (message) { }
 		protected Exception (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
-		public override JniPeerMembers JniPeerMembers => _members;
-		protected override IntPtr ThresholdClass => _members.JniPeerType.PeerReference.Handle;
-		protected override Type ThresholdType => typeof (Exception);
 	}
 
 	[Register ("java/lang/Enum", DoNotGenerateAcw = true)]
 	public abstract partial class Enum : Object {
-		static readonly JniPeerMembers _members = new XAPeerMembers ("java/lang/Enum", typeof (Enum));
 		protected Enum (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
-		public override JniPeerMembers JniPeerMembers => _members;
-		protected override IntPtr ThresholdClass => _members.JniPeerType.PeerReference.Handle;
-		protected override Type ThresholdType => typeof (Enum);
-		public unsafe string Name () => JNIEnv.GetString (_members.InstanceMethods.InvokeNonvirtualObjectMethod ("name.()Ljava/lang/String;", this, null).Handle, JniHandleOwnership.TransferLocalRef)!;
-		public unsafe int Ordinal () => _members.InstanceMethods.InvokeVirtualInt32Method ("ordinal.()I", this, null);
 	}
 	[Register ("java/lang/Enum", DoNotGenerateAcw = true)]
 	internal partial class EnumInvoker : Enum { public EnumInvoker (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { } }
 
 	[Register ("java/lang/Class", DoNotGenerateAcw = true)]
 	public sealed partial class Class : Object {
-		static readonly JniPeerMembers _members = new XAPeerMembers ("java/lang/Class", typeof (Class));
 		internal Class (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
-		public override JniPeerMembers JniPeerMembers => _members;
-		public unsafe string Name => JNIEnv.GetString (_members.InstanceMethods.InvokeVirtualObjectMethod ("getName.()Ljava/lang/String;", this, null).Handle, JniHandleOwnership.TransferLocalRef)!;
 	}
 
 	[Register ("java/lang/Cloneable", "", "Java.Lang.ICloneableInvoker")]

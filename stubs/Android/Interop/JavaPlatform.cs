@@ -26,39 +26,26 @@ namespace Java.Interop {
 			JavaVM.Register ("java/lang/Object")
 				.Method ("toString.()Ljava/lang/String;", (o, a) => $"{o!.Class.Name.Replace ('/', '.')}@{RuntimeHelpers.GetHashCode (o):x}")
 				.Method ("hashCode.()I", (o, a) => RuntimeHelpers.GetHashCode (o))
-				.Method ("equals.(Ljava/lang/Object;)Z", (o, a) => ReferenceEquals (o, a [0]))
-				.Method ("getClass.()Ljava/lang/Class;", (o, a) => ClassObject (o!.Class));
-			JavaVM.Register ("java/lang/Class").Method ("getName.()Ljava/lang/String;", (o, a) => ((JavaClass) o!.Native!).Name.Replace ('/', '.'));
+				.Method ("equals.(Ljava/lang/Object;)Z", (o, a) => ReferenceEquals (o, a [0]));
+			JavaVM.Register ("java/lang/Class");
 			JavaVM.Register ("java/lang/String");
 			JavaVM.Register ("java/lang/Cloneable", null);
 			JavaVM.Register ("java/io/Serializable", null);
 			JavaVM.Register ("java/lang/Throwable", "java/lang/Object", "java/io/Serializable")
-				.Ctor ("()V", (o, a) => { })
-				.Ctor ("(Ljava/lang/String;)V", (o, a) => o ["detailMessage"] = a [0])
-				.Method ("getMessage.()Ljava/lang/String;", (o, a) => o! ["detailMessage"])
 				.Method ("toString.()Ljava/lang/String;", (o, a) => o!.Class.Name.Replace ('/', '.') + (o ["detailMessage"] is string m ? ": " + m : ""));
 			foreach (var (name, super) in new [] { ("java/lang/Exception", "java/lang/Throwable"), ("java/lang/Error", "java/lang/Throwable"),
-					("java/lang/RuntimeException", "java/lang/Exception"), ("java/lang/IllegalStateException", "java/lang/RuntimeException"),
-					("java/lang/IllegalArgumentException", "java/lang/RuntimeException"), ("java/lang/UnsupportedOperationException", "java/lang/RuntimeException"),
-					("java/lang/NullPointerException", "java/lang/RuntimeException"), ("java/lang/IndexOutOfBoundsException", "java/lang/RuntimeException"),
+					("java/lang/RuntimeException", "java/lang/Exception"), ("java/lang/IllegalArgumentException", "java/lang/RuntimeException"),
+					("java/lang/UnsupportedOperationException", "java/lang/RuntimeException"), ("java/lang/IndexOutOfBoundsException", "java/lang/RuntimeException"),
 					("java/lang/LinkageError", "java/lang/Error"), ("java/lang/NoClassDefFoundError", "java/lang/LinkageError"),
 					("java/lang/NoSuchMethodError", "java/lang/LinkageError"), ("java/lang/NoSuchFieldError", "java/lang/LinkageError") })
-				JavaVM.Register (name, super)
-					.Ctor ("()V", (o, a) => { })
-					.Ctor ("(Ljava/lang/String;)V", (o, a) => o ["detailMessage"] = a [0]);
+				JavaVM.Register (name, super);
 			JavaVM.Register ("java/lang/Enum", "java/lang/Object", "java/io/Serializable")
-				.Method ("name.()Ljava/lang/String;", (o, a) => o! ["name"])
-				.Method ("ordinal.()I", (o, a) => o! ["ordinal"] ?? 0)
 				.Method ("toString.()Ljava/lang/String;", (o, a) => o! ["name"]);
 			JavaVM.Register ("java/lang/Number")
-				.Method ("intValue.()I", (o, a) => Convert.ToInt32 (o!.Native)).Method ("longValue.()J", (o, a) => Convert.ToInt64 (o!.Native))
-				.Method ("floatValue.()F", (o, a) => Convert.ToSingle (o!.Native)).Method ("doubleValue.()D", (o, a) => Convert.ToDouble (o!.Native))
-				.Method ("toString.()Ljava/lang/String;", (o, a) => Convert.ToString (o!.Native, System.Globalization.CultureInfo.InvariantCulture))
+				.Method ("floatValue.()F", (o, a) => Convert.ToSingle (o!.Native))
 				.Method ("hashCode.()I", (o, a) => o!.Native!.GetHashCode ())
 				.Method ("equals.(Ljava/lang/Object;)Z", (o, a) => a [0] is JObject b && b.Class == o!.Class && Equals (b.Native, o.Native));
-			foreach (var (n, t) in new [] { ("Integer", "I"), ("Long", "J"), ("Float", "F"), ("Double", "D") })
-				JavaVM.Register ("java/lang/" + n, "java/lang/Number", "java/lang/Comparable").Ctor ($"({t})V", (o, a) => o.Native = a [0])
-					.Method ($"valueOf.({t})Ljava/lang/{n};", (o, a) => JavaVM.New ("java/lang/" + n, $"({t})V", a [0]));
+			JavaVM.Register ("java/lang/Integer", "java/lang/Number", "java/lang/Comparable").Ctor ("(I)V", (o, a) => o.Native = a [0]);
 			RegisterAndroid ();
 			RegisterGraphics ();
 			JavaVM.Register ("java/util/Map", null);
@@ -66,16 +53,8 @@ namespace Java.Interop {
 				.Method ("put.(Ljava/lang/Object;Ljava/lang/Object;)Ljava/lang/Object;", (o, a) => { Map (o!).TryGetValue (a [0]!, out var old); Map (o!) [a [0]!] = a [1]; return old; })
 				.Method ("get.(Ljava/lang/Object;)Ljava/lang/Object;", (o, a) => Map (o!).TryGetValue (a [0]!, out var v) ? v : null)
 				.Method ("remove.(Ljava/lang/Object;)Ljava/lang/Object;", (o, a) => Map (o!).Remove (a [0]!, out var v) ? v : null)
-				.Method ("containsKey.(Ljava/lang/Object;)Z", (o, a) => Map (o!).ContainsKey (a [0]!))
-				.Method ("size.()I", (o, a) => Map (o!).Count)
-				.Method ("clear.()V", (o, a) => { Map (o!).Clear (); return null; })
-				.Method ("keySet.()Ljava/util/Set;", (o, a) => NewList ("java/util/HashSet", Map (o!).Keys))
-				.Method ("values.()Ljava/util/Collection;", (o, a) => NewList ("java/util/ArrayList", Map (o!).Values))
-				.Method ("toString.()Ljava/lang/String;", (o, a) => "{" + string.Join (", ", Map (o!).Select (e => $"{Str (e.Key)}={Str (e.Value)}")) + "}");
-			// the insertion order of Dictionary (without removals) stands for LinkedHashMap's order; HashMap's order is unspecified
-			foreach (var m in new [] { "java/util/HashMap", "java/util/LinkedHashMap", "java/util/WeakHashMap" })
-				JavaVM.Register (m, m == "java/util/LinkedHashMap" ? "java/util/HashMap" : "java/util/AbstractMap")
-					.Ctor ("()V", (o, a) => o.Native = new Dictionary<object, object?> (JavaEquality.Instance));
+				.Method ("keySet.()Ljava/util/Set;", (o, a) => NewList ("java/util/HashSet", Map (o!).Keys));
+			JavaVM.Register ("java/util/HashMap", "java/util/AbstractMap").Ctor ("()V", (o, a) => o.Native = new Dictionary<object, object?> (JavaEquality.Instance));
 
 			JavaVM.Register ("java/util/Collection", null);
 			JavaVM.Register ("java/util/List", null, "java/util/Collection");
@@ -83,15 +62,11 @@ namespace Java.Interop {
 			foreach (var l in new [] { "java/util/ArrayList", "java/util/HashSet" })
 				JavaVM.Register (l, "java/lang/Object", l == "java/util/ArrayList" ? "java/util/List" : "java/util/Set")
 					.Ctor ("()V", (o, a) => o.Native = new List<object?> ())
-					.Method ("add.(Ljava/lang/Object;)Z", (o, a) => { if (o!.Class.Name.EndsWith ("Set") && List (o).Contains (a [0], JavaEquality.Instance)) return false; List (o).Add (a [0]); return true; })
+					.Method ("add.(Ljava/lang/Object;)Z", (o, a) => { List (o!).Add (a [0]); return true; })
 					.Method ("get.(I)Ljava/lang/Object;", (o, a) => (int) a [0]! < List (o!).Count ? List (o) [(int) a [0]!] : throw JavaVM.Throw ("java/lang/IndexOutOfBoundsException", $"Index: {a [0]}, Size: {List (o).Count}"))
-					.Method ("size.()I", (o, a) => List (o!).Count)
-					.Method ("contains.(Ljava/lang/Object;)Z", (o, a) => List (o!).Contains (a [0], JavaEquality.Instance))
-					.Method ("toArray.()[Ljava/lang/Object;", (o, a) => List (o!).ToArray ())
-					.Method ("toString.()Ljava/lang/String;", (o, a) => "[" + string.Join (", ", List (o!).Select (Str)) + "]");
+					.Method ("size.()I", (o, a) => List (o!).Count);
 		}
 
-		static string Str (object? v) => v == null ? "null" : (string) JavaVM.Call (v, "toString", "()Ljava/lang/String;")!;
 		static JObject NewList (string cls, IEnumerable<object?> items) { var l = JavaVM.New (cls); List (l).AddRange (items); return l; }
 	}
 }

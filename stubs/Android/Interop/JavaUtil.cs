@@ -16,9 +16,7 @@ namespace Java.Util {
 			return GetObject<Java.Lang.Object> (_members.InstanceMethods.InvokeVirtualObjectMethod (id, this, __args).Handle, JniHandleOwnership.TransferLocalRef);
 		}
 		public virtual Java.Lang.Object? Put (Java.Lang.Object? key, Java.Lang.Object? value) => Call ("put.(Ljava/lang/Object;Ljava/lang/Object;)Ljava/lang/Object;", key, value);
-		public virtual Java.Lang.Object? Get (Java.Lang.Object? key) => Call ("get.(Ljava/lang/Object;)Ljava/lang/Object;", key);
 		public virtual Java.Lang.Object? Remove (Java.Lang.Object? key) => Call ("remove.(Ljava/lang/Object;)Ljava/lang/Object;", key);
-		public virtual unsafe int Size () => _members.InstanceMethods.InvokeVirtualInt32Method ("size.()I", this, null);
 	}
 	[Register ("java/util/AbstractMap", DoNotGenerateAcw = true)]
 	internal partial class AbstractMapInvoker : AbstractMap { public AbstractMapInvoker (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { } }
@@ -27,18 +25,15 @@ namespace Java.Util {
 	public partial class HashMap : AbstractMap {
 		protected HashMap (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
 		public HashMap () : base ("java/util/HashMap") { }
-		protected HashMap (string cls) : base (cls) { }
 	}
 
 	[Register ("java/util/LinkedHashMap", DoNotGenerateAcw = true)]
 	public partial class LinkedHashMap : HashMap {
 		protected LinkedHashMap (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
-		public LinkedHashMap () : base ("java/util/LinkedHashMap") { }
 	}
 
 	[Register ("java/util/WeakHashMap", DoNotGenerateAcw = true)]
 	public partial class WeakHashMap : AbstractMap {
 		protected WeakHashMap (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
-		public WeakHashMap () : base ("java/util/WeakHashMap") { }
 	}
 }

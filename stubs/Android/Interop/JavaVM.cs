@@ -29,7 +29,6 @@ namespace Java.Interop {
 		internal JObject (JavaClass c) { Class = c; }
 		public object? this [string field] { get => Fields.TryGetValue (field, out var v) ? v : null; set => Fields [field] = value; }
 		public object? Call (string name, string sig, params object?[] args) => JavaVM.Call (this, name, sig, args);
-		public override string ToString () => (string) JavaVM.Call (this, "toString", "()Ljava/lang/String;")!;
 	}
 
 	/// <summary>A Java class registered with the stand-in VM; constructors are keyed "&lt;init&gt;.(sig)V", methods (static or not) "name.(sig)R".</summary>
@@ -44,7 +43,6 @@ namespace Java.Interop {
 		public JavaClass? Super => SuperName == null ? null : JavaVM.FindClass (SuperName);
 		public JavaClass Method (string nameSig, JavaMethod body) { Methods [nameSig] = body; return this; }
 		public JavaClass Ctor (string sig, Action<JObject, object?[]> body) => Method ("<init>." + sig, (o, a) => { body (o!, a); return null; });
-		public JavaClass Implements (params string[] names) { Interfaces.AddRange (names); return this; }
 		public bool IsA (string name) => Name == name || Interfaces.Any (i => JavaVM.TryFindClass (i)?.IsA (name) ?? i == name) || (Super?.IsA (name) ?? false);
 		internal JavaMethod? Find (string key)
 		{

@@ -6,16 +6,12 @@ using Android.Runtime;
 namespace Java.Interop {
 	public partial interface IJavaPeerable {
 		JniObjectReference PeerReference { get; }
-		JniPeerMembers JniPeerMembers { get; }
 	}
-
-	public enum JniObjectReferenceType { Invalid, Local, Global, WeakGlobal }
 
 	public partial struct JniObjectReference {
 		public IntPtr Handle { get; }
-		public JniObjectReferenceType Type { get; }
 		public bool IsValid => Handle != IntPtr.Zero;
-		public JniObjectReference (IntPtr handle, JniObjectReferenceType type = JniObjectReferenceType.Local) { Handle = handle; Type = type; }
+		public JniObjectReference (IntPtr handle) { Handle = handle; }
 	}
 
 	[StructLayout (LayoutKind.Explicit)]
@@ -30,15 +26,11 @@ namespace Java.Interop {
 		[FieldOffset (0)] internal double d;
 		[FieldOffset (0)] internal IntPtr l;
 		public JniArgumentValue (bool v) { this = default; z = v; }
-		public JniArgumentValue (sbyte v) { this = default; b = v; }
 		public JniArgumentValue (char v) { this = default; c = v; }
-		public JniArgumentValue (short v) { this = default; s = v; }
 		public JniArgumentValue (int v) { this = default; i = v; }
 		public JniArgumentValue (long v) { this = default; j = v; }
 		public JniArgumentValue (float v) { this = default; f = v; }
-		public JniArgumentValue (double v) { this = default; d = v; }
 		public JniArgumentValue (IntPtr v) { this = default; l = v; }
-		public JniArgumentValue (JniObjectReference v) { this = default; l = v.Handle; }
 		public JniArgumentValue (IJavaPeerable? v) { this = default; l = v?.PeerReference.Handle ?? IntPtr.Zero; }
 
 		/// <summary>Reads argument k of a JNI signature's parameter type as a Java value.</summary>
@@ -58,22 +50,20 @@ namespace Java.Interop {
 	public partial class JniType {
 		readonly string name;
 		internal JniType (string name) { this.name = name; }
-		public string Name => name;
 		internal JavaClass Class => JavaVM.FindClass (name);
-		public JniObjectReference PeerReference => new (JavaVM.Guard (() => JavaPlatform.ClassObject (Class).Handle), JniObjectReferenceType.Global);
+		public JniObjectReference PeerReference => new (JavaVM.Guard (() => JavaPlatform.ClassObject (Class).Handle));
 	}
 
 	public partial class JniPeerMembers {
 		public JniPeerMembers (string jniPeerTypeName, Type managedPeerType, bool isInterface = false)
 		{
-			JniPeerTypeName = jniPeerTypeName; ManagedPeerType = managedPeerType; IsInterface = isInterface;
+			JniPeerTypeName = jniPeerTypeName; ManagedPeerType = managedPeerType;
 			JniPeerType = new JniType (jniPeerTypeName);
 			InstanceMethods = new JniInstanceMethods (this); StaticMethods = new JniStaticMethods (this);
-			InstanceFields = new JniInstanceFields (this); StaticFields = new JniStaticFields (this);
+			InstanceFields = new JniInstanceFields (); StaticFields = new JniStaticFields (this);
 		}
 		public string JniPeerTypeName { get; }
 		public Type ManagedPeerType { get; }
-		public bool IsInterface { get; }
 		public JniType JniPeerType { get; }
 		public JniInstanceMethods InstanceMethods { get; }
 		public JniStaticMethods StaticMethods { get; }
@@ -134,8 +124,6 @@ namespace Java.Interop {
 		}
 
 		public sealed partial class JniInstanceFields {
-			readonly JniPeerMembers m;
-			internal JniInstanceFields (JniPeerMembers m) { this.m = m; }
 			object? Get (string encodedMember, IJavaPeerable self) => Self (self).Fields.TryGetValue (FieldName (encodedMember), out var v) ? v : Default (encodedMember);
 			void Set (string encodedMember, IJavaPeerable self, object? v) => Self (self).Fields [FieldName (encodedMember)] = v;
 			public JniObjectReference GetObjectValue (string encodedMember, IJavaPeerable self) => new (JavaVM.Ref (Get (encodedMember, self)));
@@ -147,7 +135,6 @@ namespace Java.Interop {
 			public void SetValue (string encodedMember, IJavaPeerable self, int value) => Set (encodedMember, self, value);
 			public void SetValue (string encodedMember, IJavaPeerable self, long value) => Set (encodedMember, self, value);
 			public void SetValue (string encodedMember, IJavaPeerable self, float value) => Set (encodedMember, self, value);
-			public void SetValue (string encodedMember, IJavaPeerable self, double value) => Set (encodedMember, self, value);
 			public void SetValue (string encodedMember, IJavaPeerable self, JniObjectReference value) => Set (encodedMember, self, JavaVM.Deref (value.Handle));
 		}
 
@@ -162,10 +149,7 @@ namespace Java.Interop {
 			});
 			public JniObjectReference GetObjectValue (string encodedMember) => new (JavaVM.Ref (Get (encodedMember)));
 			public int GetInt32Value (string encodedMember) => (int) Get (encodedMember)!;
-			public bool GetBooleanValue (string encodedMember) => (bool) Get (encodedMember)!;
-			public long GetInt64Value (string encodedMember) => (long) Get (encodedMember)!;
 			void Set (string encodedMember, object? v) => JavaVM.Guard (() => m.JniPeerType.Class.StaticFields [FieldName (encodedMember)] = v);
-			public void SetValue (string encodedMember, int value) => Set (encodedMember, value);
 			public void SetValue (string encodedMember, JniObjectReference value) => Set (encodedMember, JavaVM.Deref (value.Handle));
 		}
 	}

@@ -11,38 +11,37 @@ using Syncfusion.Maui.Data;
 
 namespace Syncfusion.Maui.Data
 {
-    public enum LiveDataUpdateMode { Default, AllowDataShaping }
+    public enum LiveDataUpdateMode { AllowDataShaping }
     public class CollectionViewAdv
     {
-        internal CollectionViewAdv(IEnumerable source) { Source = source; }
-        public IEnumerable Source { get; }
-        public LiveDataUpdateMode LiveDataUpdateMode { get; set; }
+        internal CollectionViewAdv() { }
+        public LiveDataUpdateMode LiveDataUpdateMode { set { } }
     }
 }
 
 namespace Syncfusion.Maui.DataGrid
 {
-    public enum AutoGenerateColumnsMode { None, Reset, ResetAll }
-    public enum ColumnWidthMode { None, Auto, FitByCell, FitByHeader, Fill }
-    public enum GridLinesVisibility { None, Horizontal, Vertical, Both }
-    public enum DataGridSortingMode { None, Single, Multiple }
-    public enum DataGridSelectionMode { None, Single, Multiple }
+    public enum AutoGenerateColumnsMode { None, Reset }
+    public enum ColumnWidthMode { Auto, FitByCell, Fill }
+    public enum GridLinesVisibility { None }
+    public enum DataGridSortingMode { Multiple }
+    public enum DataGridSelectionMode { None }
 
     public class DataGridStyle
     {
-        public Color FreezePaneLineColor { get; set; }
-        public Color HeaderRowBackground { get; set; }
+        public Color FreezePaneLineColor { set { } }
+        public Color HeaderRowBackground { set { } }
         public Color RowBackground { get; set; }
         public Color AlternateRowBackground { get; set; }
-        public Color GridLineColor { get; set; }
+        public Color GridLineColor { set { } }
     }
 
     public class DataGridTextColumn : BindableObject
     {
         public static readonly BindableProperty VisibleProperty = BindableProperty.Create(nameof(Visible), typeof(bool), typeof(DataGridTextColumn), true);
-        public string HeaderText { get; set; }
+        public string HeaderText { set { } }
         public string MappingName { get; set; }
-        public ColumnWidthMode ColumnWidthMode { get; set; }
+        public ColumnWidthMode ColumnWidthMode { set { } }
         public TextAlignment CellTextAlignment { get; set; }
         public bool Visible { get => (bool)GetValue(VisibleProperty); set => SetValue(VisibleProperty, value); }
     }
@@ -80,19 +79,19 @@ namespace Syncfusion.Maui.DataGrid
         public ObservableCollection<DataGridTextColumn> Columns { get; } = new ObservableCollection<DataGridTextColumn>();
         public DataGridStyle DefaultStyle { get; set; } = new DataGridStyle();
         public AutoGenerateColumnsMode AutoGenerateColumnsMode { get; set; } = AutoGenerateColumnsMode.Reset;
-        public ColumnWidthMode ColumnWidthMode { get; set; }
-        public GridLinesVisibility HeaderGridLinesVisibility { get; set; }
-        public GridLinesVisibility GridLinesVisibility { get; set; }
-        public bool AllowResizingColumns { get; set; }
-        public DataGridSortingMode SortingMode { get; set; }
-        public DataGridSelectionMode SelectionMode { get; set; }
-        public double RowHeight { get; set; } = 48;
+        public ColumnWidthMode ColumnWidthMode { set { } }
+        public GridLinesVisibility HeaderGridLinesVisibility { set { } }
+        public GridLinesVisibility GridLinesVisibility { set { } }
+        public bool AllowResizingColumns { set { } }
+        public DataGridSortingMode SortingMode { set { } }
+        public DataGridSelectionMode SelectionMode { set { } }
+        public double RowHeight { get; } = 48;
         public CollectionViewAdv View { get; private set; }
         public event EventHandler<DataGridQueryRowHeightEventArgs> QueryRowHeight;
 
         void Rebuild()
         {
-            View = ItemsSource == null ? null : new CollectionViewAdv(ItemsSource);
+            View = ItemsSource == null ? null : new CollectionViewAdv();
             _list.ItemsSource = ItemsSource;
         }
 
@@ -101,7 +100,7 @@ namespace Syncfusion.Maui.DataGrid
             if (Columns.Count > 0 || AutoGenerateColumnsMode == AutoGenerateColumnsMode.None)
                 return Columns.Where(c => c.Visible);
             IEnumerable<string> names = item is IDictionary<string, string> d ? d.Keys : item.GetType().GetProperties().Select(p => p.Name);
-            return names.Select(n => new DataGridTextColumn { MappingName = n, HeaderText = n });
+            return names.Select(n => new DataGridTextColumn { MappingName = n });
         }
 
         internal string CellText(object item, string name) => item is IDictionary<string, string> d

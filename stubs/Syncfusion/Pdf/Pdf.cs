@@ -103,7 +103,7 @@ namespace Syncfusion.Pdf.Graphics
     public enum PdfFontFamily { Helvetica }
     public enum PdfFontStyle { Regular, Bold }
     public enum PdfTextAlignment { Left, Center, Right }
-    public enum PdfLayoutBreakType { FitPage, FitElement }
+    public enum PdfLayoutBreakType { FitElement }
     public enum PdfLayoutType { Paginate, OnePage }
 
     public abstract class PdfFont
@@ -137,7 +137,7 @@ namespace Syncfusion.Pdf.Graphics
 
     public class PdfLayoutFormat
     {
-        public PdfLayoutBreakType Break { get; set; }
+        public PdfLayoutBreakType Break { set { } }
         public PdfLayoutType Layout { get; set; }
     }
 

@@ -6,7 +6,7 @@ using PdfSharpCore.Pdf.IO;
 
 namespace Syncfusion.Maui.PdfViewer
 {
-    public enum PageLayoutMode { Continuous, Single }
+    public enum PageLayoutMode { Continuous }
 
     public class SfPdfViewer : ContentView
     {
@@ -19,9 +19,9 @@ namespace Syncfusion.Maui.PdfViewer
         public SfPdfViewer() { Content = _label; }
 
         public object DocumentSource { get => GetValue(DocumentSourceProperty); set => SetValue(DocumentSourceProperty, value); }
-        public PageLayoutMode PageLayoutMode { get; set; }
-        public double ZoomFactor { get; set; } = 1;
-        public bool ShowToolbars { get; set; } = true;
+        public PageLayoutMode PageLayoutMode { set { } }
+        public double ZoomFactor { set { } }
+        public bool ShowToolbars { set { } }
         public int PageCount { get; private set; }
 
         void Load(Stream stream)
