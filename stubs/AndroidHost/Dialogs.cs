@@ -8,7 +8,8 @@ using Microsoft.Maui.Hosting;
 namespace AndroidHost;
 
 /// <summary>Each dialog is shown as a line "#alert title: message [button|button]"; the line "#tap button" taps that button on
-/// the newest open dialog that has it, or, when none has it yet, on the next one shown that has it.</summary>
+/// the newest open dialog that has it; when none has it, what shows that text on the screen (Host.Tap), else the button on
+/// the next dialog shown that has it.</summary>
 public static class Dialogs
 {
     static readonly List<(string[] Buttons, TaskCompletionSource<string> Tap)> Open = new();
@@ -43,9 +44,8 @@ public static class Dialogs
         lock (Open)
         {
             var dialog = Open.LastOrDefault(d => d.Buttons.Contains(button));
-            if (dialog.Tap == null) { Taps.Add(button); return; }
-            Open.Remove(dialog);
-            dialog.Tap.SetResult(button);
+            if (dialog.Tap != null) { Open.Remove(dialog); dialog.Tap.SetResult(button); return; }
         }
+        if (!Host.Tap(button)) lock (Open) Taps.Add(button);
     }
 }

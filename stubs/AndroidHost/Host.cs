@@ -106,6 +106,19 @@ public static class Host
         return false;
     }
 
+    /// <summary>The user tapping what shows that text on the screen: a button of the current page, else an item of the
+    /// flyout when it can be opened (Shell's Android flyout selects it). False when there is none.</summary>
+    public static bool Tap(string text) => MainThread.InvokeOnMainThreadAsync(() =>
+    {
+        if (Window?.Content is not Shell shell) return false;
+        if (shell.CurrentPage?.GetVisualTreeDescendants().OfType<Button>().FirstOrDefault(b => b.Text == text && b.IsEnabled && b.IsVisible) is { } button)
+            button.SendClicked();
+        else if (shell.FlyoutBehavior != FlyoutBehavior.Disabled && shell.Items.FirstOrDefault(i => i.Title == text) is { } item)
+            ((IShellController)shell).OnFlyoutItemSelected(item);
+        else return false;
+        return true;
+    }).Result;
+
     /// <summary>A link the app handles is opened (ACTION_VIEW intent to the running activity): MAUI's Android layer hands it to the app.</summary>
     public static void OpenAppLink(Uri uri) =>
         MainLoop.Main.Dispatch(() => ((Microsoft.Maui.Controls.Application)Application!).SendOnAppLinkRequestReceived(uri));

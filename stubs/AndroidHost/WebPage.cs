@@ -40,8 +40,8 @@ public sealed class WebPage
         Shown?.Invoke(line);
     }
 
-    /// <summary>A line typed on the page: #offline / #online switch the phone's network; #tap &lt;button&gt; taps a dialog's
-    /// button (Dialogs); #applink &lt;uri&gt; opens the app through a link; anything else is the page's
+    /// <summary>A line typed on the page: #offline / #online switch the phone's network; #tap &lt;text&gt; taps a dialog's
+    /// button, else a button of the page or a flyout item (Dialogs); #applink &lt;uri&gt; opens the app through a link; anything else is the page's
     /// NativeInterface.notifyCS(line), called on the caller's thread (Android's JavaBridge thread).</summary>
     public void Send(string line)
     {
