@@ -93,6 +93,11 @@ public class HybridWebView : WebView
     {
         base.OnHandlerChanged();
 
+        if (Handler is null)
+        {
+            return;
+        }
+
         await InitializeHybridWebView();
 
         if (!string.IsNullOrEmpty(Uri))
