@@ -245,7 +245,7 @@ public class VehicleJobsTests(AppFixture app)
             int mark = app.Mark();
             await app.WaitFor("vcomm_sensor_update_event", mark); // each update posted is recorded as a frame first
             await Task.Delay(800); // a frame is saved every 200 ms: the mark comes after the first frames
-            Assert.True(Ok(await Live("mod_add_live_data_recording_mark", answer: "mod_save_live_data_recording")));
+            Assert.True(Ok(await Live("mod_add_live_data_recording_mark")));
             mark = app.Mark();
             await app.WaitFor("vcomm_sensor_update_event", mark);
             await Task.Delay(1000);
@@ -283,7 +283,7 @@ public class VehicleJobsTests(AppFixture app)
             Assert.True(back > stepped);
             Assert.Equal(stepped, Stamp(await Frame("mod_post_next_live_data_recording_frame"))); // reverse: timestamps fall
             await Live("mod_set_live_data_recording_playback_direction", "forward");
-            Assert.True((bool)(await Frame("mod_skip_to_next_live_data_recording_mark", answer: "mod_save_live_data_recording"))["isBookmarkFrame"]);
+            Assert.True((bool)(await Frame("mod_skip_to_next_live_data_recording_mark"))["isBookmarkFrame"]);
             mark = app.Mark();
             await Live("mod_resume_live_data_recording_playback");
             await app.WaitFor("mod_post_live_data_playback_frame_event", mark);

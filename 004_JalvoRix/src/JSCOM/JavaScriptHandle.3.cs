@@ -409,7 +409,7 @@ namespace JalvoRix.JSCOM
                 case "mod_add_live_data_recording_mark":
                     {
                         JsonResponse? response = _liveDataManager?.AddMarkToActiveLiveDataRecording();
-                        await CallJavaScriptEvent("mod_save_live_data_recording", response);
+                        await CallJavaScriptEvent("mod_add_live_data_recording_mark", response);
 
                         break;
                     }
@@ -478,7 +478,7 @@ namespace JalvoRix.JSCOM
                 case "mod_skip_to_next_live_data_recording_mark":
                     {
                         _liveDataManager?.SkipToNextLiveDataRecordingMark();
-                        await CallJavaScriptEvent("mod_save_live_data_recording", new JsonResponse(0));
+                        await CallJavaScriptEvent("mod_skip_to_next_live_data_recording_mark", new JsonResponse(0));
 
                         break;
                     }
