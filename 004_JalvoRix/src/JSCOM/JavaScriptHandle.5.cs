@@ -353,7 +353,7 @@ namespace JalvoRix.JSCOM
                 int errorCode = ResponseCodes.ERR_FAILED;
                 JsonRetrieveLogFilesResponse jsonResponse;
 
-                (errorCode, jsonResponse) = RetrieveVciLogFilesAsync().Result;
+                (errorCode, jsonResponse) = await RetrieveVciLogFilesAsync();
                 if (_cloudStorage?.StoreVCILogFiles(jsonResponse, _userSettings.AccountInfo.userId.ToString(), VehicleInfo.TruncatedVIN) == false)
                 {
                     response = new Response() { result = false, errorMessage = "Error uploading to the cloud" };
