@@ -53,7 +53,7 @@ public class Response
         // null data (empty string) all become strings.
         if (!jsonDataString.StartsWith("{"))
         {
-            jsonDataString = "\"" + jsonDataString + "\"";
+            jsonDataString = JsonConvert.ToString(jsonDataString);
         }
 
         return ToJsonString(jsonDataString);
