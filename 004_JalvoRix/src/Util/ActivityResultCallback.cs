@@ -22,7 +22,7 @@ public class ActivityResultCallback: Java.Lang.Object, IActivityResultCallback
     /// <param name="tcs"></param>
     public ActivityResultCallback(TaskCompletionSource<ActivityResult> tcs)
     {
-        // This delegate is stored but never invoked here; results reach listeners only through
+        // This delegate is invoked when the result arrives, alongside
         // OnActivityResultCalled.
         _callback = tcs.SetResult;
     }
@@ -32,5 +32,6 @@ public class ActivityResultCallback: Java.Lang.Object, IActivityResultCallback
         // A result of any other type arrives as null.
         var r = result as ActivityResult;
         OnActivityResultCalled?.Invoke(this, r);
+        _callback?.Invoke(r!);
     }
 }
