@@ -108,7 +108,8 @@ namespace JalvoRix.Util.CloudStorage
             {
                 HttpClient client = new HttpClient();
 
-                await client.PostAsync(GCServiceURL, content).ConfigureAwait(false);
+                HttpResponseMessage response = await client.PostAsync(GCServiceURL, content).ConfigureAwait(false);
+                response.EnsureSuccessStatusCode();
             }
             catch (Exception ex)
             {
