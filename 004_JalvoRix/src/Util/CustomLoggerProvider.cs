@@ -10,10 +10,10 @@ namespace JalvoRix.Util
     {
         public string Category { get; set; } // Tracks category (e.g., "AGP29", "ProgramLog")
 
-        private readonly object _logLock = new object();
+        private static readonly object _logLock = new object();
         /// <summary>
-        /// The list is static and shared by all instances, but each instance locks its own object,
-        /// so instances do not serialize against one another.
+        /// The list is static and shared by all instances, and all instances lock one shared object,
+        /// so instances serialize against one another.
         /// </summary>
         private static readonly List<LogEvent> _logs = new List<LogEvent>();
         private IEnumerable<ILogger> _loggers;
