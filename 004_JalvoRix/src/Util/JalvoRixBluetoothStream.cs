@@ -90,7 +90,16 @@ public class JalvoRixBluetoothStream : DeviceStream
             {
                 try
                 {
-                    await _btSocket.ConnectAsync();
+                    if (i > 0)
+                    {
+                        // A failed connect closes the socket, so the next attempt needs a new one.
+                        var remote = _btSocket!.RemoteDevice;
+                        _btSocket.Close();
+                        _btSocket.Dispose();
+                        _btSocket = remote!.CreateInsecureRfcommSocketToServiceRecord(_sppUUID!);
+                    }
+
+                    await _btSocket!.ConnectAsync();
 
                     _inputStream = _btSocket!.InputStream;
                     _outputStream = _btSocket.OutputStream;

@@ -66,6 +66,7 @@ namespace Android.Bluetooth {
 		TcpClient? client;
 		internal BluetoothSocket (BluetoothDevice device) { this.device = device; }
 		public bool IsConnected => client?.Connected == true;
+		public BluetoothDevice? RemoteDevice => device;
 		public Stream? InputStream { get; private set; }
 		public Stream? OutputStream { get; private set; }
 
