@@ -240,6 +240,10 @@ public class VehicleJobsTests(AppFixture app)
         try
         {
             Assert.False(Ok(await Live("mod_trigger_live_data_recording", "2018 Toyota Camry"))); // no sensors active
+            await V("vcomm_activate_single_sensor", "2");
+            Assert.True(Ok(await Live("mod_trigger_live_data_recording", "2018 Toyota Camry"))); // a sensor added on its own
+            await Live("mod_stop_live_data_recording");
+            await V("vcomm_stop_all_sensors");
             await V("vcomm_activate_sensors", new[] { 0, 1 });
             Assert.True(Ok(await Live("mod_trigger_live_data_recording", "2018 Toyota Camry")));
             int mark = app.Mark();

@@ -249,6 +249,8 @@ namespace JalvoRix.Util
 				_liveDataRecording?.StopRecording();
 			}
 
+			saveLiveDataRecordingFrameTimer?.Stop();
+			saveLiveDataRecordingFrameTimer = null;
             StopParameterUpdateTimer();
 			activeParameterDict?.Clear();
         }
@@ -277,7 +279,7 @@ namespace JalvoRix.Util
                     var sensor = VehicleInfo.SystemInformation.sensors.First(x => x.paramId == parameter.Key);
                     // Gives -1 for ids missing from activeParamList, so those sort ahead of the
                     // others.
-                    int position = activeParamList.FindIndex(x => x == parameter.Key);
+                    int position = activeParamList?.FindIndex(x => x == parameter.Key) ?? -1;
                     sensor.sensorSortPosition = position;
 
                     _liveDataRecording?.SensorDefinitions.Add(sensor);
@@ -365,17 +367,24 @@ namespace JalvoRix.Util
 				// twice.
 				if (!LiveDataRecordingInfoList.Exists(x => x.LiveDataId == liveDataRecordingInfo.LiveDataId))
 				{
-					// Not awaited, so the frame file write may still be running, and any failure
-					// in it goes unseen, when the header is inserted and the info file is written.
-					SaveLiveDataRecordingData(LIVE_DATA_FRAMES_PREFIX, _liveDataRecording?.LiveDataFrames);
-
 					try
 					{
-						// Inserted at the front so the newest recording comes first, matching the
-						// descending sort used on load.
-						LiveDataRecordingInfoList.Insert(0, liveDataRecordingInfo);
-						await UpdateLiveDataRecordingInfo();
-						retVal = new JsonResponse(ReturnCodes.RESULT_OK);
+						// The frame file is written first, and the header is only inserted when
+						// that write succeeds.
+						JsonResponse saveResult = await SaveLiveDataRecordingData(LIVE_DATA_FRAMES_PREFIX, _liveDataRecording?.LiveDataFrames);
+
+						if ((saveResult == null) || !saveResult.result)
+						{
+							retVal.errorMessage = "Error saving live data recording: " + saveResult?.errorMessage;
+						}
+						else
+						{
+							// Inserted at the front so the newest recording comes first, matching the
+							// descending sort used on load.
+							LiveDataRecordingInfoList.Insert(0, liveDataRecordingInfo);
+							await UpdateLiveDataRecordingInfo();
+							retVal = new JsonResponse(ReturnCodes.RESULT_OK);
+						}
 					}
 					catch (Exception ex)
 					{
@@ -464,6 +473,13 @@ namespace JalvoRix.Util
 			// different id replaces it, and replaces it with null when that id isn't found.
 			if (_activeLiveDataPlayback == null || _activeLiveDataPlayback.LiveDataHeaderInfo.LiveDataId != liveDataId)
 			{
+				if (_activeLiveDataPlayback != null)
+				{
+					_activeLiveDataPlayback.StopPlayback();
+					_activeLiveDataPlayback.OnFramePostEvent -= VehicleConnection_OnPostPlaybackFrame;
+					_activeLiveDataPlayback.OnLiveDataPlaybackFinishedEvent -= VehicleConnection_OnPlaybackFinished;
+				}
+
 				if (LiveDataRecordingInfoList.Exists(x => x.LiveDataId == liveDataId))
 				{
                     LiveDataRecordingHeader liveDataRecordingInfo = LiveDataRecordingInfoList.Find(x => x.LiveDataId == liveDataId);
@@ -472,8 +488,8 @@ namespace JalvoRix.Util
 						LiveDataHeaderInfo = liveDataRecordingInfo
 					};
 
-					// Each new playback object gets its own handlers. Replaced ones are not
-					// unsubscribed here.
+					// Each new playback object gets its own handlers. Replaced ones are stopped
+					// and unsubscribed above.
 					_activeLiveDataPlayback.OnFramePostEvent += VehicleConnection_OnPostPlaybackFrame;
 					_activeLiveDataPlayback.OnLiveDataPlaybackFinishedEvent += VehicleConnection_OnPlaybackFinished;
 					retVal = new JsonResponse(ReturnCodes.RESULT_OK);
