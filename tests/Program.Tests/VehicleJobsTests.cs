@@ -292,6 +292,9 @@ public class VehicleJobsTests(AppFixture app)
             await Live("mod_resume_live_data_recording_playback");
             await app.WaitFor("mod_post_live_data_playback_frame_event", mark);
             await app.WaitFor("mod_live_data_playback_finished_event", mark, 5);
+            mark = app.Mark();
+            Assert.True(Ok(await Live("mod_start_live_data_recording_playback_by_uuid", id))); // played to its end, it plays again
+            await app.WaitFor("mod_post_live_data_playback_frame_event", mark);
             Assert.True(Ok(await Live("mod_stop_live_data_recording_playback")));
 
             Assert.False(Ok(await Live("mod_delete_live_data_recording_by_uuid", "no-such-recording")));

@@ -257,7 +257,8 @@ namespace JalvoRix.Util
                     _timeSinceUIUpdated = DateTime.Now.Subtract(TimeSpan.FromMilliseconds(_uiUpdateTimeMs));
                     // The first timer interval is the first frame's timestamp in milliseconds, so
                     // playback waits as long as the recording did before its first frame.
-                    StartPlaybackFrameUpdateTimer(_nextFrameToPost.timestamp);
+                    StopPlaybackFrameUpdateTimer();
+                    StartPlaybackFrameUpdateTimer((_nextFrameToPost.timestamp > 0) ? _nextFrameToPost.timestamp : 1.0);
                 }
                 else
                 {
