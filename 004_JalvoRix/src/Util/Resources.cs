@@ -116,7 +116,7 @@ public class Resources
         {
             // Fall back to a reference to the desired subdirectory
             // directly off the base directory
-            path = directoryPath + subDirectory;
+            path = System.IO.Path.Combine(directoryPath, subDirectory);
             jFile = new Java.IO.File(path);
             if (jFile != null)
             {
@@ -369,7 +369,7 @@ public class Resources
     public static global::Microsoft.Maui.Graphics.Color GetColorFromHexString(string hexColor)
     {
         if (string.IsNullOrEmpty(hexColor))
-            hexColor = "FF05305C";
+            hexColor = "05305C";
 
         // Check for the prepended "#"
         if (hexColor.StartsWith("#"))
