@@ -284,6 +284,11 @@ namespace JalvoRix.Util
                     LoginTime = DateTime.Now;
                     LeaseExpiringTime = LoginTime.AddSeconds(_jsonLoginResponse.ExpiresIn);
                 }
+                else
+                {
+                    // Drop the unusable token so the next call logs in again.
+                    _jsonLoginResponse = null;
+                }
             }
             else
             {
@@ -396,7 +401,14 @@ namespace JalvoRix.Util
         {
             if (IsLoggedIn)
             {
-                await CheckForTokenRefresh();
+                try
+                {
+                    await CheckForTokenRefresh();
+                }
+                catch (Exception exception)
+                {
+                    _logger?.LogInformation("AutoAuth refresh Exception: Message " + exception.Message);
+                }
                 // CheckForTokenRefresh already restarts the timer, so this restart replaces that
                 // one.
                 StartRefreshTokenTimer(_checkForTokenRefreshTimer);
