@@ -167,6 +167,8 @@ namespace JalvoRix.Util
 
         public override bool Equals(object obj)
         {
+            if (obj is UpdateStepInfo other)
+                return this.stepName == other.stepName;
             return IsEqual(obj as VciUpdateStepInfo);
         }
 
