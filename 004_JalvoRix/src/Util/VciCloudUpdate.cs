@@ -140,8 +140,7 @@ namespace JalvoRix.Util
             string returnVersion = string.Empty;
             string url = URL + "/version/active";
             var httpResponse = await PerformRequestAsync(url);
-            // On failure the response is a blank default message whose status is 200, so callers
-            // cannot tell it apart by status.
+            // On failure the response is a blank message with a non-OK status and empty content.
             var json = await httpResponse.Content.ReadAsStringAsync();
             if (json != null && json != string.Empty)
             {
@@ -194,8 +193,8 @@ namespace JalvoRix.Util
                 var accessToken = await GetAccessTokenAsync();
                 if (string.IsNullOrEmpty(accessToken))
                 {
-                    // A missing token yields a blank default response instead of an exception.
-                    return new HttpResponseMessage();
+                    // A missing token yields a blank non-OK response instead of an exception.
+                    return new HttpResponseMessage(System.Net.HttpStatusCode.Unauthorized);
                 }
 
                 // Set on the shared client, so it replaces the token for every later request.
@@ -205,7 +204,7 @@ namespace JalvoRix.Util
             catch (Exception ex)
             {
                 _logger?.LogError("Exception performing http request. Error: " + ex.Message);
-                responseMessage = new HttpResponseMessage();
+                responseMessage = new HttpResponseMessage(System.Net.HttpStatusCode.ServiceUnavailable);
             }
 
             return responseMessage;
