@@ -152,7 +152,7 @@ namespace JalvoRix.Util
             }
 
             // The package is stored as "<version>.pkg" in the cache folder. This naming is what
-            // the substring lookups elsewhere rely on.
+            // the lookups elsewhere rely on.
             destination = Path.Combine(cacheDataDirectory, version + ".pkg");
 
             try
@@ -163,9 +163,9 @@ namespace JalvoRix.Util
                     {
                         using(FileStream createStream = File.Create(destination))
                         {
-                            // The copy is synchronous, so it blocks the awaiting thread for the
+                            // The copy is awaited, so the calling thread is not blocked for the
                             // length of the download.
-                            stream.CopyTo(createStream);
+                            await stream.CopyToAsync(createStream);
                             stream.Close();
                             resultSuccess = true;
                             resultString = destination;
@@ -182,6 +182,7 @@ namespace JalvoRix.Util
             {
                 resultString = "Error downloading vci software package: " + ex.Message;
                 resultSuccess = false;
+                DeleteLocalVciSoftwarePackage(version);
             }
 
             return(resultSuccess, resultString);
@@ -192,9 +193,8 @@ namespace JalvoRix.Util
             List<string> packages = await GetSavedVciUpdatePackageVersionsAsync(removePathInfo: true, removeExtension: true);
             foreach (string package in packages)
             {
-                // The match is by substring, so a cached package whose name contains the current
-                // version, such as "1.2.10" when the current version is "1.2.1", is kept.
-                if (!package.Contains(currentSoftwareVersion))
+                // Only the package named exactly by the current version is kept.
+                if (package != currentSoftwareVersion)
                 {
                     var(deleteSuccess, deleteResult) = DeleteLocalVciSoftwarePackage(package);
                     if (deleteSuccess)
@@ -362,10 +362,9 @@ namespace JalvoRix.Util
             List<string> packages = await GetSavedVciUpdatePackageVersionsAsync(removePathInfo: false, removeExtension: false);
             foreach (string packagePath in packages)
             {
-                // The first cached path that contains the version as a substring is taken, so with
-                // versions that share a prefix the directory order decides the match. The size is
-                // not checked here.
-                if (packagePath.Contains(updatePackageVersion))
+                // The first cached path whose file name matches the version exactly, with or
+                // without the extension, is taken. The size is not checked here.
+                if (Path.GetFileNameWithoutExtension(packagePath) == updatePackageVersion || Path.GetFileName(packagePath) == updatePackageVersion)
                 {
                     updatePackagePath = packagePath;
                     updatePackageFound = true;
@@ -640,6 +639,7 @@ namespace JalvoRix.Util
                                 resultString = "The Wi-Fi connection could not be restored automatically. Select continue to try to connect again, or cancel to exit the software update. If this problem continues, restart the application and VCI before trying the update again.";
                             }
                             _logger?.LogError($"Failed to connect to VCI WiFi network '{Connected_SSID}' after {retryConnections} attempts.");
+                            Connected_SSID = string.Empty;
                             SendUpdateErrorEvent("VCI Connection", resultString);
                         }
                     }
@@ -890,10 +890,12 @@ namespace JalvoRix.Util
                 await Task.Delay(4000);
                 vciStatus = await GetVciInformationAsync();
                 // After the upload, the agent gets 4 s to validate the package. On a signature
-                // failure the cached copy is deleted so the next run downloads it again, but this
-                // step still returns success.
+                // failure the cached copy is deleted so the next run downloads it again, and this
+                // step returns failure.
                 if (vciStatus.UpdateAgentStatus.Contains("Digital Signature Failure"))
                 {
+                    result = false;
+                    resultString = "Update Package Digital Signature Failure";
                     (bool deleteSuccess, string deleteResult) = DeleteLocalVciSoftwarePackage(softwareVersion);
                     _logger?.LogError("Update Package Digital Signature Failure");
                     SendUpdateErrorEvent("Software Package Upload", "Update Package Digital Signature Failure");
