@@ -24,7 +24,7 @@ namespace JalvoRix.Util
         {
             // A second StartTimer call while a timer is running is ignored and keeps the first
             // action and interval.
-            if (_timer != null && _dispatcher != null)
+            if (_timer != null || _dispatcher == null)
                 return;
 
             _tickAction = work;
