@@ -102,11 +102,11 @@ namespace JalvoRix.Util
             return wifiEnabled;
         }
 
-        public Task<string> GetCurrentlyConnectedWiFiSsidAsync()
+        public async Task<string> GetCurrentlyConnectedWiFiSsidAsync()
         {
             String ssid = String.Empty;
             // Loops until the SSID is readable; each pass re-requests location permission while
-            // Android reports "unknown ssid", so this spins without delay until permission is
+            // Android reports "unknown ssid", waiting between passes until permission is
             // granted.
             while (true)
             {
@@ -122,11 +122,12 @@ namespace JalvoRix.Util
                 if (ssid.Contains("unknown ssid") == true)
                 {
                     ActivityCompat.RequestPermissions(Platform.CurrentActivity, new string[] { Android.Manifest.Permission.AccessFineLocation }, 1);
+                    await Task.Delay(1000);
                     continue;
                 }
                 break;
             }
-            return Task.FromResult(ssid);
+            return ssid;
         }
 
         public async Task<(bool, string)> ConnectVciWiFiNetworkAsync(String ssid, string password = "12345678")
@@ -223,9 +224,8 @@ namespace JalvoRix.Util
             bool result = false;
             string resultMessage = String.Empty;
 
-            // Matches by substring because saved SSIDs carry surrounding quotes; a shorter name
-            // can therefore match a longer saved SSID.
-            WifiConfiguration? wifiConfig = _wifiManager.ConfiguredNetworks.FirstOrDefault(n => n.Ssid.Contains(ssid));
+            // Saved SSIDs carry surrounding quotes, so the match compares against the quoted name.
+            WifiConfiguration? wifiConfig = _wifiManager.ConfiguredNetworks.FirstOrDefault(n => n.Ssid == "\"" + ssid + "\"");
             if (wifiConfig == null)
             {
                 /* AP not in Wi-Fi configured networks, create a config for it now */
@@ -239,7 +239,7 @@ namespace JalvoRix.Util
             if (result == true)
             {
                 /* AP is in Wi-Fi configured networks, connect to it now */
-                wifiConfig = _wifiManager.ConfiguredNetworks.FirstOrDefault(n => n.Ssid.Contains(ssid));
+                wifiConfig = _wifiManager.ConfiguredNetworks.FirstOrDefault(n => n.Ssid == "\"" + ssid + "\"");
                 if (wifiConfig != null)
                 {
                     // Disconnecting first makes Reconnect move onto the newly enabled network
