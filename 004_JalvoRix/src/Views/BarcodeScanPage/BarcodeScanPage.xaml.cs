@@ -31,6 +31,8 @@ public partial class BarcodeScanPage : ContentPage, ICapturedResultReceiver, ICo
     private readonly Resources _resources;
     private readonly ILogger<BarcodeScanPage>? _logger;
     private readonly BarcodeScanPageViewModel _viewModel;
+    // Set by the first handled result so later frames queued before capture stops are ignored.
+    private bool _resultHandled;
     
     public BarcodeScanPage(ILogger<BarcodeScanPage> logger, BarcodeScanPageViewModel viewModel, Resources resources)
     {
@@ -84,6 +86,7 @@ public partial class BarcodeScanPage : ContentPage, ICapturedResultReceiver, ICo
     protected override async void OnAppearing()
     {
         base.OnAppearing();
+        _resultHandled = false;
 
         await Permissions.RequestAsync<Permissions.Camera>();
         // A non-empty format file switches capture to the "ReadVINBarcode" template it defines;
@@ -122,6 +125,12 @@ public partial class BarcodeScanPage : ContentPage, ICapturedResultReceiver, ICo
             // Results arrive off the UI thread; the label and navigation need the main thread.
             MainThread.InvokeOnMainThreadAsync(async () =>
             {
+                if (_resultHandled)
+                {
+                    return;
+                }
+                _resultHandled = true;
+
                 try
                 {
 
