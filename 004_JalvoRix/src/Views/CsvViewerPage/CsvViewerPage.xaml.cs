@@ -61,10 +61,10 @@ public class CsvViewerPageViewModel : BaseViewModel, IQueryAttributable
 
         for (int i = 1; i < lines.Length; i++)
         {
-            var values = lines[i].Split(',');
+            var values = SplitCsvLine(lines[i]);
 
             // Rows whose field count differs from the header are dropped silently, including a
-            // blank last line and any quoted field holding a comma.
+            // blank last line.
             if (values.Length == headers.Length)
             {
                 var row = new Dictionary<string, string>();
@@ -78,6 +78,29 @@ public class CsvViewerPageViewModel : BaseViewModel, IQueryAttributable
                 CsvData.Add(row);
             }
         }
+    }
+
+    private static string[] SplitCsvLine(string line)
+    {
+        var fields = new List<string>();
+        var current = new System.Text.StringBuilder();
+        bool inQuotes = false;
+        foreach (char c in line)
+        {
+            if (c == '"')
+                inQuotes = !inQuotes;
+            if (c == ',' && !inQuotes)
+            {
+                fields.Add(current.ToString());
+                current.Clear();
+            }
+            else
+            {
+                current.Append(c);
+            }
+        }
+        fields.Add(current.ToString());
+        return fields.ToArray();
     }
 
     private async Task SaveCsvFileAsync()
