@@ -304,19 +304,19 @@ namespace JalvoRix.Views
 
             if (regex.IsMatch(msg))
             {
-                // The pattern runs from the key up to the next comma, so a value holding a comma
+                // The pattern runs from the key up to the next comma or line end, so a value holding a comma
                 // is only partly masked, and a key that is last in its object also swallows the
                 // closing brace.
-                Regex r = new Regex(@"""username"":[^,]*");
+                Regex r = new Regex(@"""username"":[^,\r\n]*");
                 maskedMsg = r.Replace(msg, @"""username"":""XXXX""");
-                Regex r1 = new Regex(@"""password"":[^,]*");
+                Regex r1 = new Regex(@"""password"":[^,\r\n]*");
                 msg = r1.Replace(maskedMsg, @"""password"":""XXXX""");
             }
-            else if (regex1.IsMatch(msg))
+            if (regex1.IsMatch(msg))
             {
-                Regex r = new Regex(@"""issUsername"":[^,]*");
+                Regex r = new Regex(@"""issUsername"":[^,\r\n]*");
                 maskedMsg = r.Replace(msg, @"""issUsername"":""XXXX""");
-                Regex r1 = new Regex(@"""issPassword"":[^,]*");
+                Regex r1 = new Regex(@"""issPassword"":[^,\r\n]*");
                 msg = r1.Replace(maskedMsg, @"""issPassword"":""XXXX""");
             }
 
