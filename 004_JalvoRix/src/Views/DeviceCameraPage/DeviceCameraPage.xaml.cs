@@ -88,11 +88,36 @@ public partial class DeviceCameraPage : ContentPage, IDisposable
         }
     }
 
+    protected override async void OnAppearing()
+    {
+        if (_isDisposed) return;
+
+        try
+        {
+            base.OnAppearing();
+            _logger?.LogDebug("DeviceCameraPage appearing");
+
+            // Initialize camera when page appears again, e.g. after a modal is dismissed
+            await _viewModel.InitializeAsync();
+        }
+        catch (Exception ex)
+        {
+            _logger?.LogError(ex, "Error in OnAppearing");
+        }
+    }
+
     private async void OnMediaCapturedAsync(object sender, MediaCapturedEventArgs e)
     {
         if (_isDisposed) return;
 
-        await _viewModel.OnMediaCapturedAsync(e);
+        try
+        {
+            await _viewModel.OnMediaCapturedAsync(e);
+        }
+        catch (Exception ex)
+        {
+            _logger?.LogError(ex, "Error in OnMediaCapturedAsync");
+        }
     }
 
     public void Dispose()
