@@ -767,11 +767,11 @@ namespace JalvoRix.Views.DeviceCameraPage
 			try
 			{
 				// The slider runs from 1 up to SliderMaxValue, and its position is mapped
-				// proportionally onto the camera's full range. Example: camera max 20, slider max
-				// 10 (capped), value 5 gives 0.5 * 20 = 10x. Camera max 4 and slider value 2 gives
-				// 0.5 * 4 = 2x.
-				var normalizedZoom = _sliderValue / SliderMaxValue;
-				_cameraView.ZoomFactor = (float)(normalizedZoom * _cameraView.SelectedCamera.MaximumZoomFactor);
+				// proportionally onto the camera's range from 1x to its maximum. Example: camera
+				// max 20, slider max 10 (capped), value 5 gives 1 + (4 / 9) * 19 = about 9.4x.
+				// Camera max 4 and slider value 2 gives 1 + (1 / 3) * 3 = 2x.
+				var normalizedZoom = (_sliderValue - SliderMinValue) / (SliderMaxValue - SliderMinValue);
+				_cameraView.ZoomFactor = (float)(1.0 + normalizedZoom * (_cameraView.SelectedCamera.MaximumZoomFactor - 1.0));
 			}
 			catch (Exception ex)
 			{
