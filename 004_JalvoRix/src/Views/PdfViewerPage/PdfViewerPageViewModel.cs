@@ -51,12 +51,13 @@ namespace JalvoRix.Views.PdfViewerPage
         {
              // Resets to an empty document first, so a query without PdfFileInfo never shows the
              // previous PDF.
+             PdfFileInfo = new PdfFileInfo();
              DocumentStream = new MemoryStream();
             if (query.ContainsKey("PdfFileInfo"))
             {
-                PdfFileInfo = query["PdfFileInfo"] as PdfFileInfo;
-                // A missing or wrongly typed PdfFileInfo gives an empty stream here, but
-                // PdfFileInfo itself is then null.
+                PdfFileInfo = query["PdfFileInfo"] as PdfFileInfo ?? new PdfFileInfo();
+                // A missing or wrongly typed PdfFileInfo gives an empty stream here, and
+                // PdfFileInfo itself is then a new empty one.
                 DocumentStream = new MemoryStream(PdfFileInfo?.FileData ?? Array.Empty<byte>());
             }
         }
