@@ -92,6 +92,8 @@ public partial class ProductWebViewPage : ContentPage, IQueryAttributable
             return true;
         }
 
+        _resources.ResetApplicationStatusBarColorToDefault();
+        _deviceOrientationService.ResetDeviceOrientation();
         return base.OnBackButtonPressed();            
     }
 
