@@ -241,14 +241,11 @@ namespace JalvoRix.JSCOM
                         string uuid;
                         if (DeviceInfo.Platform == DevicePlatform.iOS)
                         {
-                            // iOS and Android block on .Result while other platforms await, so on
-                            // the first two the calling thread waits for the GUID to be created or
-                            // read.
-                            uuid = "ios-" + _userSettings.GetOrCreateDeviceGuidAsync().Result;
+                            uuid = "ios-" + await _userSettings.GetOrCreateDeviceGuidAsync();
                         }
                         else if (DeviceInfo.Platform == DevicePlatform.Android)
                         {
-                            uuid = "and-" + _userSettings.GetOrCreateDeviceGuidAsync().Result;
+                            uuid = "and-" + await _userSettings.GetOrCreateDeviceGuidAsync();
                         }
                         else
                         {
