@@ -64,8 +64,7 @@ namespace Dynamsoft.CameraEnhancer.Maui
             var nativeItem = (Com.Dynamsoft.Dce.QuadDrawingItem)NativeInstance.SelectedDrawingItem;
             if (nativeItem != null)
             {
-                var drawingItem = new QuadDrawingItem(nativeItem);
-                return drawingItem;
+                return new QuadDrawingItem(nativeItem);
             }
             // Null when nothing is selected.
             return null;

@@ -97,13 +97,13 @@ namespace Dynamsoft.CameraEnhancer.Maui.Platforms.Android
                 Bitmap offImage = null;
                 if (onImageSource != null)
                 {
-                    onImage = await ConvertImageSourceToBitmapAsync(onImageSource) as Bitmap;
+                    onImage = await ConvertImageSourceToBitmapAsync(onImageSource);
                     
                 }
 
                 if (offSource != null)
                 {
-                    offImage = await ConvertImageSourceToBitmapAsync(offSource) as Bitmap;
+                    offImage = await ConvertImageSourceToBitmapAsync(offSource);
                 }
 
                 BitmapDrawable drawableOnImage = null;
@@ -136,7 +136,7 @@ namespace Dynamsoft.CameraEnhancer.Maui.Platforms.Android
                 Bitmap nativeImage = null;
                 if (imageSource != null)
                 {
-                    nativeImage = await ConvertImageSourceToBitmapAsync(imageSource) as Bitmap;
+                    nativeImage = await ConvertImageSourceToBitmapAsync(imageSource);
                 }
                 BitmapDrawable drawableImage = null;
                 if (nativeImage != null)
@@ -170,7 +170,7 @@ namespace Dynamsoft.CameraEnhancer.Maui.Platforms.Android
 
             if (imageSourceService == null) return null;
 
-            var result = await imageSourceService.GetPlatformImageAsync(imageSource as Microsoft.Maui.IImageSource, _mauiContext);
+            var result = await imageSourceService.GetPlatformImageAsync(imageSource, _mauiContext);
             var drawable = result?.Value as Drawable;
             if (drawable == null) return null;
 

@@ -18,8 +18,7 @@ namespace Dynamsoft.CaptureVisionRouter.Maui.Platforms.Android
         {
             // Serializes the settings object itself, not this wrapper, so FromJson cannot read
             // this output back.
-            var jsonString = System.Text.Json.JsonSerializer.Serialize(settings);
-            return jsonString;
+            return System.Text.Json.JsonSerializer.Serialize(settings);
         }
 
         /// <summary>
