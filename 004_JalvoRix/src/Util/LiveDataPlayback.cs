@@ -279,13 +279,10 @@ namespace JalvoRix.Util
         //***************************************************************************
         public JsonResponse StopPlayback()
         {
-            JsonResponse jsonResponse = new JsonResponse(ReturnCodes.GENERIC_COMM_ERROR);
-
             ResetLiveDataPlaybackSettings();
             StopPlaybackFrameUpdateTimer();
-            jsonResponse = new JsonResponse(ReturnCodes.RESULT_OK);
 
-            return jsonResponse;
+            return new JsonResponse(ReturnCodes.RESULT_OK);
         }
         //***************************************************************************
         public void IncreasePlaybackRate()
