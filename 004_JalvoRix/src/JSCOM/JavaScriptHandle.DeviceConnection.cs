@@ -90,18 +90,18 @@ namespace JalvoRix.JSCOM
                     break;
                 case "conn_rename_device":
                     //update a nickname setting
-                    var device2 = JsonConvert.DeserializeObject<JsonObdDevice>(eventObj.data);
-                    _settings.SetDeviceNickName(device2.Address, device2.Nickname);
+                    var nicknamedDevice = JsonConvert.DeserializeObject<JsonObdDevice>(eventObj.data);
+                    _settings.SetDeviceNickName(nicknamedDevice.Address, nicknamedDevice.Nickname);
                     await CallJavaScriptEvent("conn_rename_device", new JsonResponse(ReturnCodes.RESULT_OK));
                     break;
                 case "conn_connect_device":
                     // Every new connection resets the quick-scan flag, so quick-scan state from an
                     // earlier session is not carried over.
                     _quickScan = false;
-                    JsonObdDevice device3 = JsonConvert.DeserializeObject<JsonObdDevice>(eventObj.data);
-                    string deviceDescription = $"{device3.Name} {device3.ObdType} {device3.ConnectMethod}";
+                    JsonObdDevice deviceToConnect = JsonConvert.DeserializeObject<JsonObdDevice>(eventObj.data);
+                    string deviceDescription = $"{deviceToConnect.Name} {deviceToConnect.ObdType} {deviceToConnect.ConnectMethod}";
                     int response = 0;
-                    response = await _deviceConnection.CreateConnection(device3);
+                    response = await _deviceConnection.CreateConnection(deviceToConnect);
                     
                     // A CreateConnection result of 0 means success. Any other value is a failure.
                     string connecteResult = response == 0 ? "true" : "false";
@@ -109,13 +109,13 @@ namespace JalvoRix.JSCOM
                     
 
                     //send to cloud logging
-                    if (!device3.Name.ToLower().Contains("demo"))
+                    if (!deviceToConnect.Name.ToLower().Contains("demo"))
                     {
                         var logEvent = new CloudEventLogInfo("vci_connect", response);
                         logEvent.Add("device_description",deviceDescription);
                         // Ftdi adapters are reported as "AE_VCI". Every other ObdType is reported
                         // as "OBD_MX".
-                        string deviceTpe = device3.ObdType == ObdType.Ftdi ? "AE_VCI" : "OBD_MX";
+                        string deviceTpe = deviceToConnect.ObdType == ObdType.Ftdi ? "AE_VCI" : "OBD_MX";
                         logEvent.Add("device_type", deviceTpe);
                         await logEvent.PostCloudLogEvent();
                     }
@@ -124,9 +124,9 @@ namespace JalvoRix.JSCOM
                     if (response == 0)
                     {
                         //update lastconnection form json device returned
-                        device3.LastConnectDate = _settings.SetLastConnectDate(device3.Address);
+                        deviceToConnect.LastConnectDate = _settings.SetLastConnectDate(deviceToConnect.Address);
                         //create and set VehicleInterface
-                        var deviceObd = JsonObdDevice.GetObdDeviceFromJsonDevice(device3);
+                        var deviceObd = JsonObdDevice.GetObdDeviceFromJsonDevice(deviceToConnect);
                         // Uses the null-forgiving operator, so _provider must already be set by
                         // the time a connect event arrives.
                         var loggingAdapter = _provider!.GetService<VcommLoggingAdapter>();
@@ -247,11 +247,11 @@ namespace JalvoRix.JSCOM
                 case "conn_deauthorize_device":
                     // Null or empty data falls back to a fixed deauthorization payload, so the
                     // adapter is never sent an empty identifier.
-                    string uod = eventObj.data == null || eventObj.data == string.Empty ? "<DEAUTHORIZATION_PAYLOAD>" : eventObj.data;
+                    string deauthorizationPayload = eventObj.data == null || eventObj.data == string.Empty ? "<DEAUTHORIZATION_PAYLOAD>" : eventObj.data;
                     
                     responseStatus = VehicleInterface == null ?
                         new ResponseStatus(ResponseStatusCode.ExecutionFailed) { Message = "Vehicle Interface is null" } :
-                        await VehicleInterface.DeauthorizeDeviceAsync(uod);
+                        await VehicleInterface.DeauthorizeDeviceAsync(deauthorizationPayload);
                     
                     await CallJavaScriptEvent("conn_deauthorize_device", new JsonResponse(responseStatus));
 
@@ -333,17 +333,17 @@ namespace JalvoRix.JSCOM
                     var retrieveLogFilesResponse = new Response() { errorMessage = "No Data or Not Supported" };
                     retrieveLogFilesResponse.data = vciLogFile;
 
-                   (int result, JsonRetrieveLogFilesResponse? rvciLogFile) = await RetrieveVciLogFilesAsync();
+                   (int result, JsonRetrieveLogFilesResponse? retrievedLogFile) = await RetrieveVciLogFilesAsync();
 
-                    if (rvciLogFile != null && result == 0)
+                    if (retrievedLogFile != null && result == 0)
                     {
                         // The raw log bytes are converted into a descriptive string for the page.
                         // They are not sent as binary.
-                        var smString = _dataMngr.GetBinaryFileInfoString(rvciLogFile.filedata);
+                        var fileDataString = _dataMngr.GetBinaryFileInfoString(retrievedLogFile.filedata);
                        
                         retrieveLogFilesResponse.errorMessage = "Success";
                         retrieveLogFilesResponse.result = true;
-                        vciLogFile = new JsonVciLogFile() { filename = rvciLogFile.filename, filedata =  smString };
+                        vciLogFile = new JsonVciLogFile() { filename = retrievedLogFile.filename, filedata =  fileDataString };
                         retrieveLogFilesResponse.data = vciLogFile;
                     }
 
@@ -351,17 +351,17 @@ namespace JalvoRix.JSCOM
                     break;
                 case "conn_save_vci_log_files":
                     var saveLogFilesResponse = new Response() { errorMessage = "No Data or Not Supported", result = false};
-                    (result, rvciLogFile) = await RetrieveVciLogFilesAsync();
+                    (result, retrievedLogFile) = await RetrieveVciLogFilesAsync();
 
-                    if (rvciLogFile != null && result == 0)
+                    if (retrievedLogFile != null && result == 0)
                     {
 
                         var fileInfo = new JalvoRix.Model.FileInfo()
                         {
                             ContentType = "application/octet-stream",
                             ContentTypeTitle = "VCI Log File",
-                            FileData = rvciLogFile.filedata.ToArray(),
-                            FileName = rvciLogFile.filename
+                            FileData = retrievedLogFile.filedata.ToArray(),
+                            FileName = retrievedLogFile.filename
                         };
 
                         if (_resources != null)
@@ -382,9 +382,9 @@ namespace JalvoRix.JSCOM
                     break;
                 case "conn_upload_vci_log_files":
                     {
-                        var result2 = await ProcessVCILogFilesAsync();
+                        var uploadResponse = await ProcessVCILogFilesAsync();
 
-                        await CallJavaScriptEvent("conn_upload_vci_log_files", result2);
+                        await CallJavaScriptEvent("conn_upload_vci_log_files", uploadResponse);
                         break;
                     }
                 case "conn_clear_vci_log_files":
@@ -444,14 +444,14 @@ namespace JalvoRix.JSCOM
                         await CallJavaScriptEvent("conn_get_battery_voltage", batteryVoltageResponse);
                     break;
                 case "conn_send_question_response":
-                    string response1 = eventObj.data;
+                    string questionAnswer = eventObj.data;
                     
                     // A -1 result tells the page that no interface was available to receive the
                     // answer.
                     var questionResponse = new JsonResponse(ReturnCodes.GENERIC_COMM_ERROR);
                     if(VehicleInterface!= null)
                     {
-                        VehicleInterface.SendQuestionResponse(response1);
+                        VehicleInterface.SendQuestionResponse(questionAnswer);
                         questionResponse = new JsonResponse(ReturnCodes.RESULT_OK);
                     }
 

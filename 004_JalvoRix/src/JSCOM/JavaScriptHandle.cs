@@ -227,10 +227,10 @@ namespace JalvoRix.JSCOM
                 // posting, so a second request returns null.
                 case "conn_post_app_link_uri":
                     {
-                        string? s = App.AppLinkUri;
+                        string? appLinkUri = App.AppLinkUri;
                         App.AppLinkUri = null;
 
-                        await CallJavaScriptEvent("conn_post_app_link_uri", new JsonResponse(s));
+                        await CallJavaScriptEvent("conn_post_app_link_uri", new JsonResponse(appLinkUri));
                     }
                     break;
 
