@@ -38,9 +38,9 @@ namespace JalvoRix.Util
         public static string GetNetworkProfileString(IEnumerable<Microsoft.Maui.Networking.ConnectionProfile> connectionProfiles)
         {
             string profilestring = string.Empty;
-            foreach (Microsoft.Maui.Networking.ConnectionProfile glconnectionProfile in connectionProfiles)
+            foreach (Microsoft.Maui.Networking.ConnectionProfile profile in connectionProfiles)
             {
-                profilestring = profilestring + glconnectionProfile.ToString() + " ";
+                profilestring = profilestring + profile.ToString() + " ";
             }
             return profilestring;
         }

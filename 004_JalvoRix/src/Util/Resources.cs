@@ -205,9 +205,9 @@ public class Resources
         string actionResult = string.Empty;
         try
         {
-            SaveFileCallback prc = new SaveFileCallback(fileInfo);
+            SaveFileCallback saveFileCallback = new SaveFileCallback(fileInfo);
 
-            actionResult = (await prc.SaveAsync()) ? "Success" : "Unsuccessful";
+            actionResult = (await saveFileCallback.SaveAsync()) ? "Success" : "Unsuccessful";
         }
         catch (Exception ex)
         {

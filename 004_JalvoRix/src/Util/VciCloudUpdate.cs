@@ -65,8 +65,8 @@ namespace JalvoRix.Util
                 var cred = GoogleCredential.FromJson(credsJson);
 
                 // Requests an identity token for the service URL, not an OAuth scope access token.
-                var offToken = await cred.GetOidcTokenAsync(OidcTokenOptions.FromTargetAudience(URL));
-                accessToken = await offToken.GetAccessTokenAsync();
+                var oidcToken = await cred.GetOidcTokenAsync(OidcTokenOptions.FromTargetAudience(URL));
+                accessToken = await oidcToken.GetAccessTokenAsync();
             }
             catch (Exception ex)
             {

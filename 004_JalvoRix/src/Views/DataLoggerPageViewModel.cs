@@ -198,7 +198,7 @@ namespace JalvoRix.Views
 
         private async void ExecuteSaveLogDataCmd(object obj)
         {
-            string logFilename = String.Empty;
+            string saveResult = String.Empty;
             try
             {
                 IsBusy = true;
@@ -210,14 +210,14 @@ namespace JalvoRix.Views
                 // masking runs on the whole joined text at once.
                 string logData = MaskUserCredentials(String.Join(Environment.NewLine, LogDataList));
 
-                logFilename = await SaveDataLogAsync(logData);
+                saveResult = await SaveDataLogAsync(logData);
 
                 // The resources service reports its outcome as text, and a result starting with
                 // "success" in any case counts as saved ("Unsuccessful: ..." does not).
-                if (logFilename.ToLower().StartsWith("success"))
+                if (saveResult.ToLower().StartsWith("success"))
                     await Application.Current.Windows[0].Page.DisplayAlertAsync("Info", $"Log file saved successfully", "OK");
                 else
-                    await Application.Current.Windows[0].Page.DisplayAlertAsync("Info", $"File not saved: {logFilename}", "OK");
+                    await Application.Current.Windows[0].Page.DisplayAlertAsync("Info", $"File not saved: {saveResult}", "OK");
             }
             catch (Exception ex)
             {
@@ -298,7 +298,7 @@ namespace JalvoRix.Views
             // Only a cheap test for whether masking is needed; the word boundary keeps issUsername
             // from matching here.
             Regex regex = new Regex(@"\busername|\bpassword");
-            Regex regex1 = new Regex(@"\bissUsername|\bissPassword");
+            Regex issCredentialsRegex = new Regex(@"\bissUsername|\bissPassword");
 
             var maskedMsg = String.Empty;
 
@@ -312,7 +312,7 @@ namespace JalvoRix.Views
                 Regex r1 = new Regex(@"""password"":[^,\r\n]*");
                 msg = r1.Replace(maskedMsg, @"""password"":""XXXX""");
             }
-            if (regex1.IsMatch(msg))
+            if (issCredentialsRegex.IsMatch(msg))
             {
                 Regex r = new Regex(@"""issUsername"":[^,\r\n]*");
                 maskedMsg = r.Replace(msg, @"""issUsername"":""XXXX""");
