@@ -245,13 +245,7 @@ namespace JalvoRix.Util
 
 		public void RemoveAllParametersFromActiveParameterList()
 		{
-            if (IsRecording)
-			{
-				_liveDataRecording?.StopRecording();
-			}
-
-			saveLiveDataRecordingFrameTimer?.Stop();
-			saveLiveDataRecordingFrameTimer = null;
+			StopLiveDataRecording();
             StopParameterUpdateTimer();
 			activeParameterDict?.Clear();
         }
