@@ -10,7 +10,7 @@ using static Program.Tests.AppFixture;
 
 namespace Program.Tests;
 
-/// <summary>Issue 8 jobs 1-5 and 16: finding and connecting the VCI (Bluetooth, Wi-Fi, demo), its settings, battery and log files.</summary>
+/// <summary>Finding and connecting the VCI (Bluetooth, Wi-Fi, demo), its settings, battery and log files.</summary>
 [Collection("App")]
 public class ConnectionJobsTests(AppFixture app)
 {

@@ -25,7 +25,7 @@ using static Program.Tests.AppFixture;
 
 namespace Program.Tests;
 
-/// <summary>Issue 10 jobs 1-4 and 8: PDF scan reports and their viewer, CSV download, photos, the app's log viewer.</summary>
+/// <summary>PDF scan reports and their viewer, CSV download, photos, the app's log viewer.</summary>
 [Collection("App")]
 public class FileJobsTests(AppFixture app)
 {

@@ -14,7 +14,7 @@ using static Program.Tests.AppFixture;
 
 namespace Program.Tests;
 
-/// <summary>Issue 10 jobs 5-7: account, settings and profile; screen orientation; navigation.</summary>
+/// <summary>Account, settings and profile; screen orientation; navigation.</summary>
 [Collection("App")]
 public class SettingsJobsTests(AppFixture app)
 {

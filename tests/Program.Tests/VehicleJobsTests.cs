@@ -10,7 +10,7 @@ using static Program.Tests.AppFixture;
 
 namespace Program.Tests;
 
-/// <summary>Issue 8 jobs 6-15: VIN and vehicle, systems, trouble codes and their records, emissions, actuations, system
+/// <summary>VIN and vehicle, systems, trouble codes and their records, emissions, actuations, system
 /// tests, live data and its recordings, each from the page through the app to the VCI stand-in (over Wi-Fi).</summary>
 [Collection("App")]
 public class VehicleJobsTests(AppFixture app)

@@ -13,7 +13,7 @@ using static Program.Tests.AppFixture;
 
 namespace Program.Tests;
 
-/// <summary>Issue 9 jobs: the secure gateway, AEWS, the VCI log upload, the cloud event log and network status, and the
+/// <summary>The secure gateway, AEWS, the VCI log upload, the cloud event log and network status, and the
 /// VCI software update, against the web stand-ins on 127.0.0.1.</summary>
 [Collection("App")]
 public class WebServiceJobsTests(AppFixture app)
