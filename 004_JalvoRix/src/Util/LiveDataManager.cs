@@ -245,7 +245,13 @@ namespace JalvoRix.Util
 
 		public void RemoveAllParametersFromActiveParameterList()
 		{
-			StopLiveDataRecording();
+            if (IsRecording)
+			{
+				_liveDataRecording?.StopRecording();
+			}
+
+			saveLiveDataRecordingFrameTimer?.Stop();
+			saveLiveDataRecordingFrameTimer = null;
             StopParameterUpdateTimer();
 			activeParameterDict?.Clear();
         }
