@@ -78,7 +78,7 @@ namespace JalvoRix.JSCOM
                             RequestAewsFord16byteUnlock request =
                                 JsonConvert.DeserializeObject<RequestAewsFord16byteUnlock>(jsonResponseData);
 
-                            if (request is not null)
+                            if (request is not null && request is RequestAewsFord16byteUnlock)
                             {
                                 request.command = "ford_security";
 
@@ -141,6 +141,7 @@ namespace JalvoRix.JSCOM
         private async Task<bool> BelroVioWebServerLogin(AE_VehicleConnection? vehicleConnection = null)
         {
             bool loginStatus = false;
+            string response = string.Empty;
 
             if (vehicleConnection is not null && _aewsManager is not null)
             {

@@ -101,6 +101,10 @@ namespace JalvoRix.JSCOM
                             diagSettings.isQuickScanEnabled = false;
                         }
 
+                        JsonResponse jsonResponse = new JsonResponse(diagSettings.ToJson());
+                        // The round-trip result is discarded; the reply below is built afresh from
+                        // the same settings.
+                        _ = JsonConvert.DeserializeObject(jsonResponse.ToJson());
                         await CallJavaScriptEvent(eventName, new JsonResponse(diagSettings.ToJson()));
                         break;
                     }

@@ -519,6 +519,8 @@ namespace JalvoRix.Util
 		//
 		public async Task<Dictionary<ushort, List<JsonLiveDataSample>>> GetLiveDataRecordingSamplesResponseByUUID(string uuid)
 		{
+			JsonResponse response = new JsonResponse(ReturnCodes.GENERIC_COMM_ERROR);
+
 			Dictionary<ushort, List<JsonLiveDataSample>> jsonLiveDataRecordingSamples = new Dictionary<ushort, List<JsonLiveDataSample>>();
 
 			try

@@ -225,6 +225,7 @@ namespace JalvoRix.Util
 
             var (errorResponse, challengeResponse, json) = await AutoAuthPostWithJsonResultAsync<JsonChallengeResponse>(
                 "/autoauth/ADrequest", jsonData, "ADRequest");
+            var code = errorResponse.errorCode;
             return (errorResponse, json);
         }
 
