@@ -1334,6 +1334,8 @@ namespace VehicleDiagnostics
         /// <returns>Returns a ResponseStatus indicating success (0) or error (negative value)</returns>
         public async Task<ResponseStatus> ClearVciLogFilesAsync()
         {
+            ResponseStatus responseStatus = new ResponseStatus(-1);
+
             AE_Services.AE_ClearLogFilesService clearLogFilesService = new AE_Services.AE_ClearLogFilesService(
                 aeInterface, null);
             var response = await clearLogFilesService.ExecuteServiceAsync();
@@ -1348,6 +1350,8 @@ namespace VehicleDiagnostics
         /// <returns>Returns a ResponseStatus indicating success (0) or error (negative value)</returns>
         public async Task<ResponseStatus> ChangeWiFiSettingsAsync(WiFiSettings wifiSettings)
         {
+            ResponseStatus responseStatus = new ResponseStatus(-1);
+
             AE_Services.AE_ChangeWiFiSettings changeWiFiSettingsService = new AE_Services.AE_ChangeWiFiSettings(
                 wifiSettings, aeInterface, null);
             var response = await changeWiFiSettingsService.ExecuteServiceAsync();
@@ -1362,6 +1366,8 @@ namespace VehicleDiagnostics
         /// <returns>Returns a ResponseStatus indicating success (0) or error (negative value)</returns>
         public async Task<ResponseStatus> ChangeBluetoothSettingsAsync(BluetoothSettings bluetoothSettings)
         {
+            ResponseStatus responseStatus = new ResponseStatus(-1);
+
             AE_Services.AE_ChangeBluetoothSettings changeBluetoothSettingServices = new AE_Services.AE_ChangeBluetoothSettings(
                 bluetoothSettings, aeInterface, null);
             var response = await changeBluetoothSettingServices.ExecuteServiceAsync();
@@ -1375,6 +1381,7 @@ namespace VehicleDiagnostics
         /// <returns>Returns a Tuple of the result code (0 on success) and the retrieved log files</returns>
         public async Task<ValueTuple<int, JsonRetrieveLogFilesResponse>> RetrieveVciLogFilesAsync()
         {
+            ResponseStatus responseStatus = new ResponseStatus(-1);
             AE_Services.AE_RetrieveLogFilesService retrieveLogFilesService = new AE_Services.AE_RetrieveLogFilesService(aeInterface, null);
             var jsonResponse = new JsonRetrieveLogFilesResponse();
             var response = await retrieveLogFilesService.ExecuteServiceAsync();

@@ -99,6 +99,8 @@ namespace VehicleDiagnostics.DemoDevice.LiveData
 
             try
             {
+                string[] names = thisAssembly.GetManifestResourceNames();
+
                 using (Stream stream = thisAssembly.GetManifestResourceStream(resourceName))
                 {
                     // The stream is gzip data, so it must be decompressed before it can be read as
@@ -111,6 +113,7 @@ namespace VehicleDiagnostics.DemoDevice.LiveData
                             // Line breaks are stripped before deserializing; a JSON string value
                             // that spans lines would lose them too.
                             jsonString = jsonString.Replace("\r", "").Replace("\n", "");
+                            _liveDataFrames = null;
                             _liveDataFrames = JsonConvert.DeserializeObject<List<JsonLiveDataDemoFrame>>(jsonString);
                         }
                     }

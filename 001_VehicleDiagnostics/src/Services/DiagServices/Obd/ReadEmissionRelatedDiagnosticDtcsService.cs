@@ -13,6 +13,7 @@ namespace VehicleDiagnostics.Services.DiagServices.Obd
         bool _isCanProtocol;
         public ReadEmissionRelatedDiagnosticDtcsService(byte mode, bool isCan, ILogger logger) : base(mode, logger, timeout: 6000)
         {
+            Mode = mode;
             // On CAN the data starts one byte later because byte 1 holds the code count.
             _startDataIndex = isCan ? 2 : 1;
             _isCanProtocol = isCan;
