@@ -876,9 +876,9 @@ namespace VehicleDiagnostics
 			this.troubleCode = new JsonTroubleCode (code, title, status, symptom);
 
 			this.freezeFrames = new List<JsonFreezeFrameRecord> ();
-			foreach (var freezeFrame in source.freeze_frame_list) {
-				var ff = new JsonFreezeFrameRecord () { title = freezeFrame.title, parameterList = new List<JsonFreezeFrameParam> () };
-				foreach (var rawLine in freezeFrame.sensor_list) {
+			foreach (var ffStr in source.freeze_frame_list) {
+				var ff = new JsonFreezeFrameRecord () { title = ffStr.title, parameterList = new List<JsonFreezeFrameParam> () };
+				foreach (var rawLine in ffStr.sensor_list) {
 					var info = new JsonFreezeFrameParam ();
 					var colon = rawLine.IndexOf (':');
 					if (colon < 0) {

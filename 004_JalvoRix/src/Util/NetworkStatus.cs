@@ -38,9 +38,9 @@ namespace JalvoRix.Util
         public static string GetNetworkProfileString(IEnumerable<Microsoft.Maui.Networking.ConnectionProfile> connectionProfiles)
         {
             string profilestring = string.Empty;
-            foreach (Microsoft.Maui.Networking.ConnectionProfile profile in connectionProfiles)
+            foreach (Microsoft.Maui.Networking.ConnectionProfile glconnectionProfile in connectionProfiles)
             {
-                profilestring = profilestring + profile.ToString() + " ";
+                profilestring = profilestring + glconnectionProfile.ToString() + " ";
             }
             return profilestring;
         }

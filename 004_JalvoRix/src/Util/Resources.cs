@@ -205,9 +205,9 @@ public class Resources
         string actionResult = string.Empty;
         try
         {
-            SaveFileCallback saveFileCallback = new SaveFileCallback(fileInfo);
+            SaveFileCallback prc = new SaveFileCallback(fileInfo);
 
-            actionResult = (await saveFileCallback.SaveAsync()) ? "Success" : "Unsuccessful";
+            actionResult = (await prc.SaveAsync()) ? "Success" : "Unsuccessful";
         }
         catch (Exception ex)
         {

@@ -65,8 +65,8 @@ namespace JalvoRix.Util
                 var cred = GoogleCredential.FromJson(credsJson);
 
                 // Requests an identity token for the service URL, not an OAuth scope access token.
-                var oidcToken = await cred.GetOidcTokenAsync(OidcTokenOptions.FromTargetAudience(URL));
-                accessToken = await oidcToken.GetAccessTokenAsync();
+                var offToken = await cred.GetOidcTokenAsync(OidcTokenOptions.FromTargetAudience(URL));
+                accessToken = await offToken.GetAccessTokenAsync();
             }
             catch (Exception ex)
             {

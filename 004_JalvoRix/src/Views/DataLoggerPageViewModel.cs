@@ -198,7 +198,7 @@ namespace JalvoRix.Views
 
         private async void ExecuteSaveLogDataCmd(object obj)
         {
-            string saveResult = String.Empty;
+            string logFilename = String.Empty;
             try
             {
                 IsBusy = true;
@@ -210,14 +210,14 @@ namespace JalvoRix.Views
                 // masking runs on the whole joined text at once.
                 string logData = MaskUserCredentials(String.Join(Environment.NewLine, LogDataList));
 
-                saveResult = await SaveDataLogAsync(logData);
+                logFilename = await SaveDataLogAsync(logData);
 
                 // The resources service reports its outcome as text, and a result starting with
                 // "success" in any case counts as saved ("Unsuccessful: ..." does not).
-                if (saveResult.ToLower().StartsWith("success"))
+                if (logFilename.ToLower().StartsWith("success"))
                     await Application.Current.Windows[0].Page.DisplayAlertAsync("Info", $"Log file saved successfully", "OK");
                 else
-                    await Application.Current.Windows[0].Page.DisplayAlertAsync("Info", $"File not saved: {saveResult}", "OK");
+                    await Application.Current.Windows[0].Page.DisplayAlertAsync("Info", $"File not saved: {logFilename}", "OK");
             }
             catch (Exception ex)
             {
@@ -298,7 +298,7 @@ namespace JalvoRix.Views
             // Only a cheap test for whether masking is needed; the word boundary keeps issUsername
             // from matching here.
             Regex regex = new Regex(@"\busername|\bpassword");
-            Regex issCredentialsRegex = new Regex(@"\bissUsername|\bissPassword");
+            Regex regex1 = new Regex(@"\bissUsername|\bissPassword");
 
             var maskedMsg = String.Empty;
 
@@ -312,7 +312,7 @@ namespace JalvoRix.Views
                 Regex r1 = new Regex(@"""password"":[^,\r\n]*");
                 msg = r1.Replace(maskedMsg, @"""password"":""XXXX""");
             }
-            if (issCredentialsRegex.IsMatch(msg))
+            if (regex1.IsMatch(msg))
             {
                 Regex r = new Regex(@"""issUsername"":[^,\r\n]*");
                 maskedMsg = r.Replace(msg, @"""issUsername"":""XXXX""");
