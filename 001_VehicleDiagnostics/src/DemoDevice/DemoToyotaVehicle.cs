@@ -38,7 +38,7 @@ namespace VehicleDiagnostics.DemoDevice
         public override ConnectVehicleResponse SetSystemDiagInfo(string system)
         {
             SystemName = system;
-            string connectVehicleResponseJson = GenericConnectVehicleResponseJson;
+            string tmpSensors = GenericConnectVehicleResponseJson;
             LiveDataFrameInfoFileName = "GenericPowertrainFrameData.json.gz";
             var parameters = DemoHardware.ParameterData.GenericPowertrainSystem();
 
@@ -48,21 +48,21 @@ namespace VehicleDiagnostics.DemoDevice
             switch (SystemName)
             {
                 case ENHANCED_POWERTRAIN_CAN:
-                    connectVehicleResponseJson = EnhancedPowertrainConnectVehicleResponseJson;
+                    tmpSensors = DTC_EnhancedPowertrainCanSystem;
                     SystemDtcsJson = EnhancedPowertrainSystemDTCList;
                     parameters = DemoHardware.ParameterData.EnhancedPowertrainSystem();
                     LiveDataFrameInfoFileName = "EnhancedPowertrainFrameData.json.gz";
                     break;
 
                 case ABS_CAN:
-                    connectVehicleResponseJson = AbsCanConnectVehicleResponseJson;
+                    tmpSensors = DTC_ABS_CAN_System;
                     SystemDtcsJson = ABSModuleDtcList;
                     parameters = DemoHardware.ParameterData.ElectronciBrakeControlModuleParameters();
                     LiveDataFrameInfoFileName = "EBCMFrameData.json.gz";
                     break;
 
                 case ELECTRONIC_CONTROL_TRANSMISSION_CONTROL_MODULE:
-                    connectVehicleResponseJson = GenericConnectVehicleResponseJson;
+                    tmpSensors = GenericConnectVehicleResponseJson;
                     // EmptyDTCList carries the ***SystemName*** placeholder, which is filled in
                     // with the requested name. The transmission system therefore reports an empty
                     // code list under its own name rather than under Generic Powertrain.
@@ -75,7 +75,7 @@ namespace VehicleDiagnostics.DemoDevice
                 // that differs in any character falls through to the default case and gets the
                 // generic powertrain codes.
                 case "Parking Assist Camera CAN":
-                    connectVehicleResponseJson = GenericConnectVehicleResponseJson;
+                    tmpSensors = GenericConnectVehicleResponseJson;
                     SystemDtcsJson = ParkingAssistCameraModuleDtcList;
                     break;
 
@@ -83,19 +83,19 @@ namespace VehicleDiagnostics.DemoDevice
                 // AllSystemsDTCList. Renaming it in one place only sends that system to the
                 // default case.
                 case "Radar Cruise 1 CAN":
-                    connectVehicleResponseJson = GenericConnectVehicleResponseJson;
+                    tmpSensors = GenericConnectVehicleResponseJson;
                     SystemDtcsJson = Radar1ModuleDtcList;
                     break;
 
                 // Any system without its own case reports the generic powertrain code list, which
                 // holds no codes.
                 default:
-                    connectVehicleResponseJson = GenericConnectVehicleResponseJson;
+                    tmpSensors = GenericConnectVehicleResponseJson;
                     SystemDtcsJson = GenericPowertrainSystemDTCList;
                     break;
             }
             //Get system supported paramters
-            _connectVehicleResponse = JsonConvert.DeserializeObject<ConnectVehicleResponse>(connectVehicleResponseJson);
+            _connectVehicleResponse = JsonConvert.DeserializeObject<ConnectVehicleResponse>(tmpSensors);
             _connectVehicleResponse.sensors = parameters;
 
             //Load static system paramters
@@ -131,9 +131,9 @@ namespace VehicleDiagnostics.DemoDevice
                 await Task.Delay(3000);
                 // The lambda reads the _systemTestName field when the delay ends, not when the
                 // test was chosen. The message therefore names whichever test was stored last.
-                var notSupportedResponse = new ResponseActivateSystemTest() { command = "activate_system_test", final_msg = "System Test " + _systemTestName + " Execution not supported in Demo Mode", result = "true" };
+                var _tmpResponse = new ResponseActivateSystemTest() { command = "activate_system_test", final_msg = "System Test " + _systemTestName + " Execution not supported in Demo Mode", result = "true" };
 
-                ActivateSystemTestRespWrapper(notSupportedResponse);
+                ActivateSystemTestRespWrapper(_tmpResponse);
 
             });
             return new ResponseStatus(ResponseCodes.SUCCESS);
@@ -192,7 +192,7 @@ namespace VehicleDiagnostics.DemoDevice
         /// so the target type must accept both forms. Most actuations list the same choice twice,
         /// as "Activate","Activate". Fuel Pressure Discharge instead offers "Off" and "On".
         /// </summary>
-        private string EnhancedPowertrainConnectVehicleResponseJson = @"
+        private string DTC_EnhancedPowertrainCanSystem = @"
 {
     ""message"":"""",
     ""max_active_sensor_limit"":-1,
@@ -287,7 +287,7 @@ namespace VehicleDiagnostics.DemoDevice
         /// is written "", but inside the regular part it is written \". Moving text between the
         /// parts means changing the escaping with it.
         /// </summary>
-        private string AbsCanConnectVehicleResponseJson = @"
+        private string DTC_ABS_CAN_System = @"
 {
 ""message"":"""",
 ""max_active_sensor_limit"":""-1"",
