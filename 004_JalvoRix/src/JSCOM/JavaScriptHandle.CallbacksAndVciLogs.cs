@@ -298,9 +298,9 @@ namespace JalvoRix.JSCOM
         /// Applies to VciType.ENHANCED communications interface.
         /// Retrieves the log files from the VciInterface and returns them as a JsonRetrieveLogFilesResponse object.
         /// </summary>
-        /// <returns>Can return ResponseCodes.ERR_FAILED (-1) or ResponseCodes.SUCCESS (0) as an errorCode. The
+        /// <returns>Can return Response.NO_RESPONSE (-1) or Response.RESULT_OK (0) as an errorCode. The
         /// JsonRetrieveLogFilesResponse object will contain the log files if successful; otherwise it will be empty.</returns>
-        /// <remarks>Only applicable for ENHANCED Vci devices; method can return ResponseCodes.ERR_FAILED (-1) if this
+        /// <remarks>Only applicable for ENHANCED Vci devices; method can return Response.NO_RESPONSE (-1) if this
         /// device type is not available.</remarks>
         public async Task<(int errorCode, JsonRetrieveLogFilesResponse jsonResponse)> RetrieveVciLogFilesAsync()
         {

@@ -16,17 +16,17 @@ public interface IDeviceConnection
 {
     event Action<bool> OnBluetoothStatusChanged;
 
-    Task<(List<JsonObdDevice> devices, bool hasBluetoothPermission)> GetAvailableDevices();
+    Task<(List<JsonObdDevice> devices, bool AlreadyConnected)> GetAvailableDevices();
 
     bool IsBluetoothActive { get; }
 
-    Task<(List<JsonObdDevice> devices, bool hasBluetoothPermission)> GetAvailableDevicesByObdType(List<ObdType> filter);
+    Task<(List<JsonObdDevice> devices, bool AlreadyConnected)> GetAvailableDevicesByObdType(List<ObdType> filter);
 
     /// <summary>
     /// Filters by the JSCOM connection type, named in full to avoid ambiguity with another
     /// ConnectionType.
     /// </summary>
-    Task<(List<JsonObdDevice> devices, bool hasBluetoothPermission)> GetAvailableDevicesByConnectionType(List<JalvoRix.JSCOM.ConnectionType> filter);
+    Task<(List<JsonObdDevice> devices, bool AlreadyConnected)> GetAvailableDevicesByConnectionType(List<JalvoRix.JSCOM.ConnectionType> filter);
 
     /// <summary>
     /// Returns an integer result code for the connection attempt.
