@@ -46,7 +46,7 @@ namespace VehicleDiagnostics
         protected string _dtcScanningSystems;
         protected SystemInfo _connectedSystemInfo;
         protected string _emissionsSystemErrorMessage;
-        protected DateTime _lastGraphingSysTestUpdateTime;
+        protected DateTime _graphingSysTestUpdateTimer;
         private bool _systemTestRunning = false;
         private bool _actuationsRunning = false;
         private bool _isBluetoothLE = false;
@@ -1732,10 +1732,10 @@ namespace VehicleDiagnostics
             // direct handler is used.
             if (_connectedSystemInfo?.DiagnosticInformation.system_tests[ushort.Parse(indexString)].supports_graphing ?? false)
             {
-                _lastGraphingSysTestUpdateTime = DateTime.Now;
+                _graphingSysTestUpdateTimer = DateTime.Now;
                 // This handler stays attached until ActivateSystemTestRespCallback removes both
                 // handler kinds when the test finishes.
-                aeInterface.OnUpdateSystemTest += new AE_Client.SystemTestDisplayUpdate(UpdateGraphingSystemTest);
+                aeInterface.OnUpdateSystemTest += new AE_Client.SystemTestDisplayUpdate(UpdatePowerBalanceTest);
             }
             else
             {
@@ -1894,7 +1894,7 @@ namespace VehicleDiagnostics
             // Delegates made from the same method and instance compare equal, so removing new
             // wrappers detaches the handlers added at activation. Removing one that was never
             // added does nothing.
-            aeInterface.OnUpdateSystemTest -= new AE_Client.SystemTestDisplayUpdate(UpdateGraphingSystemTest);
+            aeInterface.OnUpdateSystemTest -= new AE_Client.SystemTestDisplayUpdate(UpdatePowerBalanceTest);
             aeInterface.OnUpdateSystemTest -= new AE_Client.SystemTestDisplayUpdate(UpdateSystemTest);
         }
 
@@ -1904,16 +1904,16 @@ namespace VehicleDiagnostics
         /// For graphing updates are received as fast as 50ms and it can be problematic for display (lagging graphing information).
         /// To counteract this a 450 ms timer is set to rate limit and smooth the information output in the display window.
         /// </summary>
-        protected void UpdateGraphingSystemTest(ResponseUpdateSystemTestDisplay updateSystemTestResp)
+        protected void UpdatePowerBalanceTest(ResponseUpdateSystemTestDisplay updateSystemTestResp)
         {
             // Updates are forwarded at most about once every 450 ms. Anything that arrives sooner
             // is dropped, not queued. For example, with updates every 50 ms, roughly one in nine
             // reaches the display.
-            TimeSpan duration = System.DateTime.Now - _lastGraphingSysTestUpdateTime;
+            TimeSpan duration = System.DateTime.Now - _graphingSysTestUpdateTimer;
 
             if (OnUpdateSystemTest != null && duration.TotalMilliseconds > 450)
             {
-                _lastGraphingSysTestUpdateTime = System.DateTime.Now;
+                _graphingSysTestUpdateTimer = System.DateTime.Now;
                 // Graphing updates carry an empty result. Only the final test response supplies
                 // one.
                 OnUpdateSystemTest?.Invoke(updateSystemTestResp.command, updateSystemTestResp.message, "");

@@ -192,7 +192,7 @@ namespace VehicleDiagnostics.DemoDevice
         {
             lock (_activeSensors)
                 _activeSensors.AddRange(paramIds.FindAll(id => !_activeSensors.Contains(id)));
-            _playback.StartPlayback();
+            _playback.StartPlaybackAsync();
             return Ok();
         }
 

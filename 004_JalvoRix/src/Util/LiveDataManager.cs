@@ -477,8 +477,8 @@ namespace JalvoRix.Util
 				if (_activeLiveDataPlayback != null)
 				{
 					_activeLiveDataPlayback.StopPlayback();
-					_activeLiveDataPlayback.OnFramePostEvent -= Playback_OnFramePosted;
-					_activeLiveDataPlayback.OnLiveDataPlaybackFinishedEvent -= Playback_OnFinished;
+					_activeLiveDataPlayback.OnFramePostEvent -= VehicleConnection_OnPostPlaybackFrame;
+					_activeLiveDataPlayback.OnLiveDataPlaybackFinishedEvent -= VehicleConnection_OnPlaybackFinished;
 				}
 
 				if (LiveDataRecordingInfoList.Exists(x => x.LiveDataId == liveDataId))
@@ -491,8 +491,8 @@ namespace JalvoRix.Util
 
 					// Each new playback object gets its own handlers. Replaced ones are stopped
 					// and unsubscribed above.
-					_activeLiveDataPlayback.OnFramePostEvent += Playback_OnFramePosted;
-					_activeLiveDataPlayback.OnLiveDataPlaybackFinishedEvent += Playback_OnFinished;
+					_activeLiveDataPlayback.OnFramePostEvent += VehicleConnection_OnPostPlaybackFrame;
+					_activeLiveDataPlayback.OnLiveDataPlaybackFinishedEvent += VehicleConnection_OnPlaybackFinished;
 					retVal = new JsonResponse(ReturnCodes.RESULT_OK);
 				}
 				else
@@ -735,7 +735,7 @@ namespace JalvoRix.Util
 		}
 
 
-		private void Playback_OnFramePosted(object sender, JsonLiveDataFrame jsonPlaybackFrame)
+		private void VehicleConnection_OnPostPlaybackFrame(object sender, JsonLiveDataFrame jsonPlaybackFrame)
 		{
 			Response response = new Response
 			{
@@ -747,7 +747,7 @@ namespace JalvoRix.Util
 			CallJavaScriptCallbackEvent("mod_post_live_data_playback_frame_event", response);
 		}
 
-		private void Playback_OnFinished(object sender, EventArgs e)
+		private void VehicleConnection_OnPlaybackFinished(object sender, EventArgs e)
 		{
 			Response response = new Response
 			{

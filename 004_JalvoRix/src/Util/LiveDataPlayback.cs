@@ -38,7 +38,7 @@ namespace JalvoRix.Util
         DateTime _playbackStartTime;
         LiveDataRecordingPlaybackDirection _playbackDirection;
         JsonLiveDataFrame? _nextFrameToPost;
-        DateTime _lastUIUpdateTime;
+        DateTime _timeSinceUIUpdated;
         private object playbackLock = new object();
 
         public event EventHandler<JsonLiveDataFrame> OnFramePostEvent;
@@ -254,7 +254,7 @@ namespace JalvoRix.Util
                     _playbackStartTime = DateTime.UtcNow;
                     this.PlaybackStatus = LiveDataRecordingPlaybackStatus.Active;
                     // Makes sure first frame is posted
-                    _lastUIUpdateTime = DateTime.Now.Subtract(TimeSpan.FromMilliseconds(_uiUpdateTimeMs));
+                    _timeSinceUIUpdated = DateTime.Now.Subtract(TimeSpan.FromMilliseconds(_uiUpdateTimeMs));
                     // The first timer interval is the first frame's timestamp in milliseconds, so
                     // playback waits as long as the recording did before its first frame.
                     StopPlaybackFrameUpdateTimer();
@@ -485,10 +485,10 @@ namespace JalvoRix.Util
             {
                 DateTime now = DateTime.Now;
                 // Update the UI with new frame while controlling how often the UI is updated
-                if ((now - _lastUIUpdateTime).TotalMilliseconds >= _uiUpdateTimeMs)
+                if ((now - _timeSinceUIUpdated).TotalMilliseconds >= _uiUpdateTimeMs)
                 {
                     OnFramePostEvent?.Invoke(this, _nextFrameToPost);
-                    _lastUIUpdateTime = now;
+                    _timeSinceUIUpdated = now;
                 }
             }
         }

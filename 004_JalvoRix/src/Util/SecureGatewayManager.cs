@@ -26,10 +26,10 @@ namespace JalvoRix.Util
         /// <summary>
         /// Recomputed after login as ExpiresIn / 10; for 3600 seconds it becomes 360.
         /// </summary>
-        private int _tokenRefreshIntervalSeconds = 300; // Seconds
+        private int _checkForTokenRefreshTimer = 300; // Seconds
 
         //calculate time at which we should start verifying if whether we have to refreh JWT token
-        private System.Timers.Timer refreshTokenTimer;
+        private System.Timers.Timer refreshTokenTimerEvent;
 
         private DataMngr _dataMngr;
         private DiagSettings _diagSettings;
@@ -145,8 +145,8 @@ namespace JalvoRix.Util
 
                         // With ExpiresIn under 10 this becomes 0, and the timer interval would
                         // then be 0 ms.
-                        _tokenRefreshIntervalSeconds = _jsonLoginResponse.ExpiresIn / 10;
-                        StartRefreshTokenTimer(_tokenRefreshIntervalSeconds);
+                        _checkForTokenRefreshTimer = _jsonLoginResponse.ExpiresIn / 10;
+                        StartRefreshTokenTimer(_checkForTokenRefreshTimer);
                         LoginTime = DateTime.Now;
                         LeaseExpiringTime = LoginTime.AddSeconds(_jsonLoginResponse.ExpiresIn);
                         // The raw token is sent as the header value, with no "Bearer" prefix.
@@ -365,19 +365,19 @@ namespace JalvoRix.Util
         {
             StopRefreshTokenTimer();
             // Seconds converted to milliseconds; 360 becomes 360000.
-            refreshTokenTimer = new System.Timers.Timer(refreshTimeSeconds * 1000); //sending as milliseconds
-            refreshTokenTimer.Elapsed += OnRefreshTokenTimerEvent;
-            refreshTokenTimer.AutoReset = false; //False means one-shot timer
-            refreshTokenTimer.Enabled = true;
+            refreshTokenTimerEvent = new System.Timers.Timer(refreshTimeSeconds * 1000); //sending as milliseconds
+            refreshTokenTimerEvent.Elapsed += OnRefreshTokenTimerEvent;
+            refreshTokenTimerEvent.AutoReset = false; //False means one-shot timer
+            refreshTokenTimerEvent.Enabled = true;
         }
 
         private void StopRefreshTokenTimer()
         {
             // A timer that already fired is disabled and is therefore not disposed here.
-            if (refreshTokenTimer != null && refreshTokenTimer.Enabled)
+            if (refreshTokenTimerEvent != null && refreshTokenTimerEvent.Enabled)
             {
-                refreshTokenTimer.Stop();
-                refreshTokenTimer.Dispose();
+                refreshTokenTimerEvent.Stop();
+                refreshTokenTimerEvent.Dispose();
             }
         }
 
@@ -387,12 +387,12 @@ namespace JalvoRix.Util
             {
                 // Refreshes once less than two intervals remain; with a 360 s interval, that is
                 // under 720 s.
-                if (RemainingLeaseTimeSeconds < 2 * _tokenRefreshIntervalSeconds)
+                if (RemainingLeaseTimeSeconds < 2 * _checkForTokenRefreshTimer)
                 {
                     await AutoAuthRefresh();
                 }
                 // Restarts the countdown after every check, including on each API call.
-                StartRefreshTokenTimer(_tokenRefreshIntervalSeconds);
+                StartRefreshTokenTimer(_checkForTokenRefreshTimer);
             }
         }
 
@@ -411,7 +411,7 @@ namespace JalvoRix.Util
                 }
                 // CheckForTokenRefresh already restarts the timer, so this restart replaces that
                 // one.
-                StartRefreshTokenTimer(_tokenRefreshIntervalSeconds);
+                StartRefreshTokenTimer(_checkForTokenRefreshTimer);
             }
         }
     }

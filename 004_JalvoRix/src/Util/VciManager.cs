@@ -355,7 +355,7 @@ namespace JalvoRix.Util
             return updatePackageList;
         }
 
-        public async Task<(bool, string)> GetSavedVciPackagePath(string updatePackageVersion)
+        public async Task<(bool, string)> GetSavedVciPackagePathAndVerifySize(string updatePackageVersion)
         {
             bool updatePackageFound = false;
             string updatePackagePath = string.Empty;
@@ -523,7 +523,7 @@ namespace JalvoRix.Util
             string resultString = string.Empty;
 
 
-            (resultSuccess, path) = await GetSavedVciPackagePath(package);
+            (resultSuccess, path) = await GetSavedVciPackagePathAndVerifySize(package);
             if (!resultSuccess)
             {
                 resultString = "VCI software package not found";
@@ -562,7 +562,7 @@ namespace JalvoRix.Util
             }
 
             await DeleteOutOfDateVciSoftwarePackagesAsync(softwareVersion);
-            (resultSuccess, resultString) = await GetSavedVciPackagePath(softwareVersion);
+            (resultSuccess, resultString) = await GetSavedVciPackagePathAndVerifySize(softwareVersion);
 
             if (resultSuccess)
             {

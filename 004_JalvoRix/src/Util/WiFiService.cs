@@ -326,7 +326,7 @@ namespace JalvoRix.Util
                 if ((int)Android.OS.Build.VERSION.SdkInt >= 29)   // android 10.0 is API 29
                 {
                     /* connected to timing device Wi-Fi AP with our request Network, release network when disconnecting */
-                    return (UnregisterNetwork() == 0);
+                    return (UnregisterNetworkAsync() == 0);
                 }
                 else
                 {
@@ -341,7 +341,7 @@ namespace JalvoRix.Util
         }
 
         [SupportedOSPlatform("android29.0")]
-        private int UnregisterNetwork()
+        private int UnregisterNetworkAsync()
         {
             int result = -1;
             try

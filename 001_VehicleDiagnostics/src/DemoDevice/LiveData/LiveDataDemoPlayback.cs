@@ -123,7 +123,7 @@ namespace VehicleDiagnostics.DemoDevice.LiveData
             }
             catch (Exception ex)
             {
-                // An empty list makes StartPlayback do nothing instead of indexing missing
+                // An empty list makes StartPlaybackAsync do nothing instead of indexing missing
                 // frames.
                 _liveDataFrames = new List<JsonLiveDataDemoFrame>();
                 status = new ResponseStatus(ResponseCodes.ERR_FAILED)
@@ -139,7 +139,7 @@ namespace VehicleDiagnostics.DemoDevice.LiveData
         /// Does nothing while already playing or when no frames are loaded. The first frame is
         /// posted at once, without waiting for the timer.
         /// </summary>
-        public void StartPlayback()
+        public void StartPlaybackAsync()
         {
             if (!PlaybackActive && _liveDataFrames.Count > 0)
             {
