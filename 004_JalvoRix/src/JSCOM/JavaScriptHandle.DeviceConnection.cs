@@ -90,18 +90,18 @@ namespace JalvoRix.JSCOM
                     break;
                 case "conn_rename_device":
                     //update a nickname setting
-                    var nicknamedDevice = JsonConvert.DeserializeObject<JsonObdDevice>(eventObj.data);
-                    _settings.SetDeviceNickName(nicknamedDevice.Address, nicknamedDevice.Nickname);
+                    var device2 = JsonConvert.DeserializeObject<JsonObdDevice>(eventObj.data);
+                    _settings.SetDeviceNickName(device2.Address, device2.Nickname);
                     await CallJavaScriptEvent("conn_rename_device", new JsonResponse(ReturnCodes.RESULT_OK));
                     break;
                 case "conn_connect_device":
                     // Every new connection resets the quick-scan flag, so quick-scan state from an
                     // earlier session is not carried over.
                     _quickScan = false;
-                    JsonObdDevice deviceToConnect = JsonConvert.DeserializeObject<JsonObdDevice>(eventObj.data);
-                    string deviceDescription = $"{deviceToConnect.Name} {deviceToConnect.ObdType} {deviceToConnect.ConnectMethod}";
+                    JsonObdDevice device3 = JsonConvert.DeserializeObject<JsonObdDevice>(eventObj.data);
+                    string deviceDescription = $"{device3.Name} {device3.ObdType} {device3.ConnectMethod}";
                     int response = 0;
-                    response = await _deviceConnection.CreateConnection(deviceToConnect);
+                    response = await _deviceConnection.CreateConnection(device3);
                     
                     // A CreateConnection result of 0 means success. Any other value is a failure.
                     string connecteResult = response == 0 ? "true" : "false";
@@ -109,13 +109,13 @@ namespace JalvoRix.JSCOM
                     
 
                     //send to cloud logging
-                    if (!deviceToConnect.Name.ToLower().Contains("demo"))
+                    if (!device3.Name.ToLower().Contains("demo"))
                     {
                         var logEvent = new CloudEventLogInfo("vci_connect", response);
                         logEvent.Add("device_description",deviceDescription);
                         // Ftdi adapters are reported as "AE_VCI". Every other ObdType is reported
                         // as "OBD_MX".
-                        string deviceTpe = deviceToConnect.ObdType == ObdType.Ftdi ? "AE_VCI" : "OBD_MX";
+                        string deviceTpe = device3.ObdType == ObdType.Ftdi ? "AE_VCI" : "OBD_MX";
                         logEvent.Add("device_type", deviceTpe);
                         await logEvent.PostCloudLogEvent();
                     }
@@ -124,9 +124,9 @@ namespace JalvoRix.JSCOM
                     if (response == 0)
                     {
                         //update lastconnection form json device returned
-                        deviceToConnect.LastConnectDate = _settings.SetLastConnectDate(deviceToConnect.Address);
+                        device3.LastConnectDate = _settings.SetLastConnectDate(device3.Address);
                         //create and set VehicleInterface
-                        var deviceObd = JsonObdDevice.GetObdDeviceFromJsonDevice(deviceToConnect);
+                        var deviceObd = JsonObdDevice.GetObdDeviceFromJsonDevice(device3);
                         // Uses the null-forgiving operator, so _provider must already be set by
                         // the time a connect event arrives.
                         var loggingAdapter = _provider!.GetService<VcommLoggingAdapter>();
@@ -247,11 +247,11 @@ namespace JalvoRix.JSCOM
                 case "conn_deauthorize_device":
                     // Null or empty data falls back to a fixed deauthorization payload, so the
                     // adapter is never sent an empty identifier.
-                    string deauthorizationPayload = eventObj.data == null || eventObj.data == string.Empty ? "<DEAUTHORIZATION_PAYLOAD>" : eventObj.data;
+                    string uod = eventObj.data == null || eventObj.data == string.Empty ? "<DEAUTHORIZATION_PAYLOAD>" : eventObj.data;
                     
                     responseStatus = VehicleInterface == null ?
                         new ResponseStatus(ResponseStatusCode.ExecutionFailed) { Message = "Vehicle Interface is null" } :
-                        await VehicleInterface.DeauthorizeDeviceAsync(deauthorizationPayload);
+                        await VehicleInterface.DeauthorizeDeviceAsync(uod);
                     
                     await CallJavaScriptEvent("conn_deauthorize_device", new JsonResponse(responseStatus));
 
@@ -333,17 +333,17 @@ namespace JalvoRix.JSCOM
                     var retrieveLogFilesResponse = new Response() { errorMessage = "No Data or Not Supported" };
                     retrieveLogFilesResponse.data = vciLogFile;
 
-                   (int result, JsonRetrieveLogFilesResponse? retrievedLogFile) = await RetrieveVciLogFilesAsync();
+                   (int result, JsonRetrieveLogFilesResponse? rvciLogFile) = await RetrieveVciLogFilesAsync();
 
-                    if (retrievedLogFile != null && result == 0)
+                    if (rvciLogFile != null && result == 0)
                     {
                         // The raw log bytes are converted into a descriptive string for the page.
                         // They are not sent as binary.
-                        var fileDataString = _dataMngr.GetBinaryFileInfoString(retrievedLogFile.filedata);
+                        var smString = _dataMngr.GetBinaryFileInfoString(rvciLogFile.filedata);
                        
                         retrieveLogFilesResponse.errorMessage = "Success";
                         retrieveLogFilesResponse.result = true;
-                        vciLogFile = new JsonVciLogFile() { filename = retrievedLogFile.filename, filedata =  fileDataString };
+                        vciLogFile = new JsonVciLogFile() { filename = rvciLogFile.filename, filedata =  smString };
                         retrieveLogFilesResponse.data = vciLogFile;
                     }
 
@@ -351,17 +351,17 @@ namespace JalvoRix.JSCOM
                     break;
                 case "conn_save_vci_log_files":
                     var saveLogFilesResponse = new Response() { errorMessage = "No Data or Not Supported", result = false};
-                    (result, retrievedLogFile) = await RetrieveVciLogFilesAsync();
+                    (result, rvciLogFile) = await RetrieveVciLogFilesAsync();
 
-                    if (retrievedLogFile != null && result == 0)
+                    if (rvciLogFile != null && result == 0)
                     {
 
                         var fileInfo = new JalvoRix.Model.FileInfo()
                         {
                             ContentType = "application/octet-stream",
                             ContentTypeTitle = "VCI Log File",
-                            FileData = retrievedLogFile.filedata.ToArray(),
-                            FileName = retrievedLogFile.filename
+                            FileData = rvciLogFile.filedata.ToArray(),
+                            FileName = rvciLogFile.filename
                         };
 
                         if (_resources != null)
@@ -382,9 +382,9 @@ namespace JalvoRix.JSCOM
                     break;
                 case "conn_upload_vci_log_files":
                     {
-                        var uploadResponse = await ProcessVCILogFilesAsync();
+                        var result2 = await ProcessVCILogFilesAsync();
 
-                        await CallJavaScriptEvent("conn_upload_vci_log_files", uploadResponse);
+                        await CallJavaScriptEvent("conn_upload_vci_log_files", result2);
                         break;
                     }
                 case "conn_clear_vci_log_files":
@@ -444,14 +444,14 @@ namespace JalvoRix.JSCOM
                         await CallJavaScriptEvent("conn_get_battery_voltage", batteryVoltageResponse);
                     break;
                 case "conn_send_question_response":
-                    string questionAnswer = eventObj.data;
+                    string response1 = eventObj.data;
                     
                     // A -1 result tells the page that no interface was available to receive the
                     // answer.
                     var questionResponse = new JsonResponse(ReturnCodes.GENERIC_COMM_ERROR);
                     if(VehicleInterface!= null)
                     {
-                        VehicleInterface.SendQuestionResponse(questionAnswer);
+                        VehicleInterface.SendQuestionResponse(response1);
                         questionResponse = new JsonResponse(ReturnCodes.RESULT_OK);
                     }
 

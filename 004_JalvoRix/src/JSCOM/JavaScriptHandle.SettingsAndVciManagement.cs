@@ -235,8 +235,8 @@ namespace JalvoRix.JSCOM
 
                 case "mod_get_num_stored_dtc_records":
                     {
-                        int numStoredDtcRecords = _dataMngr!.GetNumberOfStoredDtcRecords();
-                        await CallJavaScriptEvent(eventName, new JsonResponse(numStoredDtcRecords.ToString()));
+                        int numStoredGcpRecords = _dataMngr!.GetNumberOfStoredDtcRecords();
+                        await CallJavaScriptEvent(eventName, new JsonResponse(numStoredGcpRecords.ToString()));
                         break;
                     }
 
@@ -790,13 +790,13 @@ namespace JalvoRix.JSCOM
                     NetworkStatus status = NetworkStatus.GetNetworkStatus();
                     await CallJavaScriptEvent("mod_on_network_connectivity_changed_event", new JsonResponse(status.ToJson()));
 
-                    Response stopMonitoringResponse = new Response
+                    Response response2 = new Response
                     {
                         result = true,
                         errorMessage = "Success",
                         data = null
                     };
-                    await CallJavaScriptEvent("vci_management_stop_update_monitoring", stopMonitoringResponse);
+                    await CallJavaScriptEvent("vci_management_stop_update_monitoring", response2);
                     break;
             }
         }

@@ -307,10 +307,10 @@ namespace JalvoRix.JSCOM
                     else
                         emissionMonitorsResponse = await VehicleInterface.RetrieveEmissionMonitorInformationThisCycleAsync();
 
-                    JsonResponse emissionMonitorsCycleJsonResponse = new JsonResponse(emissionMonitorsResponse.Item1);
-                    emissionMonitorsCycleJsonResponse.data = emissionMonitorsResponse.Item2 == null ? null : emissionMonitorsResponse.Item2.ToJson();
+                    JsonResponse emissionMonitorsJsonResponse2 = new JsonResponse(emissionMonitorsResponse.Item1);
+                    emissionMonitorsJsonResponse2.data = emissionMonitorsResponse.Item2 == null ? null : emissionMonitorsResponse.Item2.ToJson();
 
-                    await CallJavaScriptEvent("vcomm_retrieve_emission_monitors_cycle", emissionMonitorsCycleJsonResponse);
+                    await CallJavaScriptEvent("vcomm_retrieve_emission_monitors_cycle", emissionMonitorsJsonResponse2);
                     break;
 
                 case "vcomm_emission_monitors_cycle_support":
@@ -344,15 +344,15 @@ namespace JalvoRix.JSCOM
                         startActuationLogInfo.Add("name", JalvoRix.Model.VehicleInfo.SystemInformation.actuations[(int)jsonActuationInfo.index].name);
                     await startActuationLogInfo.PostCloudLogEvent();
 
-                    JsonResponse actuationStartJsonResponse = new JsonResponse(actuationResponse);
+                    JsonResponse jsonResponse2 = new JsonResponse(actuationResponse);
                     // The data is always "true". The real outcome of the actuation is carried only
                     // in the status.
-                    actuationStartJsonResponse.data = "true";
+                    jsonResponse2.data = "true";
 
-                    await CallJavaScriptEvent("vcomm_actuation_start", actuationStartJsonResponse);
+                    await CallJavaScriptEvent("vcomm_actuation_start", jsonResponse2);
                     break;
                 case "vcomm_actuation_update":
-                    JsonActuationInfo actuationUpdateInfo = JsonConvert.DeserializeObject<JsonActuationInfo>(eventObj.data);
+                    JsonActuationInfo jsonActuationInfo2 = JsonConvert.DeserializeObject<JsonActuationInfo>(eventObj.data);
                     ResponseStatus actuationUpdateResponse;
                     if (VehicleInterface == null)
                     {
@@ -360,7 +360,7 @@ namespace JalvoRix.JSCOM
                         actuationUpdateResponse.Message = "Vehicle Interface is null";
                     }
                     else
-                        actuationUpdateResponse = await VehicleInterface.UpdateActuationAsync(actuationUpdateInfo.index, actuationUpdateInfo.value);
+                        actuationUpdateResponse = await VehicleInterface.UpdateActuationAsync(jsonActuationInfo2.index, jsonActuationInfo2.value);
 
                     await CallJavaScriptEvent("vcomm_actuation_update", new JsonResponse(actuationUpdateResponse));
                     break;
@@ -410,35 +410,35 @@ namespace JalvoRix.JSCOM
                     await CallJavaScriptEvent("vcomm_stop_all_actuations_and_sensors", new JsonResponse(stopAllActuationsResponseStatus));
                     break;
                 case "vcomm_system_test_activate":
-                    ResponseStatus activateSystemTestStatus;
+                    ResponseStatus respStatus2;
                     if (VehicleInterface == null)
                     {
-                        activateSystemTestStatus = new ResponseStatus(ResponseStatusCode.ExecutionFailed);
-                        activateSystemTestStatus.Message = "Vehicle Interface is null";
+                        respStatus2 = new ResponseStatus(ResponseStatusCode.ExecutionFailed);
+                        respStatus2.Message = "Vehicle Interface is null";
                     }
                     else
-                        activateSystemTestStatus = await VehicleInterface.ActivateSystemTestAsync(eventObj.data);
+                        respStatus2 = await VehicleInterface.ActivateSystemTestAsync(eventObj.data);
 
                     // log event activate system test
-                    await new JalvoRix.Model.CloudEventLogInfo("activate_system_test", activateSystemTestStatus.Result)
-                        .Add("error_message", activateSystemTestStatus.Message)
+                    await new JalvoRix.Model.CloudEventLogInfo("activate_system_test", respStatus2.Result)
+                        .Add("error_message", respStatus2.Message)
                         .Add("system", JalvoRix.Model.VehicleInfo.SystemName)
                         .Add("name", JalvoRix.Model.VehicleInfo.SystemInformation != null ? JalvoRix.Model.VehicleInfo.SystemInformation.system_tests[int.Parse(eventObj.data)].name : string.Empty)
                         .PostCloudLogEvent();
 
-                    await CallJavaScriptEvent("vcomm_system_test_activate", new JsonResponse(activateSystemTestStatus));
+                    await CallJavaScriptEvent("vcomm_system_test_activate", new JsonResponse(respStatus2));
                     break;
                 case "vcomm_system_test_deactivate":
-                    ResponseStatus deactivateSystemTestStatus;
+                    ResponseStatus respStatus3;
                     if (VehicleInterface == null)
                     {
-                        deactivateSystemTestStatus = new ResponseStatus(ResponseStatusCode.ExecutionFailed);
-                        deactivateSystemTestStatus.Message = "Vehicle Interface is null";
+                        respStatus3 = new ResponseStatus(ResponseStatusCode.ExecutionFailed);
+                        respStatus3.Message = "Vehicle Interface is null";
                     }
                     else
-                        deactivateSystemTestStatus = await VehicleInterface.DeactivateSystemTestAsync();
+                        respStatus3 = await VehicleInterface.DeactivateSystemTestAsync();
 
-                    await CallJavaScriptEvent("vcomm_system_test_deactivate", new JsonResponse(deactivateSystemTestStatus));
+                    await CallJavaScriptEvent("vcomm_system_test_deactivate", new JsonResponse(respStatus3));
                     break;
                 case "vcomm_system_test_user_input":
 

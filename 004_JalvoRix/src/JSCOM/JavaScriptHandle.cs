@@ -227,10 +227,10 @@ namespace JalvoRix.JSCOM
                 // posting, so a second request returns null.
                 case "conn_post_app_link_uri":
                     {
-                        string? appLinkUri = App.AppLinkUri;
+                        string? s = App.AppLinkUri;
                         App.AppLinkUri = null;
 
-                        await CallJavaScriptEvent("conn_post_app_link_uri", new JsonResponse(appLinkUri));
+                        await CallJavaScriptEvent("conn_post_app_link_uri", new JsonResponse(s));
                     }
                     break;
 
