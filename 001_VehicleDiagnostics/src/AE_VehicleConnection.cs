@@ -1523,10 +1523,10 @@ namespace VehicleDiagnostics
                     _scheduledParamIdList.Add(sensorIndex);
                 }
             }
-            AE_Services.AE_Service activateSensorService = new AE_Services.AE_Service(new ActivateSensorCommand(paramIds),
+            AE_Services.AE_Service getBatteryVoltageService = new AE_Services.AE_Service(new ActivateSensorCommand(paramIds),
                                         aeInterface, logger, ServiceType.SEND_RECEIVE);
 
-            var result = await activateSensorService.ExecuteServiceAsync();
+            var result = await getBatteryVoltageService.ExecuteServiceAsync();
             // Keep-alive starts after every activation, whatever the result. The first tick stops
             // it again if no sensor data arrives.
             StartKeepAliveTimer();
@@ -1540,10 +1540,10 @@ namespace VehicleDiagnostics
         /// <returns>Returns a ResponseStatus indicating success (0) or error (negative number)</returns>
         public async Task<ResponseStatus> DeactivateSensorsAsync(List<UInt16> paramIds)
         {
-            AE_Services.AE_Service deactivateSensorService = new AE_Services.AE_Service(new DeactivateSensorCommand(paramIds),
+            AE_Services.AE_Service getBatteryVoltageService = new AE_Services.AE_Service(new DeactivateSensorCommand(paramIds),
                                         aeInterface, logger, ServiceType.SEND_RECEIVE);
 
-            int result = await deactivateSensorService.ExecuteServiceAsync();
+            int result = await getBatteryVoltageService.ExecuteServiceAsync();
             // Ids are removed whatever the device's result. Ids that are not in the list are
             // ignored.
             foreach (UInt16 sensorIndex in paramIds)
@@ -1560,10 +1560,10 @@ namespace VehicleDiagnostics
         /// <returns>Returns a ResponseStatus indicating success (0) or error (negative number)</returns>
         public async Task<ResponseStatus> StopAllSensorsAsync()
         {
-            AE_Services.AE_Service stopAllSensorsService = new AE_Services.AE_Service(new StopAllSensorsCommand(),
+            AE_Services.AE_Service getBatteryVoltageService = new AE_Services.AE_Service(new StopAllSensorsCommand(),
                                         aeInterface, logger, ServiceType.SEND_RECEIVE);
 
-            var result = await stopAllSensorsService.ExecuteServiceAsync();
+            var result = await getBatteryVoltageService.ExecuteServiceAsync();
             // The list is cleared whatever the device's result.
             _scheduledParamIdList.Clear(); // clear the scheduled sensor list
 
@@ -1576,13 +1576,13 @@ namespace VehicleDiagnostics
         /// <returns>Returns a ResponseStatus indicating success (0) or error (negative number)</returns>
         public async Task<ResponseStatus> PauseSensorsAsync()
         {
-            AE_Services.AE_Service pauseSensorsService = new AE_Services.AE_Service(new PauseSensorsCommand(),
+            AE_Services.AE_Service getBatteryVoltageService = new AE_Services.AE_Service(new PauseSensorsCommand(),
                                         aeInterface, logger, ServiceType.SEND_RECEIVE);
             // The pause-response handler resumes sensors. It is detached while this pause is sent,
             // so the reply to our own pause does not resume the sensors straight away. It is added
             // back afterwards, so pauses the device starts on its own are still resumed.
             aeInterface.OnPauseSensorsResp -= OnPauseSensorsReceived; // remove listener for resume sensors
-            int result = await pauseSensorsService.ExecuteServiceAsync();
+            int result = await getBatteryVoltageService.ExecuteServiceAsync();
             aeInterface.OnPauseSensorsResp += OnPauseSensorsReceived; // re-add listener for resume sensors
 
             return new ResponseStatus(result);
@@ -1594,10 +1594,10 @@ namespace VehicleDiagnostics
         /// <returns>Returns a ResponseStatus indicating success (0) or error (negative number)</returns>
         public async Task<ResponseStatus> ResumeSensorsAsync()
         {
-            AE_Services.AE_Service resumeSensorsService = new AE_Services.AE_Service(new ResumeSensorsCommand(),
+            AE_Services.AE_Service getBatteryVoltageService = new AE_Services.AE_Service(new ResumeSensorsCommand(),
                                         aeInterface, logger, ServiceType.SEND_ONLY);
 
-            return new ResponseStatus(await resumeSensorsService.ExecuteServiceAsync());
+            return new ResponseStatus(await getBatteryVoltageService.ExecuteServiceAsync());
         }
 
         /// <summary>
@@ -1638,10 +1638,10 @@ namespace VehicleDiagnostics
             // actuation. Only StopAllActuationsAsync clears it. Deactivating a single actuation
             // leaves it set.
             _actuationsRunning = true; // used for silencing other sensor commands, it also stops the battery voltage timer from firing
-            AE_Services.AE_Service activateActuationService = new AE_Services.AE_Service(new ActivateActuationCommand(index, value),
+            AE_Services.AE_Service getBatteryVoltageService = new AE_Services.AE_Service(new ActivateActuationCommand(index, value),
                                         aeInterface, logger, ServiceType.SEND_RECEIVE);
 
-            return new ResponseStatus(await activateActuationService.ExecuteServiceAsync());
+            return new ResponseStatus(await getBatteryVoltageService.ExecuteServiceAsync());
         }
 
         /// <summary>
@@ -1652,10 +1652,10 @@ namespace VehicleDiagnostics
         /// <param name="value">The value of the bi-directional control/actuation to set</param>
         public async Task<ResponseStatus> UpdateActuationAsync(UInt16 index, string value)
         {
-            AE_Services.AE_Service updateActuationService = new AE_Services.AE_Service(new UpdateActuationCommand(index, value),
+            AE_Services.AE_Service getBatteryVoltageService = new AE_Services.AE_Service(new UpdateActuationCommand(index, value),
                                         aeInterface, logger, ServiceType.SEND_RECEIVE);
 
-            return new ResponseStatus(await updateActuationService.ExecuteServiceAsync());
+            return new ResponseStatus(await getBatteryVoltageService.ExecuteServiceAsync());
         }
 
         /// <summary>
@@ -1664,10 +1664,10 @@ namespace VehicleDiagnostics
         /// <param name="index">The parameter ID of the active actuation</param>
         public async Task<ResponseStatus> DeactivateActuationAsync(UInt16 index)
         {
-            AE_Services.AE_Service deactivateActuationService = new AE_Services.AE_Service(new DeactivateActuationCommand(index),
+            AE_Services.AE_Service getBatteryVoltageService = new AE_Services.AE_Service(new DeactivateActuationCommand(index),
                                         aeInterface, logger, ServiceType.SEND_RECEIVE);
 
-            return new ResponseStatus(await deactivateActuationService.ExecuteServiceAsync());
+            return new ResponseStatus(await getBatteryVoltageService.ExecuteServiceAsync());
         }
 
         /// <summary>
@@ -1675,10 +1675,10 @@ namespace VehicleDiagnostics
         /// </summary>
         public async Task<ResponseStatus> StopAllActuationsAsync()
         {
-            AE_Services.AE_Service stopAllActuationsService = new AE_Services.AE_Service(new StopAllActuationsCommand(),
+            AE_Services.AE_Service getBatteryVoltageService = new AE_Services.AE_Service(new StopAllActuationsCommand(),
                                         aeInterface, logger, ServiceType.SEND_RECEIVE);
 
-            var result = await stopAllActuationsService.ExecuteServiceAsync();
+            var result = await getBatteryVoltageService.ExecuteServiceAsync();
             // Cleared whatever the result of the stop command, so battery monitoring resumes even
             // if the device rejected it.
             _actuationsRunning = false;
@@ -1695,10 +1695,10 @@ namespace VehicleDiagnostics
         {
 
             logger?.Log($"Updating System Test based on user input" , LogType.VCI);
-            AE_Services.AE_Service systemTestUserInputService = new AE_Services.AE_Service(systemTestUserInputCommand,
+            AE_Services.AE_Service getBatteryVoltageService = new AE_Services.AE_Service(systemTestUserInputCommand,
                                         aeInterface, logger, ServiceType.SEND_ONLY);
 
-            return new ResponseStatus(await systemTestUserInputService.ExecuteServiceAsync());
+            return new ResponseStatus(await getBatteryVoltageService.ExecuteServiceAsync());
         }
 
         /// <summary>
@@ -1711,10 +1711,10 @@ namespace VehicleDiagnostics
 
             SystemTestSelectionCommand setCommand = new SystemTestSelectionCommand(selectedComboboxIndex);
             logger?.Log("User combobox selection index: " + selectedComboboxIndex, LogType.VCI);
-            AE_Services.AE_Service systemTestSelectionService = new AE_Services.AE_Service(setCommand,
+            AE_Services.AE_Service getBatteryVoltageService = new AE_Services.AE_Service(setCommand,
                                         aeInterface, logger, ServiceType.SEND_ONLY);
 
-            return new ResponseStatus(await systemTestSelectionService.ExecuteServiceAsync());
+            return new ResponseStatus(await getBatteryVoltageService.ExecuteServiceAsync());
         }
 
         /// <summary>
@@ -1757,10 +1757,10 @@ namespace VehicleDiagnostics
         public async Task<ResponseStatus> DeactivateSystemTestAsync()
         {
             logger?.Log("Deactivating running system test", LogType.VCI);
-            AE_Services.AE_Service deactivateSystemTestService = new AE_Services.AE_Service(new DeactivateSystemTestCommand(),
+            AE_Services.AE_Service getBatteryVoltageService = new AE_Services.AE_Service(new DeactivateSystemTestCommand(),
                                         aeInterface, logger, ServiceType.SEND_RECEIVE);
 
-            int result = await deactivateSystemTestService.ExecuteServiceAsync();
+            int result = await getBatteryVoltageService.ExecuteServiceAsync();
 
             return new ResponseStatus(result)
             {
