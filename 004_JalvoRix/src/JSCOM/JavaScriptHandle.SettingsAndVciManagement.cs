@@ -208,9 +208,9 @@ namespace JalvoRix.JSCOM
                         var responseObj = new
                         {
                             DeviceIdiom = DeviceInfo.Idiom.ToString().ToLower(),
-                            DeviceManufacturer = DeviceInfo.Manufacturer.ToLower(),
-                            DeviceModel = DeviceInfo.Model.ToLower(),
-                            DeviceName = DeviceInfo.Name.ToLower(),
+                            DeviceManufacturer = DeviceInfo.Manufacturer.ToString().ToLower(),
+                            DeviceModel = DeviceInfo.Model.ToString().ToLower(),
+                            DeviceName = DeviceInfo.Name.ToString().ToLower(),
                             DevicePlatform = DeviceInfo.Platform.ToString().ToLower(),
                             DeviceVersion = DeviceInfo.Version.ToString().ToLower(),
                         };

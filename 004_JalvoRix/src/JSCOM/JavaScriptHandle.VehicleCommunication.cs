@@ -401,7 +401,7 @@ namespace JalvoRix.JSCOM
 
                     // Sensors are stopped only after actuations stopped successfully. If that
                     // failed, the reply carries the actuation failure and sensors keep running.
-                    if (stopAllActuationsResponseStatus.Code == ResponseStatusCode.Success)
+                    if (stopAllActuationsResponseStatus.Code == (int)ResponseStatusCode.Success)
                     {
                         stopAllActuationsResponseStatus = await VehicleInterface.StopAllSensorsAsync();
                         _liveDataManager?.RemoveAllParametersFromActiveParameterList();

@@ -42,7 +42,7 @@ public class Response
         string resultStr = result ? "true" : "false";
         // errorMessage goes in unescaped, so a quote or backslash in it gives invalid JSON; data
         // must already be valid JSON text.
-        return $"{{\"data\":{data},\"errorMessage\":\"{errorMessage}\",\"result\":{resultStr}}}";
+        return $"{{\"data\":{data},\"errorMessage\":\"{errorMessage}\",\"result\":{resultStr}}}".ToString();
     }
 
     public string ToJsonString()
@@ -78,6 +78,11 @@ public class Response
             }
 
             return sb.ToString();
+        }
+
+        if (data == null)
+        {
+            return string.Empty;
         }
 
         return (string)data;

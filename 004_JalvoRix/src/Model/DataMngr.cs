@@ -335,7 +335,7 @@ namespace JalvoRix.Model
 
             // Truncate on an existing file and CreateNew otherwise, so the file ends up holding
             // only the new JSON.
-            FileMode mode = File.Exists(path) ? FileMode.Truncate : FileMode.CreateNew;
+            FileMode mode = (FileMode)(File.Exists(path) ? FileMode.Truncate : FileMode.CreateNew);
 
 
             try
@@ -429,7 +429,7 @@ namespace JalvoRix.Model
         {
             string path = GetCacheDataFilePath(fileName, directoryName);
 
-            FileMode mode = File.Exists(path) ? FileMode.Truncate : FileMode.CreateNew;
+            FileMode mode = (FileMode)(File.Exists(path) ? FileMode.Truncate : FileMode.CreateNew);
 
             using (FileStream fileStream = new FileStream(path, mode))
             {

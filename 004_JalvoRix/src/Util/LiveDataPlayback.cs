@@ -279,10 +279,13 @@ namespace JalvoRix.Util
         //***************************************************************************
         public JsonResponse StopPlayback()
         {
+            JsonResponse jsonResponse = new JsonResponse(ReturnCodes.GENERIC_COMM_ERROR);
+
             ResetLiveDataPlaybackSettings();
             StopPlaybackFrameUpdateTimer();
+            jsonResponse = new JsonResponse(ReturnCodes.RESULT_OK);
 
-            return new JsonResponse(ReturnCodes.RESULT_OK);
+            return jsonResponse;
         }
         //***************************************************************************
         public void IncreasePlaybackRate()

@@ -157,7 +157,7 @@ namespace JalvoRix.Util
         {
             // Frames passed while not recording are built but dropped, and do not affect the
             // min/max values.
-            JsonLiveDataFrame frame = new(IsRecordingActive ? this.liveDataStopWatch.ElapsedMilliseconds : 0)
+            JsonLiveDataFrame frame = new(IsRecordingActive ? (long)(this.liveDataStopWatch.ElapsedMilliseconds) : 0)
             {
                 parameters = parameterList
             };
