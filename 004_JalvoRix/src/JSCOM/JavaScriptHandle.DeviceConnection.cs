@@ -92,7 +92,7 @@ namespace JalvoRix.JSCOM
                     //update a nickname setting
                     var device2 = JsonConvert.DeserializeObject<JsonObdDevice>(eventObj.data);
                     _settings.SetDeviceNickName(device2.Address, device2.Nickname);
-                    await CallJavaScriptEvent("conn_rename_device", new JsonResponse(ReturnCodes.RESULT_OK));
+                    await CallJavaScriptEvent("conn_rename_device", new JsonResponse(0));
                     break;
                 case "conn_connect_device":
                     // Every new connection resets the quick-scan flag, so quick-scan state from an
@@ -165,7 +165,7 @@ namespace JalvoRix.JSCOM
                     {
                         // Every non-zero connection failure is reported to the page as the single
                         // code 262, so the original failure code is only seen in cloud logging.
-                        response = ResponseCodes.ERR_DEVICE_NOT_CONNECTED;
+                        response = 262;
                     }
 
                     await CallJavaScriptEvent("conn_connect_device", new JsonResponse(response));
@@ -174,7 +174,7 @@ namespace JalvoRix.JSCOM
                     // When there is no connected interface, a -1 status is returned. The
                     // units-changed event is still raised with the requested units either way.
                     var responseStatus = VehicleInterface == null ?
-                        new ResponseStatus(ResponseStatusCode.ExecutionFailed) { Message= "Vehicle Interface is null" } :
+                        new ResponseStatus(-1) { Message= "Vehicle Interface is null" } :
                         await VehicleInterface.SetParameterUnitsAsync(eventObj.data);
 
                     OnUnitsSettingUpdated?.Invoke(this, eventObj.data);
@@ -183,7 +183,7 @@ namespace JalvoRix.JSCOM
                 case "conn_update_active_parameter_units":
                     var sensorUnits = JsonConvert.DeserializeObject<UpdateSensorUnits>(eventObj.data);
                     responseStatus = VehicleInterface == null ?
-                        new ResponseStatus(ResponseStatusCode.ExecutionFailed) { Message = "Vehicle Interface is null" } :
+                        new ResponseStatus(-1) { Message = "Vehicle Interface is null" } :
                         await VehicleInterface.ChangeActiveSensorsUnitsAsync(sensorUnits);
 
                     await CallJavaScriptEvent("conn_update_active_parameter_units", new JsonResponse(responseStatus));
@@ -203,13 +203,13 @@ namespace JalvoRix.JSCOM
                    // Clears the VCI version that is attached to cloud events, so events sent after
                    // disconnecting carry no adapter version.
                    CloudEventLogInfo.VciVersion = String.Empty;
-                   await CallJavaScriptEvent("conn_disconnect_device", new JsonResponse(ReturnCodes.RESULT_OK));
+                   await CallJavaScriptEvent("conn_disconnect_device", new JsonResponse(0));
                     break;
                 case "conn_device_init":
                     // With no interface, the result is a -1 status and null data, so the serial
                     // number is logged only when the code is 0.
                     var jsonResponse = VehicleInterface == null ?
-                        (new ResponseStatus(ResponseStatusCode.ExecutionFailed), null) :
+                        (new ResponseStatus(-1), null) :
                         await VehicleInterface.InitDiagnosticInterfaceAsync();
 
                     var initJsonResponse = new JsonResponse(jsonResponse.Item1);
@@ -221,7 +221,7 @@ namespace JalvoRix.JSCOM
                     // A fresh vci_info event is started on every init. It is finished and posted
                     // later, by conn_get_settings, once version details are known.
                     _vciInfoEvent = new CloudEventLogInfo("vci_info");
-                    if(jsonResponse.Item1.Code == ResponseStatusCode.Success)
+                    if(jsonResponse.Item1.Code == 0)
                     {
                         // Item2 is dereferenced without a null check. A Code of 0 is taken to mean
                         // the adapter info is present.
@@ -236,7 +236,7 @@ namespace JalvoRix.JSCOM
                     break;
                 case "conn_authorize_device":
                     responseStatus = VehicleInterface == null ?
-                        new ResponseStatus(ResponseStatusCode.ExecutionFailed) { Message = "Vehicle Interface is null" } :
+                        new ResponseStatus(-1) { Message = "Vehicle Interface is null" } :
                         await VehicleInterface.AuthorizeDeviceAsync(eventObj.data);
                     
                     
@@ -250,7 +250,7 @@ namespace JalvoRix.JSCOM
                     string uod = eventObj.data == null || eventObj.data == string.Empty ? "<DEAUTHORIZATION_PAYLOAD>" : eventObj.data;
                     
                     responseStatus = VehicleInterface == null ?
-                        new ResponseStatus(ResponseStatusCode.ExecutionFailed) { Message = "Vehicle Interface is null" } :
+                        new ResponseStatus(-1) { Message = "Vehicle Interface is null" } :
                         await VehicleInterface.DeauthorizeDeviceAsync(uod);
                     
                     await CallJavaScriptEvent("conn_deauthorize_device", new JsonResponse(responseStatus));
@@ -260,7 +260,7 @@ namespace JalvoRix.JSCOM
                     string deviceSettingsJson = String.Empty;
 
                     var deviceSettingsJsonResponse = VehicleInterface == null ?
-                        (new ResponseStatus(ResponseStatusCode.ExecutionFailed), null) :
+                        (new ResponseStatus(-1), null) :
                         await VehicleInterface.GetDeviceSettingsAsync();
 
                     
@@ -393,7 +393,7 @@ namespace JalvoRix.JSCOM
                     if(EnhancedVehicleConnection != null)
                     {
                         var clearResponse = await EnhancedVehicleConnection.ClearVciLogFilesAsync();
-                        clearLogFilesResponse.result = clearResponse.Code == ResponseStatusCode.Success;
+                        clearLogFilesResponse.result = clearResponse.Code == 0;
                         clearLogFilesResponse.errorMessage = clearResponse.Message;
                     }
 
@@ -406,7 +406,7 @@ namespace JalvoRix.JSCOM
                     if(EnhancedVehicleConnection != null)
                     {
                         var wifiResponse = await EnhancedVehicleConnection.ChangeWiFiSettingsAsync(wifiSettings);
-                        changeWiFiSettingsResponse.result = wifiResponse.Code == ResponseStatusCode.Success;
+                        changeWiFiSettingsResponse.result = wifiResponse.Code == 0;
                         changeWiFiSettingsResponse.errorMessage = wifiResponse.Message;
                     }
 
@@ -419,7 +419,7 @@ namespace JalvoRix.JSCOM
                     if(EnhancedVehicleConnection != null)
                     {
                         var btResponse = await EnhancedVehicleConnection.ChangeBluetoothSettingsAsync(btSettings);
-                        changeBluetoothSettingsResponse.result = btResponse.Code == ResponseStatusCode.Success;
+                        changeBluetoothSettingsResponse.result = btResponse.Code == 0;
                         changeBluetoothSettingsResponse.errorMessage = btResponse.Message;
                     }
 
@@ -427,15 +427,15 @@ namespace JalvoRix.JSCOM
                     break;
                 case "conn_start_battery_voltage_monitoring":
                     VehicleInterface?.StartBatteryVoltageMonitoring();
-                    await CallJavaScriptEvent("conn_start_battery_voltage_monitoring", new JsonResponse(ReturnCodes.RESULT_OK));
+                    await CallJavaScriptEvent("conn_start_battery_voltage_monitoring", new JsonResponse(0));
                     break;
                 case "conn_stop_battery_voltage_monitoring":
                     VehicleInterface?.StopBatteryVoltageMonitoring();
-                    await CallJavaScriptEvent("conn_stop_battery_voltage_monitoring", new JsonResponse(ReturnCodes.RESULT_OK));
+                    await CallJavaScriptEvent("conn_stop_battery_voltage_monitoring", new JsonResponse(0));
                     break;
                 case "conn_get_battery_voltage":
                     var voltageResponse = VehicleInterface == null ?
-                        (new ResponseStatus(ResponseStatusCode.ExecutionFailed), null) :
+                        (new ResponseStatus(-1), null) :
                         await VehicleInterface.GetBatteryVoltageAsync();
                  
                         // A missing interface gives a -1 status with null voltage data.
@@ -448,11 +448,11 @@ namespace JalvoRix.JSCOM
                     
                     // A -1 result tells the page that no interface was available to receive the
                     // answer.
-                    var questionResponse = new JsonResponse(ReturnCodes.GENERIC_COMM_ERROR);
+                    var questionResponse = new JsonResponse(-1);
                     if(VehicleInterface!= null)
                     {
                         VehicleInterface.SendQuestionResponse(response1);
-                        questionResponse = new JsonResponse(ReturnCodes.RESULT_OK);
+                        questionResponse = new JsonResponse(0);
                     }
 
 

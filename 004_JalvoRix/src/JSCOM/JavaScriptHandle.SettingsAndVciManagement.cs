@@ -32,7 +32,7 @@ namespace JalvoRix.JSCOM
                         // 0, so a malformed payload surfaces only as an exception from the store
                         // call.
                         await _userSettings!.SetAccountInformationJsonAsync(eventObj.data);
-                        JsonResponse response = new JsonResponse(ReturnCodes.RESULT_OK);
+                        JsonResponse response = new JsonResponse(0);
                         await CallJavaScriptEvent(eventName, response);
                         break;
                     }
@@ -61,7 +61,7 @@ namespace JalvoRix.JSCOM
                         // successful set.
                         await _userSettings!.SetAccountInformationJsonAsync(null);
 
-                        JsonResponse response = new JsonResponse(ReturnCodes.RESULT_OK);
+                        JsonResponse response = new JsonResponse(0);
                         await CallJavaScriptEvent(eventName, response);
                         break;
                     }
@@ -82,7 +82,7 @@ namespace JalvoRix.JSCOM
                         // field the page omits takes its deserialized default.
                         _diagSettings!.DiagnosticSettings = jsonData;
 
-                        JsonResponse response = new JsonResponse(ReturnCodes.RESULT_OK);
+                        JsonResponse response = new JsonResponse(0);
                         await CallJavaScriptEvent(eventName, response);
                         break;
                     }
@@ -130,7 +130,7 @@ namespace JalvoRix.JSCOM
                         // kept.
                         _diagSettings.DiagnosticSettings = diagSettings;
 
-                        JsonResponse response = new JsonResponse(ReturnCodes.RESULT_OK);
+                        JsonResponse response = new JsonResponse(0);
                         await CallJavaScriptEvent(eventName, response);
                         break;
                     }
@@ -139,7 +139,7 @@ namespace JalvoRix.JSCOM
                     {
                         await _userSettings!.SetPreviousVehiclesListJsonAsync(eventObj.data);
 
-                        JsonResponse response = new JsonResponse(ReturnCodes.RESULT_OK);
+                        JsonResponse response = new JsonResponse(0);
                         await CallJavaScriptEvent(eventName, response);
                         break;
                     }
@@ -182,7 +182,7 @@ namespace JalvoRix.JSCOM
                             await eventLog.PostCloudLogEvent();
                         }
 
-                        JsonResponse response = new JsonResponse(ReturnCodes.RESULT_OK);
+                        JsonResponse response = new JsonResponse(0);
                         await CallJavaScriptEvent(eventName, response);
                         break;
                     }
@@ -196,7 +196,7 @@ namespace JalvoRix.JSCOM
                             shell.ToggleFlyoutBehavior();
                         }
 
-                        JsonResponse response = new JsonResponse(ReturnCodes.RESULT_OK);
+                        JsonResponse response = new JsonResponse(0);
                         await CallJavaScriptEvent(eventName, response).ConfigureAwait(false);
                         break;
                     }
@@ -387,35 +387,35 @@ namespace JalvoRix.JSCOM
                 case "mod_lock_device_orientation":
                     {
                         _deviceOrientationService!.LockDeviceOrientation();
-                        await CallJavaScriptEvent(eventName, new JsonResponse(ReturnCodes.RESULT_OK));
+                        await CallJavaScriptEvent(eventName, new JsonResponse(0));
                         break;
                     }
 
                 case "mod_unlock_device_orientation":
                     {
                         _deviceOrientationService!.UnlockDeviceOrientation();
-                        await CallJavaScriptEvent(eventName, new JsonResponse(ReturnCodes.RESULT_OK));
+                        await CallJavaScriptEvent(eventName, new JsonResponse(0));
                         break;
                     }
 
                 case "mod_set_device_orientation_landscape":
                     {
                         _deviceOrientationService!.SetDeviceOrientationLandscape();
-                        await CallJavaScriptEvent(eventName, new JsonResponse(ReturnCodes.RESULT_OK));
+                        await CallJavaScriptEvent(eventName, new JsonResponse(0));
                         break;
                     }
 
                 case "mod_set_device_orientation_portrait":
                     {
                         _deviceOrientationService!.SetDeviceOrientationPortrait();
-                        await CallJavaScriptEvent(eventName, new JsonResponse(ReturnCodes.RESULT_OK));
+                        await CallJavaScriptEvent(eventName, new JsonResponse(0));
                         break;
                     }
 
                 case "mod_reset_device_orientation":
                     {
                         _deviceOrientationService!.ResetDeviceOrientation();
-                        await CallJavaScriptEvent(eventName, new JsonResponse(ReturnCodes.RESULT_OK));
+                        await CallJavaScriptEvent(eventName, new JsonResponse(0));
                         break;
                     }
 
@@ -425,7 +425,7 @@ namespace JalvoRix.JSCOM
                         // data or the save failed or was cancelled. Save results are shown to the
                         // user as native alerts.
                         await HandleCsvFileDownloadEvent(eventObj);
-                        await CallJavaScriptEvent("mod_file_download", new JsonResponse(ReturnCodes.RESULT_OK));
+                        await CallJavaScriptEvent("mod_file_download", new JsonResponse(0));
                         break;
                     }
 
@@ -440,7 +440,7 @@ namespace JalvoRix.JSCOM
                             {
                                 await ShowNativeToast(toastMessage.Title, toastMessage.Message, toastMessage.Severity, toastMessage.Duration);
                             }
-                            await CallJavaScriptEvent("mod_show_toast_message", new JsonResponse(ReturnCodes.RESULT_OK));
+                            await CallJavaScriptEvent("mod_show_toast_message", new JsonResponse(0));
                         }
                         catch (Exception ex)
                         {
@@ -843,7 +843,7 @@ namespace JalvoRix.JSCOM
                 // follows sees a cleared state.
                 VehicleInfo.InitVehicleInfo();
 
-                await CallJavaScriptCallbackEvent("conn_lost_event", new JsonResponse(ReturnCodes.RESULT_OK)
+                await CallJavaScriptCallbackEvent("conn_lost_event", new JsonResponse(0)
                 {
                     data = errorMessage
                 });
@@ -856,7 +856,7 @@ namespace JalvoRix.JSCOM
             // example "45" becomes "45%".
             updateString = updateString + '%';
             _logger?.LogInformation("System Connect Update: " + updateString);
-            await CallJavaScriptCallbackEvent("vcomm_connect_to_system_progress_event", new JsonResponse(ReturnCodes.RESULT_OK)
+            await CallJavaScriptCallbackEvent("vcomm_connect_to_system_progress_event", new JsonResponse(0)
             {
                 data = updateString
             });
@@ -864,7 +864,7 @@ namespace JalvoRix.JSCOM
 
         private async void VehicleConnection_OnDtcUpdateReceived(VehicleDiagnostics.JsonDtcProgressUpdate dtcProgressUpdate)
         {
-            await CallJavaScriptCallbackEvent("vcomm_dtc_progress_event", new JsonResponse(ReturnCodes.RESULT_OK)
+            await CallJavaScriptCallbackEvent("vcomm_dtc_progress_event", new JsonResponse(0)
             {
                 data = dtcProgressUpdate.ToJson()
             });
@@ -872,7 +872,7 @@ namespace JalvoRix.JSCOM
 
         private async void VehicleConnection_OnBatteryVoltageUpdated(string voltage)
         {
-            await CallJavaScriptCallbackEvent("conn_battery_voltage_event", new JsonResponse(ReturnCodes.RESULT_OK)
+            await CallJavaScriptCallbackEvent("conn_battery_voltage_event", new JsonResponse(0)
             {
                 data = voltage
             });
@@ -881,7 +881,7 @@ namespace JalvoRix.JSCOM
         private async void VehicleConnection_OnMessageEventReceived(VehicleDiagnostics.BelroVio.MessageResponse messageResponse)
         {
             _logger?.LogInformation("OnMessageBox Event received: " + messageResponse.ToJson());
-            await CallJavaScriptCallbackEvent("vcomm_message_box_event", new JsonResponse(ReturnCodes.RESULT_OK)
+            await CallJavaScriptCallbackEvent("vcomm_message_box_event", new JsonResponse(0)
             {
                 data = messageResponse.ToJson()
             });
@@ -892,7 +892,7 @@ namespace JalvoRix.JSCOM
             var messageString = pleaseWaitMessage.ToJson();
             await CallJavaScriptCallbackEvent(
                 "vcomm_please_wait_event",
-                new JsonResponse(ReturnCodes.RESULT_OK)
+                new JsonResponse(0)
                 {
                     data = messageString
                 });
@@ -905,7 +905,7 @@ namespace JalvoRix.JSCOM
 
         private async void VehicleConnection_OnDisableActuationReceived(string index)
         {
-            await CallJavaScriptCallbackEvent("vcomm_disable_actuation_event", new JsonResponse(ReturnCodes.RESULT_OK)
+            await CallJavaScriptCallbackEvent("vcomm_disable_actuation_event", new JsonResponse(0)
             {
                 data = index
             });
@@ -917,7 +917,7 @@ namespace JalvoRix.JSCOM
             this.OnUpdateSensorsReceived?.Invoke(this, jsonUpdatedSensorInfo);
 
             // Pass the data to the WebView and command to Table the data.
-            await CallJavaScriptCallbackEvent("vcomm_update_sensor_infomation", new JsonResponse(ReturnCodes.RESULT_OK)
+            await CallJavaScriptCallbackEvent("vcomm_update_sensor_infomation", new JsonResponse(0)
             {
                 data = JsonConvert.SerializeObject(jsonUpdatedSensorInfo)
             });
@@ -930,7 +930,7 @@ namespace JalvoRix.JSCOM
         private async void VehicleConnection_OnUpdateSystemTestReceived(string _command, string _message, string _xtraInfo)
         {
             // Create the JsonResponse and assign values to the JsonSystemTestUpdate
-            JsonResponse response = new JsonResponse(ReturnCodes.RESULT_OK)
+            JsonResponse response = new JsonResponse(0)
             {
                 data = JsonConvert.SerializeObject(new JsonSystemTestUpdate
                 {
@@ -946,13 +946,13 @@ namespace JalvoRix.JSCOM
 
         public async void VehicleConnection_OnUpdateSetupSystemTestGraphingReceived(string setupSystemTestGraphingResp)
         {
-            JsonResponse response = new JsonResponse(ReturnCodes.RESULT_OK) { data = setupSystemTestGraphingResp };
+            JsonResponse response = new JsonResponse(0) { data = setupSystemTestGraphingResp };
             await CallJavaScriptCallbackEvent("vcomm_system_test_system_graphing_setup", response);
         }
 
         private async void VehicleConnection_OnUpdateSystemTestComboBoxReceived(VehicleDiagnostics.BelroVio.SystemTestComboBox systemTestComboBoxSetup)
         {
-            var jsonObj = new JsonResponse(ReturnCodes.RESULT_OK) { data = systemTestComboBoxSetup.ToJson() };
+            var jsonObj = new JsonResponse(0) { data = systemTestComboBoxSetup.ToJson() };
             await CallJavaScriptCallbackEvent("vcomm_system_test_combobox_setup", jsonObj);
         }
 
@@ -972,7 +972,7 @@ namespace JalvoRix.JSCOM
 
         private async void VciManager_OnVciUpdateStepInfo(object sender, VciUpdateStepInfo vciUpdateStepInfo)
         {
-            JsonResponse response = new JsonResponse(ReturnCodes.RESULT_OK)
+            JsonResponse response = new JsonResponse(0)
             {
                 data = vciUpdateStepInfo.ToJson()
             };
@@ -981,7 +981,7 @@ namespace JalvoRix.JSCOM
 
         private async void VciManager_OnVciUpdateError(object sender, VciUpdateErrorInfo vciUpdateErrorInfo)
         {
-            JsonResponse response = new JsonResponse(ReturnCodes.RESULT_OK)
+            JsonResponse response = new JsonResponse(0)
             {
                 data = vciUpdateErrorInfo.ToJson()
             };
@@ -990,7 +990,7 @@ namespace JalvoRix.JSCOM
 
         private async void VciManager_OnVciUpdateInfo(object sender, VciUpdateInfoEvent vciUpdateInfo)
         {
-            JsonResponse response = new JsonResponse(ReturnCodes.RESULT_OK)
+            JsonResponse response = new JsonResponse(0)
             {
                 data = vciUpdateInfo.ToJson()
             };

@@ -136,7 +136,7 @@ namespace JalvoRix.JSCOM
                     // A record is started only when the read succeeded (Code 0) and saving is
                     // enabled. It stays pending until the next vcomm_read_mil_information request,
                     // which finishes and posts it.
-                    if(readTroubleCodeResponse.Item1.Code == ResponseStatusCode.Success && _saveDtcScanRecords)
+                    if(readTroubleCodeResponse.Item1.Code == 0 && _saveDtcScanRecords)
                     {
                         _jsonCurrentScanData = new JsonTroubleCodeScanRecord(readTroubleCodeResponse.Item2, JalvoRix.Model.VehicleInfo.VIN);
                         // The record's scan type is either the connected system's name or "Vehicle
@@ -201,7 +201,7 @@ namespace JalvoRix.JSCOM
                     else
                         clearCodesResponse = await VehicleInterface.ClearTroubleCodesAsync(clearDtcscanRange);
 
-                    if(clearCodesResponse.Code == ResponseStatusCode.Success && _saveDtcScanRecords)
+                    if(clearCodesResponse.Code == 0 && _saveDtcScanRecords)
                     {
 
                         // Scan has been processed so send it to js so it can maybe save it.

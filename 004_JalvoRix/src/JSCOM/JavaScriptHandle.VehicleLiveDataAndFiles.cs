@@ -393,7 +393,7 @@ namespace JalvoRix.JSCOM
                 case "mod_stop_live_data_recording":
                     {
                         _liveDataManager?.StopLiveDataRecording();
-                        await CallJavaScriptEvent("mod_stop_live_data_recording", new JsonResponse(ReturnCodes.RESULT_OK));
+                        await CallJavaScriptEvent("mod_stop_live_data_recording", new JsonResponse(0));
 
                         break;
                     }
@@ -419,7 +419,7 @@ namespace JalvoRix.JSCOM
                         List<LiveDataRecordingHeader>? recordingInfo = _liveDataManager?.LiveDataRecordingInfoList;
                         // The header list is serialized into data whether it holds entries or is
                         // null.
-                        JsonResponse response = new JsonResponse(ReturnCodes.RESULT_OK) { data = recordingInfo.ToJson() };
+                        JsonResponse response = new JsonResponse(0) { data = recordingInfo.ToJson() };
 
                         await CallJavaScriptEvent("mod_retrieve_live_data_recording_info", response);
 
@@ -462,7 +462,7 @@ namespace JalvoRix.JSCOM
                 case "mod_pause_live_data_recording_playback":
                     {
                         _liveDataManager?.PauseLiveDataRecordingPlayback();
-                        await CallJavaScriptEvent("mod_pause_live_data_recording_playback", new JsonResponse(ReturnCodes.RESULT_OK));
+                        await CallJavaScriptEvent("mod_pause_live_data_recording_playback", new JsonResponse(0));
 
                         break;
                     }
@@ -470,7 +470,7 @@ namespace JalvoRix.JSCOM
                 case "mod_resume_live_data_recording_playback":
                     {
                         _liveDataManager?.ResumeLiveDataRecordingPlayback();
-                        await CallJavaScriptEvent("mod_resume_live_data_recording_playback", new JsonResponse(ReturnCodes.RESULT_OK));
+                        await CallJavaScriptEvent("mod_resume_live_data_recording_playback", new JsonResponse(0));
 
                         break;
                     }
@@ -478,7 +478,7 @@ namespace JalvoRix.JSCOM
                 case "mod_skip_to_next_live_data_recording_mark":
                     {
                         _liveDataManager?.SkipToNextLiveDataRecordingMark();
-                        await CallJavaScriptEvent("mod_skip_to_next_live_data_recording_mark", new JsonResponse(ReturnCodes.RESULT_OK));
+                        await CallJavaScriptEvent("mod_skip_to_next_live_data_recording_mark", new JsonResponse(0));
 
                         break;
                     }
@@ -486,7 +486,7 @@ namespace JalvoRix.JSCOM
                 case "mod_set_live_data_recording_playback_direction":
                     {
                         _liveDataManager?.SetLiveDataRecordingPlaybackDirection(eventObj.data);
-                        await CallJavaScriptEvent("mod_set_live_data_recording_playback_direction", new JsonResponse(ReturnCodes.RESULT_OK));
+                        await CallJavaScriptEvent("mod_set_live_data_recording_playback_direction", new JsonResponse(0));
 
                         break;
                     }
@@ -494,7 +494,7 @@ namespace JalvoRix.JSCOM
                 case "mod_post_next_live_data_recording_frame":
                     {
                         _liveDataManager?.PostNextLiveDataRecordingFrame();
-                        await CallJavaScriptEvent("mod_post_next_live_data_recording_frame", new JsonResponse(ReturnCodes.RESULT_OK));
+                        await CallJavaScriptEvent("mod_post_next_live_data_recording_frame", new JsonResponse(0));
 
                         break;
                     }
@@ -502,7 +502,7 @@ namespace JalvoRix.JSCOM
                 case "mod_increase_live_data_recording_playback_rate":
                     {
                         _liveDataManager?.IncreaseLiveDataRecordingPlaybackRate();
-                        await CallJavaScriptEvent("mod_increase_live_data_recording_playback_rate", new JsonResponse(ReturnCodes.RESULT_OK));
+                        await CallJavaScriptEvent("mod_increase_live_data_recording_playback_rate", new JsonResponse(0));
 
                         break;
                     }
@@ -510,7 +510,7 @@ namespace JalvoRix.JSCOM
                 case "mod_decrease_live_data_recording_playback_rate":
                     {
                         _liveDataManager?.DecreaseLiveDataRecordingPlaybackRate();
-                        await CallJavaScriptEvent("mod_decrease_live_data_recording_playback_rate", new JsonResponse(ReturnCodes.RESULT_OK));
+                        await CallJavaScriptEvent("mod_decrease_live_data_recording_playback_rate", new JsonResponse(0));
 
                         break;
                     }

@@ -5,7 +5,6 @@ using JalvoRix.Model;
 using Newtonsoft.Json;
 using VehicleDiagnostics;
 using VehicleDiagnostics.BelroVio;
-using VehicleDiagnostics.Defines;
 using static VehicleDiagnostics.BelroVio.AE_Client;
 
 namespace JalvoRix.Util
@@ -197,7 +196,7 @@ namespace JalvoRix.Util
 
 		public JsonResponse AddParameterToActiveParameterList(ushort paramId)
         {
-			JsonResponse retVal = new JsonResponse(ResponseCodes.RESOURCE_NOT_AVAILABLE);
+			JsonResponse retVal = new JsonResponse(264);
 
             // The set can't change while recording, because the recording's sensor definitions
             // were fixed when it started. TryAdd fails for an id that is already active, so

@@ -203,7 +203,7 @@ namespace JalvoRix.Util
         //***************************************************************************
         private async Task<JsonResponse> ReadLiveDataRecordingFramesFromLocalStorage()
         {
-            JsonResponse jsonResponse = new JsonResponse(ReturnCodes.GENERIC_COMM_ERROR);
+            JsonResponse jsonResponse = new JsonResponse(-1);
             string liveDataInfoString = string.Empty;
 
             await Task.Run(() =>
@@ -218,7 +218,7 @@ namespace JalvoRix.Util
                     // When no file matches, the text stays empty and deserialization yields null,
                     // so callers must check _liveDataFrames for null.
                     _liveDataFrames = JsonConvert.DeserializeObject<List<JsonLiveDataFrame>>(liveDataInfoString);
-                    jsonResponse = new JsonResponse(ReturnCodes.RESULT_OK);
+                    jsonResponse = new JsonResponse(0);
                 }
                 catch (Exception ex)
                 {
@@ -233,7 +233,7 @@ namespace JalvoRix.Util
         //***************************************************************************
         public async Task<JsonResponse> StartPlaybackAsync()
         {
-            JsonResponse jsonResponse = new JsonResponse(ReturnCodes.GENERIC_COMM_ERROR) { errorMessage = "Error starting Live Data Recording Playback" };
+            JsonResponse jsonResponse = new JsonResponse(-1) { errorMessage = "Error starting Live Data Recording Playback" };
 
             if (this.PlaybackStatus != LiveDataRecordingPlaybackStatus.Stopped)
             {
@@ -249,7 +249,7 @@ namespace JalvoRix.Util
                 // catch as a start error.
                 if (_liveDataFrames.Count > 0)
                 {
-                    jsonResponse = new JsonResponse(ReturnCodes.RESULT_OK);
+                    jsonResponse = new JsonResponse(0);
                     ResetLiveDataPlaybackSettings();
                     _playbackStartTime = DateTime.UtcNow;
                     this.PlaybackStatus = LiveDataRecordingPlaybackStatus.Active;
@@ -279,11 +279,11 @@ namespace JalvoRix.Util
         //***************************************************************************
         public JsonResponse StopPlayback()
         {
-            JsonResponse jsonResponse = new JsonResponse(ReturnCodes.GENERIC_COMM_ERROR);
+            JsonResponse jsonResponse = new JsonResponse(-1);
 
             ResetLiveDataPlaybackSettings();
             StopPlaybackFrameUpdateTimer();
-            jsonResponse = new JsonResponse(ReturnCodes.RESULT_OK);
+            jsonResponse = new JsonResponse(0);
 
             return jsonResponse;
         }

@@ -84,7 +84,7 @@ namespace JalvoRix.Util
         //***************************************************************************
         public JsonResponse StartRecording()
         {
-            JsonResponse response = new(ReturnCodes.GENERIC_COMM_ERROR);
+            JsonResponse response = new(-1);
 
             if (!this.IsRecordingActive)
             {
@@ -95,7 +95,7 @@ namespace JalvoRix.Util
                 liveDataStopWatch = new Stopwatch();
                 _recordingStartTimeUtc = DateTime.UtcNow;
                 liveDataStopWatch.Start();
-                response = new JsonResponse(ReturnCodes.RESULT_OK);
+                response = new JsonResponse(0);
             }
             else
             {
@@ -108,7 +108,7 @@ namespace JalvoRix.Util
         //***************************************************************************
         public JsonResponse StopRecording()
         {
-            JsonResponse response = new(ReturnCodes.GENERIC_COMM_ERROR);
+            JsonResponse response = new(-1);
 
             if (this.IsRecordingActive)
             {
@@ -142,7 +142,7 @@ namespace JalvoRix.Util
                     }
                 }
 
-                response = new JsonResponse(ReturnCodes.RESULT_OK);
+                response = new JsonResponse(0);
             }
             else
             {
