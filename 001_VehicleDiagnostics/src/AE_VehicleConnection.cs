@@ -800,7 +800,7 @@ namespace VehicleDiagnostics
         public async Task<ValueTuple<ResponseStatus, List<GlobalSystemTest>>> RetrieveGlobalSystemTestsAsync()
         {
             List<GlobalSystemTest> globalSystemTests = new List<GlobalSystemTest>();
-            ResponseStatus responseStatus = new ResponseStatus(ResponseCodes.ERR_FAILED);
+            ResponseStatus responseStatus = new ResponseStatus(-1);
             if (_connectedSystemInfo != null && _connectedSystemInfo.SystemName != null)
             {
                 AE_Services.AE_RetrieveGlobalSystemTestService retrieveGlobalSystemTestService =
@@ -1124,7 +1124,7 @@ namespace VehicleDiagnostics
         {
             // These methods always return code 1794 with empty monitors, without contacting the
             // device.
-            int result = ResponseCodes.SERVICE_UNSUPPORTED;
+            int result = 1794;
             return await Task.Run(() =>
             {
                 return new ValueTuple<ResponseStatus, JsonEmissionMonitors>(new ResponseStatus(result), new JsonEmissionMonitors());
@@ -1137,7 +1137,7 @@ namespace VehicleDiagnostics
         /// <returns>Returns a Tuple of ResponseStatus and the emission monitor system information for this cycle.</returns>
         public async Task<ValueTuple<ResponseStatus, JsonEmissionMonitors>> RetrieveEmissionMonitorInformationThisCycleAsync()
         {
-            int result = ResponseCodes.SERVICE_UNSUPPORTED;
+            int result = 1794;
             return await Task.Run(() =>
             {
                 return new ValueTuple<ResponseStatus, JsonEmissionMonitors>(new ResponseStatus(result), new JsonEmissionMonitors());

@@ -145,7 +145,7 @@ namespace VehicleDiagnostics.Defines
                 return _resultMessage[code];
             }
             else
-                return _resultMessage[UNKNOWN_ERROR];
+                return _resultMessage[-2];  // Unknown error
         }
 
     }

@@ -7,7 +7,7 @@ namespace VehicleDiagnostics.Defines
     {
         public int Code { get; set; }
 
-        public bool Result { get { return Code == ResponseCodes.SUCCESS; } }
+        public bool Result { get { return Code == 0; } }
         public string Message { get; set; }
 
         /// <summary>

@@ -136,7 +136,7 @@ namespace VehicleDiagnostics.DemoDevice
                 ActivateSystemTestRespWrapper(_tmpResponse);
 
             });
-            return new ResponseStatus(ResponseCodes.SUCCESS);
+            return new ResponseStatus(0);
         }
         /// <summary>
         /// Demo mode has no running test to stop. This always reports 0 and changes nothing.
