@@ -47,9 +47,9 @@ namespace VehicleDiagnostics.Services.DiagServices.Obd
                     continue;
                 }
 
-                //Detroit Diesel responds with 7E8 05 43 00 00 00 AA, which is a NoDtcFound response.
-                //SAE76 shows 05 43 00 00 00 as No DTC Response, and Checking the 'count' byte works well
-                //for other protocols as well
+                //VEHIBLE-385: Detroit Diesel responds with 7E8 05 43 00 00 00 AA, which is a NoDtcFound response.
+                //             SAE76 shows 05 43 00 00 00 as No DTC Response, and Checking the 'count' byte works well
+                //             for other protocols as well
 
                 string resprString = resp.Response;
 

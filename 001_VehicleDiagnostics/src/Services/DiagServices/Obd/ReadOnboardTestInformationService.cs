@@ -84,7 +84,7 @@ namespace VehicleDiagnostics.Services.DiagServices.Obd
             {
                 if (response.DataBytes.Length >= 10)
                 {
-                    //If multiple Mode06 responses received from ECU, need to filter out frames 
+                    //VEHIBLE-486: If multiple Mode06 responses received from ECU, need to filter out frames 
                     //with 'NumBytes' < 10 . Else, we ignore valid responses as well.
 
                     //2f 71 a2 00 9f af db a2 05 0e e1
