@@ -106,7 +106,7 @@ namespace Dynamsoft.CameraEnhancer.Maui
         public EnumCameraPosition GetCameraPosition() => (EnumCameraPosition)_enhancer.CameraPosition;
 
         public void SetZoomFactor(float zoomFactor) => _enhancer.ZoomFactor = zoomFactor;
-        public float GetZoomFactor() => _enhancer.ZoomFactor;
+        public float GetZoomFactor() => (float)_enhancer.ZoomFactor;
 
         public void SetFocus(Microsoft.Maui.Graphics.Point focusPoint, EnumFocusMode subsequentFocusMode)
         {

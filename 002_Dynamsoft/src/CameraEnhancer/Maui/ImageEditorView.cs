@@ -64,7 +64,8 @@ namespace Dynamsoft.CameraEnhancer.Maui
             var nativeItem = (Com.Dynamsoft.Dce.QuadDrawingItem)NativeInstance.SelectedDrawingItem;
             if (nativeItem != null)
             {
-                return new QuadDrawingItem(nativeItem);
+                var drawingItem = new QuadDrawingItem(nativeItem);
+                return drawingItem;
             }
             // Null when nothing is selected.
             return null;

@@ -42,8 +42,8 @@ namespace Dynamsoft.DocumentNormalizer.Maui
                     return Size.Zero;
                 }
                 return new Size(
-                    width: nativeList[0],
-                    height: nativeList[1]
+                    width: (double)nativeList[0],
+                    height: (double)nativeList[1]
                 );
             }
             set

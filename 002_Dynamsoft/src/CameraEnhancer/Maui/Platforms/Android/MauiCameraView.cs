@@ -97,13 +97,13 @@ namespace Dynamsoft.CameraEnhancer.Maui.Platforms.Android
                 Bitmap offImage = null;
                 if (onImageSource != null)
                 {
-                    onImage = await ConvertImageSourceToBitmapAsync(onImageSource);
+                    onImage = await ConvertImageSourceToBitmapAsync(onImageSource) as Bitmap;
                     
                 }
 
                 if (offSource != null)
                 {
-                    offImage = await ConvertImageSourceToBitmapAsync(offSource);
+                    offImage = await ConvertImageSourceToBitmapAsync(offSource) as Bitmap;
                 }
 
                 BitmapDrawable drawableOnImage = null;
@@ -136,7 +136,7 @@ namespace Dynamsoft.CameraEnhancer.Maui.Platforms.Android
                 Bitmap nativeImage = null;
                 if (imageSource != null)
                 {
-                    nativeImage = await ConvertImageSourceToBitmapAsync(imageSource);
+                    nativeImage = await ConvertImageSourceToBitmapAsync(imageSource) as Bitmap;
                 }
                 BitmapDrawable drawableImage = null;
                 if (nativeImage != null)
@@ -170,7 +170,7 @@ namespace Dynamsoft.CameraEnhancer.Maui.Platforms.Android
 
             if (imageSourceService == null) return null;
 
-            var result = await imageSourceService.GetPlatformImageAsync(imageSource, _mauiContext);
+            var result = await imageSourceService.GetPlatformImageAsync(imageSource as Microsoft.Maui.IImageSource, _mauiContext);
             var drawable = result?.Value as Drawable;
             if (drawable == null) return null;
 

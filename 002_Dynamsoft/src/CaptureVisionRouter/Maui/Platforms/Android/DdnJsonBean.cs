@@ -18,7 +18,8 @@ namespace Dynamsoft.CaptureVisionRouter.Maui.Platforms.Android
         {
             // Serializes the settings object itself, not this wrapper, so FromJson cannot read
             // this output back.
-            return System.Text.Json.JsonSerializer.Serialize(settings);
+            var jsonString = System.Text.Json.JsonSerializer.Serialize(settings);
+            return jsonString;
         }
 
         /// <summary>
