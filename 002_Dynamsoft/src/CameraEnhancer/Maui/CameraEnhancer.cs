@@ -121,11 +121,11 @@ namespace Dynamsoft.CameraEnhancer.Maui
 
         public void SetResolution(EnumResolution resolution)
         {
-            // The 4K value is passed to native as its native constant (5) rather than as its own enum number, so the
+            // The 4K value is passed to native as 5 rather than as its own enum number, so the
             // managed and native numbering differ here.
             if (resolution == EnumResolution.RESOLUTION_4K)
             {
-                _enhancer.SetResolution(IEnumResolution.Resolution4k);
+                _enhancer.SetResolution(5);
             }
             else
             {

@@ -17,7 +17,7 @@ namespace Dynamsoft.CameraEnhancer.Maui
             // Only items whose native media type is 2 are returned, each wrapped as a
             // QuadDrawingItem; other kinds are dropped, and a null native list gives an empty
             // list.
-            get => _nativeDrawingLayer.DrawingItems?.Where(nativeDrawingItem => nativeDrawingItem.MediaType == IEnumDrawingItemMediaType.DimtQuadrilateral)
+            get => _nativeDrawingLayer.DrawingItems?.Where(nativeDrawingItem => nativeDrawingItem.MediaType == 2)
                 .Select(nativeDrawingItem => (DrawingItem)new QuadDrawingItem((Com.Dynamsoft.Dce.QuadDrawingItem)nativeDrawingItem))
                 .ToList()  ?? [];
             // The whole native list is replaced by the given items in order; passing null throws.

@@ -111,7 +111,7 @@ namespace Dynamsoft.CaptureVisionRouter.Maui
                 {
                     // A null native result is reported as CoreException with code -10000, so
                     // callers never get a wrapper around null.
-                    throw new Dynamsoft.Core.Maui.CoreException(Com.Dynamsoft.Core.Basic_structures.IEnumErrorCode.EcUnknown, "GetSimplifiedSettings() Null Pointer error.");
+                    throw new Dynamsoft.Core.Maui.CoreException(-10000, "GetSimplifiedSettings() Null Pointer error.");
                 }
             }
             catch (Com.Dynamsoft.Cvr.CaptureVisionRouterException ex)
