@@ -74,6 +74,13 @@ public class FileJobsTests(AppFixture app)
         await OnMain(() => ((PdfViewerPageViewModel)Shell.Current.CurrentPage.BindingContext).OnClosePdfViewCommand.Execute(null));
         await Until(() => Shell.Current.Navigation.NavigationStack.Count == 2, "first viewer");
         await Back(((PdfViewerPageViewModel)viewer.BindingContext).OnClosePdfViewCommand);
+
+        Directory.CreateDirectory(path); // a folder where the report goes: it can't be written
+        app.Send("settings", "mod_create_pdf_scan_report", Scan(vehicle));
+        viewer = await Shown<PdfViewerPage>();
+        Assert.Equal("", ((PdfViewerPageViewModel)viewer.BindingContext).PdfFileInfo.Path);
+        Directory.Delete(path);
+        await Back(((PdfViewerPageViewModel)viewer.BindingContext).OnClosePdfViewCommand);
     }
 
     [Fact]

@@ -96,6 +96,7 @@ public class VehicleJobsTests(AppFixture app)
             var record = Data(await app.WaitFor("vcomm_post_dtc_scan_record_event", mark));
             Assert.Equal(("read codes", "Engine Control Module", "ON"), ((string)record["eventName"], (string)record["scanType"], (string)record["milValues"]["milStatus"]));
             await V("vcomm_read_mil_information"); // no scan pending any more: nothing more is stored
+            app.Send("settings", "mod_remove_stored_dtc_record", "2"); // no record has this id, though each one's JSON holds a 2
             Assert.Equal(stored + 1, (int)Data(await Set("mod_get_num_stored_dtc_records")));
 
             Assert.Equal((uint)record["scanId"], (uint)Data(await Set("mod_post_stored_dtc_records", answer: "vcomm_post_saved_dtc_scan_record_event"))["scanId"]);

@@ -99,6 +99,21 @@ namespace Program.Tests
             client.StopReading();
         }
 
+        [Fact]
+        public async Task NotifyUpdatesRaiseTheirOwnSystemsEvent()
+        {
+            var raised = new List<string>();
+            var client = new AE_Client(new ScriptedVci(command => command)); // each notice comes back as the command's name
+            client.OnObdIINotifyUpdate += (s, n) => raised.Add("obdii_notify_update");
+            client.OnEnhancedSystemNotifyUpdate += (s, n) => raised.Add("enhanced_system_notify_update");
+            client.StartReading();
+            foreach (var notice in new[] { "obdii_notify_update", "enhanced_system_notify_update" })
+                await new AE_Service(new AE_Command(notice, 200), client, null).ExecuteServiceAsync();
+            client.StopReading();
+
+            Assert.Equal(new[] { "obdii_notify_update", "enhanced_system_notify_update" }, raised);
+        }
+
         /// <summary>
         /// In-memory VCI link: each command line sent is answered with the line the test computes
         /// from it (null = no answer).

@@ -205,15 +205,13 @@ namespace VehicleDiagnostics.BelroVio
             }
             else if ( commandResponse.command == "obdii_notify_update" )
             {
-                // obdii_notify_update raises the enhanced-system event, and the enhanced one below
-                // raises the OBD-II event.
                 NotifyUpdate notifyUpdate = JsonConvert.DeserializeObject<NotifyUpdate>(response);
-                OnEnhancedSystemNotifyUpdate?.Invoke( this, notifyUpdate );
+                OnObdIINotifyUpdate?.Invoke( this, notifyUpdate );
             }
             else if ( commandResponse.command == "enhanced_system_notify_update" )
             {
                 NotifyUpdate notifyUpdate = JsonConvert.DeserializeObject<NotifyUpdate>(response);
-                OnObdIINotifyUpdate?.Invoke( this, notifyUpdate );
+                OnEnhancedSystemNotifyUpdate?.Invoke( this, notifyUpdate );
             }
             else if ( commandResponse.command == "freezeframe_notify_update" )
             {

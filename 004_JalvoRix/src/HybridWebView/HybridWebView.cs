@@ -189,7 +189,7 @@ public class HybridWebView : WebView
             throw new ArgumentException("The method name cannot be null or empty.", nameof(methodName));
         }
 
-        string paramString = paramValues == null ? string.Empty : string.Join(", ", paramValues);
+        string paramString = paramValues == null ? string.Empty : string.Join(", ", paramValues.Select(v => JsonSerializer.Serialize(v)));
         string scriptToEvaluate = $"{methodName}({paramString})";
         return await EvaluateJavaScriptAsync(scriptToEvaluate);
     }

@@ -116,9 +116,8 @@ namespace JalvoRix.Model
 
 
         /// <summary>
-        /// Matches on substring, so every record whose JSON contains the id's digits anywhere is
-        /// removed, e.g. id 12 also removes a record containing 112. The file is rewritten only
-        /// when something was removed.
+        /// Removes every record whose scanId equals the id. The file is rewritten only when
+        /// something was removed.
         /// </summary>
         public int RemoveDtcScanRecordByScanId(uint dtcRecordScanId)
         {
@@ -128,7 +127,7 @@ namespace JalvoRix.Model
             {
                 List<string> dtcRecordList = GetDataCacheRecords(DTC_RECORDS_FILE);
 
-                itemsRemovedCount = dtcRecordList.RemoveAll(x => x.Contains(dtcRecordScanId.ToString()));
+                itemsRemovedCount = dtcRecordList.RemoveAll(x => JsonConvert.DeserializeObject<JsonScanRecord>(x)?.scanId == dtcRecordScanId);
                 if (itemsRemovedCount > 0)
                 {
                     UpdateDataCacheRecords(dtcRecordList, DTC_RECORDS_FILE);

@@ -419,8 +419,7 @@ public class Resources
             // Create the path to the new full local directory path
             if (path != null && !path.Equals(string.Empty))
             {
-                // Failures while writing are logged only, and the full file path is still
-                // returned.
+                // A failure while writing is logged and an empty string is returned.
                 path = System.IO.Path.Combine(path, filename);
                 try
                 {
@@ -432,6 +431,7 @@ public class Resources
                 catch (Exception ex)
                 {
                     _logger?.LogError("Exception saving file" + ex.Message);
+                    return string.Empty;
                 }
             }
         }
@@ -447,7 +447,7 @@ public class Resources
         // Sanity check all incoming data
         string path = string.Empty;
 
-        // Same flow as SaveToDefaultAsync except that a write failure returns an empty string.
+        // Same flow as SaveToDefaultAsync.
         if (await RequestStorageWritePermissions() == PermissionStatus.Granted)
         {
             if (DeviceInfo.Platform == DevicePlatform.Android)
